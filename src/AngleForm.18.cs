@@ -15,9 +15,7 @@ using OpenTK.Graphics;
 using netDxf;
 using netDxf.Entities;
 using netDxf.Tables;
-using netDxf.Blocks;
 using Microsoft.VisualBasic;
-using nsIni;
 namespace CNCCodeShooter3_751
 { 
 //Form Class for Angle of Repose

@@ -5,15 +5,12 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
-using ACG2D_3;
 using System.Drawing.Design;
 using System.Drawing.Drawing2D;
 using netDxf;
 using netDxf.Tables;
-using netDxf.Blocks;
 using netDxf.Header;
 using netDxf.Entities;
-using netDxf.Collections;
 using System.Runtime.CompilerServices;
 
 namespace CNCCodeShooter3_751

@@ -1,4 +1,3 @@
-using SerialBox;
 using System;
 using System.Collections;
 using System.ComponentModel;

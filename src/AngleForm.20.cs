@@ -5,7 +5,6 @@ using OpenTK;
 using OpenTK.Input;
 using System.Runtime.InteropServices;
 using System.Drawing;
-using Keystroke.API;
 using Microsoft.VisualBasic.Devices;
 using System.ComponentModel;
 

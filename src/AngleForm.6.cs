@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CNCprograms;
 using System.Resources;
 using System.Management;
 using System.Drawing.Drawing2D;
@@ -10,7 +9,6 @@ using OpenTK.Graphics.OpenGL;  //Graphing
 using OpenTK;           //Graphing
 using OpenTK.Graphics;  //Graphing
 using OpenTK.Platform;  //Graphing
-using CNCprogramsEx; //add listbox text color controls
 using System.IO.Ports;
 
 namespace CNCCodeShooter3_751

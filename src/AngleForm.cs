@@ -10,7 +10,6 @@ using netDxf;
 using netDxf.Entities;
 using netDxf.Header;
 using netDxf.Tables;
-using netDxf.Objects;
 
 namespace CNCCodeShooter3_751
 {

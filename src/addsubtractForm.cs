@@ -58,13 +58,11 @@ namespace CNCCodeShooter3_751
                 int zEnd = 0;
                 int xIndex = 0;
                 int xEnd = 0;
-                // Lines split on '\n' only, so a trailing '\r' stays on each entry. The loop stops
-                // one short of the array length, so text after the last newline is never
-                // processed.
+                // Lines split on '\n' only, so a trailing '\r' stays on each entry.
                 this.lines = this.richTextBox1.Text.Split(new char[] { '\n' });
                 int index = 0;
                 string input = this.lines[0];
-                for (int i = 0; i < (this.lines.Length - 1); i++)
+                for (int i = 0; i < this.lines.Length; i++)
                 {
                     // The '\r' is removed from the copy used to rebuild the line. The scan below
                     // measures positions on 'input', which still carries it.
@@ -209,6 +207,11 @@ namespace CNCCodeShooter3_751
         {
         }
 
+        private void button79_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))
@@ -347,6 +350,7 @@ namespace CNCCodeShooter3_751
             this.button79.TabIndex = 8;
             this.button79.Text = "Close";
             this.button79.UseVisualStyleBackColor = true;
+            this.button79.Click += new System.EventHandler(this.button79_Click);
             // 
             // button78
             // 

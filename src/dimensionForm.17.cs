@@ -1,11 +1,9 @@
-using NCXRG753;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using OpenTK;
 using OpenTK.Graphics.OpenGL;
-using SerialBoxes;
 
 
 namespace CNCCodeShooter3_751

@@ -8,21 +8,18 @@ using System.Linq;
 using OpenTK;
 using OpenTK.Graphics;
 using OpenTK.Graphics.OpenGL;
-using SerialBoxes;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Drawing.Text;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.PowerPacks;
 using Microsoft.Win32;
 using System.IO.Ports;
 using System.Management;
 using netDxf;
 using netDxf.Entities;
 using netDxf.Header;
-using netDxf.Objects;
 using netDxf.Tables;
 namespace CNCCodeShooter3_751
 {

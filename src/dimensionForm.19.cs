@@ -7,7 +7,6 @@ namespace CNCCodeShooter3_751
     using netDxf.Entities;
     using netDxf.Header;
     using netDxf.Tables;
-    using netDxf.Blocks;
     public partial class dimensionForm : Form
     {
         private void button89_Click(object sender, EventArgs e)

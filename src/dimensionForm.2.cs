@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Management;
-using SerialBoxes;
 namespace CNCCodeShooter3_751
 {
     public partial class dimensionForm : Form

@@ -1,4 +1,3 @@
-using SerialBoxes;
 using System;
 using System.Drawing;
 using System.Linq;

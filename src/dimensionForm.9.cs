@@ -7,7 +7,6 @@ using System.IO;
 
 using netDxf;
 using netDxf.Entities;
-using netDxf.Units;
 using netDxf.Tables;
 
 using System.Management;

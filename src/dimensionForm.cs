@@ -5,13 +5,9 @@ using System.Drawing.Printing;
 using System.IO.Ports;
 using System.Threading;
 using netDxf;
-using netDxf.Blocks;
-using netDxf.Collections;
 using netDxf.Entities;
 using netDxf.Header;
-using netDxf.Objects;
 using netDxf.Tables;
-using SerialBoxes;
 
 using Microsoft.VisualBasic;
 

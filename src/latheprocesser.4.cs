@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Tools;
 using System.Management;
 using System.Media;
 using System.IO.Ports;

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
 using System.IO.Ports;
-using Tao.OpenGl;
-using Tao.Platform.Windows;
 using OpenTK;
 using OpenTK.Graphics;
 using OpenTK.Graphics.OpenGL;

@@ -9,7 +9,6 @@ using OpenTK.Graphics.OpenGL;
 using System.IO.Ports;
 using System.Drawing.Printing;
 using System.IO;
-using SerialBoxes;
 
 
 namespace CNCCodeShooter3_751

@@ -9,7 +9,6 @@ using netDxf.Header;
 using netDxf.Tables;
 using Microsoft.VisualBasic;
 
-using SerialBoxes;
 using OpenTK.Graphics.OpenGL;
 using OpenTK;
 

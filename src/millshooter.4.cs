@@ -1,7 +1,6 @@
 namespace CNCCodeShooter3_751
 {
     using netDxf;
-    using netDxf.Collections;
     using netDxf.Entities;
     using System;
     using System.Collections.Generic;
@@ -11,7 +10,6 @@ namespace CNCCodeShooter3_751
     using System.Management;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using ArduinoDevice;
 
     public partial class millshooter : Form
     {

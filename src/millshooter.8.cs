@@ -10,8 +10,6 @@ using System.Windows;
 
 
 using netDxf;
-using netDxf.Objects;
-using netDxf.Units;
 
 using System.ComponentModel;           
 using System.Drawing;

@@ -10,14 +10,12 @@ using System.Drawing.Drawing2D;
 using netDxf;
 using netDxf.Entities;
 using netDxf.Tables;
-using netDxf.Blocks;
 using System.Security;
 using System.Security.Permissions;
 using Brush = System.Drawing.Brush;
 using Pen = System.Drawing.Pen;
 using Point = System.Drawing.Point;
 using Matrix = System.Drawing.Drawing2D.Matrix;
-using SerialBoxes;
 
 namespace CNCCodeShooter3_751
 {

@@ -1,0 +1,56 @@
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CNCCodeShooter3_751.Tests
+{
+    public class StartPageTests
+    {
+        [Fact]
+        public void AddLineSpacingThenRemoveBlankLines()
+        {
+            using (Form page = Ui.Start("terminal"))
+            {
+                TextBox box = Ui.Find<TextBox>(page, "porttextBox");
+                box.Text = "O1N10G0X1N20M30";
+                Ui.Click(page, "button2");
+                Assert.Equal("\r\nN10G0X1\r\nN20M30", box.Text);
+                box.Text = "N10G0\r\n\r\nN20M30";
+                Ui.Click(page, "button3");
+                Assert.Equal("N10G0\r\nN20M30", box.Text);
+            }
+        }
+    
+        [Fact]
+        public void UseProcessorReadsTheChosenPsrFile()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "psr" + Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "fanuc.psr"), "x|9600|EVEN|7|1|None");
+            string old = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            try
+            {
+                using (Form page = Ui.Start("terminal"))
+                {
+                    ComboBox files = Ui.Find<ComboBox>(page, "filenamecomboBox");
+                    Assert.Equal("fanuc.psr", files.Items[0]);
+                    files.SelectedIndex = 0;
+                    Assert.Empty(Ui.Modal(() => Ui.Click(page, "button1")));
+                    Assert.Equal("9600 /EVEN /7 /1 /None", Ui.Find<TextBox>(page, "textBox1").Text);
+                }
+            }
+            finally { Directory.SetCurrentDirectory(old); }
+        }
+
+        [Fact]
+        public void UseProcessorWithoutAChoiceAsksForAFile()
+        {
+            using (Form page = Ui.Start("terminal"))
+            {
+                var shown = Ui.Modal(() => Ui.Click(page, "button1"));
+                Assert.Contains(shown, t => t.Contains("You must choose a File"));
+            }
+        }
+    }
+}
