@@ -1,0 +1,109 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.ComponentModel;
+
+namespace CNCCodeShooter3_751
+{
+    /// <summary>
+    /// Help contents for the mill script window.
+    /// </summary>
+    public class Help : Form
+    {
+        private TextBox textBox1;
+        private Button okbutton;
+        private IContainer components = null;
+
+        public Help()
+        {
+            this.InitializeComponent();
+            this.textBox1.Lines = new string[] {
+                "Writing a mill program",
+                "",
+                "Each tab adds lines to the script box: a program number",
+                "(program#), tool changes and offsets (offsetH), cutter",
+                "compensation (cuttercomp), rapids (rapid X.. Y.. / Z.. W..),",
+                "feeds (feed X.. Y.. F..), circles (circle), bolt circles",
+                "(boltpattern), drilling and tapping, a 4th axis (axis4),",
+                "M and G codes (MorGcode ...), home (Xhome, Yhome, Zhome),",
+                "engraving text (engrave ... endt), stops and the end.",
+                "",
+                "Set the processor on the Start tab first: choose it from",
+                "the list and click Save.",
+                "",
+                "Make Program turns the script into numbered G-code, using",
+                "the start number and increment given.",
+                "",
+                "The G-code can then be edited, renumbered, saved as a tape",
+                "file, printed, shown with Run Tool Path, or sent to the",
+                "machine with Send Program.",
+                "",
+                "File > Save and Open keep the script as a session (.cms)."
+            };
+            this.textBox1.Select(0, 0);
+        }
+
+        private void okbutton_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.okbutton = new System.Windows.Forms.Button();
+            this.SuspendLayout();
+            // 
+            // textBox1
+            // 
+            this.textBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left)
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.textBox1.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox1.Font = new System.Drawing.Font("Courier New", 9F);
+            this.textBox1.Location = new System.Drawing.Point(12, 12);
+            this.textBox1.Multiline = true;
+            this.textBox1.Name = "textBox1";
+            this.textBox1.ReadOnly = true;
+            this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.textBox1.Size = new System.Drawing.Size(496, 360);
+            this.textBox1.TabIndex = 0;
+            this.textBox1.WordWrap = false;
+            // 
+            // okbutton
+            // 
+            this.okbutton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.okbutton.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.okbutton.Location = new System.Drawing.Point(433, 382);
+            this.okbutton.Name = "okbutton";
+            this.okbutton.Size = new System.Drawing.Size(75, 25);
+            this.okbutton.TabIndex = 1;
+            this.okbutton.Text = "OK";
+            this.okbutton.Click += new System.EventHandler(this.okbutton_Click);
+            // 
+            // Help
+            // 
+            this.AcceptButton = this.okbutton;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.okbutton;
+            this.ClientSize = new System.Drawing.Size(520, 420);
+            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.okbutton);
+            this.Name = "Help";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "CNC Code Shooter Help";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
