@@ -206,10 +206,12 @@ namespace CNCCodeShooter3_751
             float scale = Math.Min((this.pathpanel.ClientSize.Width - 2 * margin) / width, (this.pathpanel.ClientSize.Height - 2 * margin) / height);
             if (scale <= 0f || float.IsInfinity(scale))
                 return;
-            // Machine Y points up; the screen's y points down.
+            // Centred in the panel; machine Y points up, the screen's y points down.
+            float left = (this.pathpanel.ClientSize.Width - width * scale) / 2f;
+            float bottom = (this.pathpanel.ClientSize.Height + height * scale) / 2f;
             Func<PointF, PointF> toScreen = p => new PointF(
-                margin + (p.X - this.extents.Left) * scale,
-                this.pathpanel.ClientSize.Height - margin - (p.Y - this.extents.Top) * scale);
+                left + (p.X - this.extents.Left) * scale,
+                bottom - (p.Y - this.extents.Top) * scale);
             using (Pen rapid = new Pen(Color.Red))
             using (Pen feed = new Pen(Color.Blue, 2f))
             using (Pen axis = new Pen(Color.LightGray))
