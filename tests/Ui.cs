@@ -33,13 +33,17 @@ namespace CNCCodeShooter3_751.Tests
         // or closed when answer is null or returns false. Returns the texts those windows showed.
         public static List<string> Modal(Action action, Func<Form, bool> answer = null)
         {
-            var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            var seen = new HashSet<Form>(before);
+            var deadline = DateTime.Now.AddSeconds(20);
             var texts = new List<string>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
+                    // A window that was answered but stays open past the deadline is closed, so no test hangs.
+                    if (DateTime.Now > deadline && !before.Contains(f) && f.Visible) { f.Close(); continue; }
                     if (seen.Contains(f) || !f.Visible) continue;
                     seen.Add(f);
                     texts.Add(AllText(f));
@@ -57,11 +61,23 @@ namespace CNCCodeShooter3_751.Tests
         {
             return f =>
             {
-                var name = f.Controls.Find("fileNameComboBox", true).FirstOrDefault()
-                    ?? All(f).FirstOrDefault(c => c is ComboBox && c.Visible);
+                // Mono's file dialog: the file name box is the one plain, editable combo box.
+                var name = All(f).FirstOrDefault(c => c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown);
                 if (name == null) return false;
                 name.Text = path;
                 ((Button)All(f).First(c => c is Button && new[] { "Open", "Save", "OK" }.Contains(c.Text.Replace("&", "")))).PerformClick();
+                return true;
+            };
+        }
+
+        // An answer for Modal that presses the button with this caption (e.g. "Yes" on a message box).
+        public static Func<Form, bool> Press(string caption)
+        {
+            return f =>
+            {
+                var button = All(f).OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == caption);
+                if (button == null) return false;
+                button.PerformClick();
                 return true;
             };
         }
