@@ -8,7 +8,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Management;
 using System.Windows.Forms;
-using netDxf; 
 
 namespace CNCCodeShooter3_751
 {

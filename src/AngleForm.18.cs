@@ -12,9 +12,6 @@ using System.Drawing;
 using OpenTK.Graphics.OpenGL;
 using OpenTK;
 using OpenTK.Graphics;
-using netDxf;
-using netDxf.Entities;
-using netDxf.Tables;
 using Microsoft.VisualBasic;
 namespace CNCCodeShooter3_751
 { 

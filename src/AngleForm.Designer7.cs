@@ -14,8 +14,6 @@ using System.ComponentModel;
 using System.Data.OleDb;
 using OpenTK;
 using OpenTK.Graphics.OpenGL;
-using netDxf;
-using Netdxf = netDxf;
 using Microsoft.VisualBasic;
 
 

@@ -7,7 +7,6 @@ using System.IO.IsolatedStorage;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 using System.Resources;
-using netDxf;
 namespace CNCCodeShooter3_751
 
 {

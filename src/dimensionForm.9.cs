@@ -5,9 +5,6 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.IO;
 
-using netDxf;
-using netDxf.Entities;
-using netDxf.Tables;
 
 using System.Management;
 

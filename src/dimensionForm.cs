@@ -4,10 +4,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.IO.Ports;
 using System.Threading;
-using netDxf;
-using netDxf.Entities;
-using netDxf.Header;
-using netDxf.Tables;
 
 using Microsoft.VisualBasic;
 

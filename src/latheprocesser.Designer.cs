@@ -5,7 +5,6 @@ using OpenTK.Graphics;
 using OpenTK.Graphics.OpenGL;
 using System.Drawing.Text;
 using System.Drawing.Printing;
-using netDxf;
 using CNCCodeShooter3_751;
 namespace CNCCodeShooter3_751
 {

@@ -3,10 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Management;
 using System.Drawing.Drawing2D;
-using netDxf;
-using netDxf.Entities;
-using netDxf.Header;
-using netDxf.Tables;
 using Microsoft.VisualBasic;
 
 using OpenTK.Graphics.OpenGL;

@@ -1,7 +1,5 @@
 namespace CNCCodeShooter3_751
 {
-    using netDxf;
-    using netDxf.Entities;
     using System;
     using System.Collections.Generic;
     using System.Drawing.Drawing2D;

@@ -9,7 +9,6 @@ using System.IO.Ports;
 using System.Windows;
 
 
-using netDxf;
 
 using System.ComponentModel;           
 using System.Drawing;

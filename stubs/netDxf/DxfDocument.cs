@@ -76,8 +76,12 @@ namespace netDxf
 
         string Table(string name, int count)
         {
-            string h = Record("TABLE", "0", "AcDbSymbolTable");
+            string h = NewHandle();
+            Pair(0, "TABLE");
             Pair(2, name);
+            Pair(5, h);
+            Pair(330, "0");
+            Pair(100, "AcDbSymbolTable");
             Pair(70, count.ToString());
             return h;
         }
