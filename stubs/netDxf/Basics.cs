@@ -33,11 +33,6 @@ namespace netDxf
             if (length == 0) throw new ArgumentException("A zero vector has no direction.");
             return new Vector3(X / length, Y / length, Z / length);
         }
-
-        public override string ToString()
-        {
-            return X + ", " + Y + ", " + Z;
-        }
     }
 
     /// <summary>A colour given by its AutoCAD colour index (group code 62 in a DXF file).</summary>

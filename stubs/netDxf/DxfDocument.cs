@@ -28,8 +28,7 @@ namespace netDxf
         {
             if (entity is Line) lines.Add((Line)entity);
             else if (entity is Arc) arcs.Add((Arc)entity);
-            else if (entity is Polyline) polylines.Add((Polyline)entity);
-            else throw new ArgumentException("This drawing holds lines, arcs and polylines only.");
+            else throw new ArgumentException("Only lines and arcs can be added to this drawing.");
         }
 
         // ---------------------------------------------------------------- writing
@@ -105,7 +104,7 @@ namespace netDxf
                 Pair(9, "$ACADVER");
                 Pair(1, HeaderVariables.Code(DrawingVariables.AcadVer));
                 Pair(9, "$HANDSEED");
-                // Past every handle below: 24 fixed records, then one per layer and per entity.
+                // The next free handle: 23 fixed records take 1 to 23, then one per layer and entity.
                 Pair(5, (24 + layers.Count + entities.Count).ToString("X"));
                 Pair(0, "ENDSEC");
 
