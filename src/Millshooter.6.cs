@@ -117,7 +117,7 @@ namespace CNCCodeShooter3_751
 						// user picks a name, and that name becomes the current file.
 						if(strfilename != "")
 						{
-							sw = new StreamWriter(new FileStream(strfilename, FileMode.Open, FileAccess.Write));
+							sw = new StreamWriter(new FileStream(strfilename, FileMode.Create, FileAccess.Write));
 							sw.Write(richTextBox1.Text);
 							sw.Close();
 						}
@@ -1032,13 +1032,15 @@ namespace CNCCodeShooter3_751
 		}
 		void button15_Click(object sender, EventArgs e)
 		{
+			openToolStripMenuItem_Click(sender, e);
 		}
 		void button13_Click(object sender, EventArgs e)
 		{
+			saveToolStripMenuItem_Click(sender, e);
 		}
 		/// <summary>
-		/// Writes fixed text to a sibling file with the extension swapped ("part.t" becomes
-		/// "part.text"). It then writes fixed text over the chosen file itself.
+		/// Copies the chosen file to a sibling file with the extension swapped ("part.t" becomes
+		/// "part.text"). The chosen file stays as it was.
 		/// </summary>
 		void changeExtensionToTextToolStripMenuItem_Click(object sender, EventArgs e)
 		{
@@ -1060,13 +1062,12 @@ namespace CNCCodeShooter3_751
 					string changeExtension = Path.ChangeExtension(fstr, ".text");
 					
 					
-					File.WriteAllText(changeExtension, "Changed file");
+					File.WriteAllText(changeExtension, sr.ReadToEnd());
 					
 					sr.Close();
 					
 					
 					programchanged = false;
-					File.WriteAllText(fstr, "Tutorial file");
 					
 				}
 				

@@ -11,6 +11,13 @@ namespace CNCCodeShooter3_751
         [STAThread]
         static void Main(string[] args)
         {
+            // millpath FILE FEED TOOLDIAM CLEAR [up] [bigger|smaller]: prints the tool path of the drawing in FILE.
+            if (args.Length > 4 && args[0] == "millpath")
+            {
+                Console.Write(new mill(System.IO.File.ReadAllText(args[1]), double.Parse(args[2]), double.Parse(args[3]),
+                    Array.IndexOf(args, "up") > 4, Array.IndexOf(args, "bigger") > 4, Array.IndexOf(args, "smaller") > 4, double.Parse(args[4])).cuttext);
+                return;
+            }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(CreateForm(args.Length > 0 ? args[0] : ""));
@@ -22,6 +29,7 @@ namespace CNCCodeShooter3_751
             {
                 case "addsubtract": return new addsubtractForm();
                 case "terminal": return new StartPage();
+                case "millshooter": return new millshooter();
                 default: return new StartPage();
             }
         }

@@ -156,9 +156,6 @@ namespace CNCCodeShooter3_751
                 int yIndex = holder.IndexOf('Y');      //line
                 int yyIndex = holder.IndexOf('~');     //line
 
-                // The tooldiam argument is replaced here on every line, so every offset below is
-                // computed from .562 (half is .281).
-                tooldiam = .562;
                 // Only a line whose first character is 'L' is a feed move. The feed word is
                 // appended before parsing.
                 if (holder.IndexOf('L') == 0)
@@ -450,12 +447,14 @@ namespace CNCCodeShooter3_751
             // Second pass. Walks the segments in stored order, and the current point xs,ys carries
             // from one segment to the next. Each segment's end must meet the next one within the
             // four-decimal text match used below.
-            for (int j = 0; j < cutnumber; j++)
+            // The last pass (j == cutnumber) joins the last segment back to the first, so a closed
+            // shape gets its closing corner or final arc.
+            for (int j = 0; j <= cutnumber; j++)
             {
                 cutpath = new string[cutnumber + 2];
-                double assignx = millarray[j, 2];
-                double assigny = millarray[j, 3];
-                double assignxx = millarray[j, 5];
+                double assignx = millarray[j % cutnumber, 2];
+                double assigny = millarray[j % cutnumber, 3];
+                double assignxx = millarray[j % cutnumber, 5];
                 
 
 
@@ -591,16 +590,14 @@ namespace CNCCodeShooter3_751
                         ys = firstymove;
                         if (smaller == true)
                         {
-                            // The start offset adds or subtracts 90 from angle1, which is in
-                            // degrees, and passes the result straight to Math.Cos and Math.Sin,
-                            // which read their argument as radians.
-                            xtoolpos = xs + Math.Cos((angle1 + 90)) * (tooldiam / 2);
-                            ytoolpos = ys + Math.Sin((angle1 + 90)) * (tooldiam / 2);
+                            // The start offset is square to angle1 (degrees), turned to radians.
+                            xtoolpos = xs + Math.Cos((angle1 + 90) * (Math.PI / 180)) * (tooldiam / 2);
+                            ytoolpos = ys + Math.Sin((angle1 + 90) * (Math.PI / 180)) * (tooldiam / 2);
                         }
                         if (bigger == true)
                         {
-                            xtoolpos = xs + Math.Cos((angle1 - 90)) * (tooldiam / 2);
-                            ytoolpos = ys + Math.Sin((angle1 - 90)) * (tooldiam / 2);
+                            xtoolpos = xs + Math.Cos((angle1 - 90) * (Math.PI / 180)) * (tooldiam / 2);
+                            ytoolpos = ys + Math.Sin((angle1 - 90) * (Math.PI / 180)) * (tooldiam / 2);
                         }
                         
                         // anglet is the direction from the path point to the tool centre. It is
@@ -749,27 +746,27 @@ namespace CNCCodeShooter3_751
                     angle1rad = angle1 * (Math.PI / 180);
                     results = results + "a1=" + angle1;
 
-                    if (millarray[j, 1] == 1)
+                    if (millarray[j % cutnumber, 1] == 1)
                     {
                         // Finds which end of the current line touches the corner, so xdist2,ydist2
                         // points away from the corner along the next segment. angle2 is its
                         // heading.
-                        if (millarray[j, 2].ToString("0.0###") == xdiff.ToString("0.0###") && millarray[j, 4].ToString("0.0###") == ydiff.ToString("0.0###"))
+                        if (millarray[j % cutnumber, 2].ToString("0.0###") == xdiff.ToString("0.0###") && millarray[j % cutnumber, 4].ToString("0.0###") == ydiff.ToString("0.0###"))
                         {
-                            if (millarray[j, 1] == 1)
+                            if (millarray[j % cutnumber, 1] == 1)
                             {
-                                ydist2 = millarray[j, 5] - millarray[j, 4];
-                                xdist2 = millarray[j, 3] - millarray[j, 2];
+                                ydist2 = millarray[j % cutnumber, 5] - millarray[j % cutnumber, 4];
+                                xdist2 = millarray[j % cutnumber, 3] - millarray[j % cutnumber, 2];
 
 
                             }
                         }
-                        if (millarray[j, 3].ToString("0.0###") == xdiff.ToString("0.0###") && millarray[j, 5].ToString("0.0###") == ydiff.ToString("0.0###"))
+                        if (millarray[j % cutnumber, 3].ToString("0.0###") == xdiff.ToString("0.0###") && millarray[j % cutnumber, 5].ToString("0.0###") == ydiff.ToString("0.0###"))
                         {
-                            if (millarray[j, 1] == 1)
+                            if (millarray[j % cutnumber, 1] == 1)
                             {
-                                ydist2 = millarray[j, 4] - millarray[j, 5];
-                                xdist2 = millarray[j, 2] - millarray[j, 3];
+                                ydist2 = millarray[j % cutnumber, 4] - millarray[j % cutnumber, 5];
+                                xdist2 = millarray[j % cutnumber, 2] - millarray[j % cutnumber, 3];
 
 
                             }
@@ -903,6 +900,9 @@ namespace CNCCodeShooter3_751
                         
 
                     // move line
+                        // Where no case below matches (anglet equal to angle2, or angle1 0), the
+                        // square to the headings' mean stands; its side is set after the cases.
+                        angle3 = ((angle1 + angle2) / 2) + 90;
                         if(angle1 < 180)
                         {
                         angle1i = angle1 + 180;
@@ -1049,6 +1049,11 @@ namespace CNCCodeShooter3_751
                             }
                         }
                     }
+                        // The bisector goes on the side of the path the tool is on (anglet).
+                        if (Math.Sin((angle3 - angle1) * (Math.PI / 180)) * Math.Sin((anglet - angle1) * (Math.PI / 180)) < 0)
+                        {
+                            angle3 = angle3 + 180;
+                        }
                         // Wraps angle3 into 0 to 360 before the trigonometry.
                         if (angle3 < 0)
                     {
@@ -1057,7 +1062,7 @@ namespace CNCCodeShooter3_751
                         // When the next segment is an arc, the corner offset is set square to
                         // angle1 on the side anglet lies on. Example: angle1 30 with anglet 100
                         // gives 120.
-                        if (millarray[j, 1] == 2)
+                        if (millarray[j % cutnumber, 1] == 2)
                     {
                         if (anglet < angle1 + 180 && anglet > angle1)
                         {
@@ -1073,9 +1078,10 @@ namespace CNCCodeShooter3_751
                         }
                     }
                     // side3 is the distance along the bisector's right angle, cutter radius /
-                    // tan(angle3). hyp3 is the distance from the corner to the tool centre.
-                    // Example: angle3 45 with radius .281 gives side3 .281 and hyp3 .397.
-                    double tan3 = Math.Tan((angle3 * (Math.PI / 180)));
+                    // tan(angle3 - angle1), the bisector's angle to the incoming line. hyp3 is
+                    // the distance from the corner to the tool centre. Example: a square corner
+                    // (45) with radius .281 gives side3 .281 and hyp3 .397.
+                    double tan3 = Math.Tan(((angle3 - angle1) * (Math.PI / 180)));
 
                             // Dividing a double by a zero tangent gives infinity, not an
                             // exception. The check below resets side3 to 0 in that case, so hyp3
@@ -1135,19 +1141,16 @@ namespace CNCCodeShooter3_751
                             double xarcend = xc + Math.Cos(Fangle2) * radius;
                             double yarcend = yc + Math.Sin(Fangle2) * radius;
 
-                            xtoolpos = xs;
-                            ytoolpos = ys;
-
                             toolpathradius = radius;
-                            // The offset side is chosen by comparing the tool's distance from
-                            // (0,0) with the arc radius. Beyond the radius, the tool path grows by
-                            // the cutter radius; inside it, the path shrinks. At exactly the
-                            // radius the arc radius is used unchanged.
-                            if (Math.Sqrt(xtoolpos * xtoolpos + ytoolpos * ytoolpos) > radius)
+                            // The offset side is chosen by comparing the tool's distance from the
+                            // arc's centre with the arc radius. Beyond the radius, the tool path
+                            // grows by the cutter radius; inside it, the path shrinks. At exactly
+                            // the radius the arc radius is used unchanged.
+                            if (Math.Sqrt((xtoolpos - xc) * (xtoolpos - xc) + (ytoolpos - yc) * (ytoolpos - yc)) > radius)
                             {
                                 toolpathradius = radius + (tooldiam / 2);
                             }
-                            if (Math.Sqrt(xtoolpos * xtoolpos + ytoolpos * ytoolpos) < radius)
+                            if (Math.Sqrt((xtoolpos - xc) * (xtoolpos - xc) + (ytoolpos - yc) * (ytoolpos - yc)) < radius)
                             {
                                 toolpathradius = radius - (tooldiam / 2);
                             }
@@ -1225,8 +1228,9 @@ namespace CNCCodeShooter3_751
                             sangle = aangle + sangle;
                             double sangle3 = sangle * (Math.PI / 180);
 
-                            I = xc - xs;
-                            J = yc - ys;
+                            // I and J run from where the tool starts the arc to the centre.
+                            I = xc - xtoolpos;
+                            J = yc - ytoolpos;
 
                             double I2 = xc - xftool;
                             double J2 = yc - yftool;

@@ -250,6 +250,7 @@ namespace CNCCodeShooter3_751
                     // Only the bare names are stored. Full paths are rebuilt from the directory
                     // when a file is opened.
                     comboBox1.Items.Add(file.Name);
+                    filenamecomboBox.Items.Add(file.Name);
                 }
             }
             catch (Exception er)

@@ -123,7 +123,7 @@ namespace CNCCodeShooter3_751
                                 // that matches no command keeps the previous mode, so a bare
                                 // coordinate line after a rapid, feed, circle or pattern line is
                                 // emitted again in that mode.
-                                if (xy == "" || xy == "\r\n" || xy == "\n")
+                                if (xy == "" || xy == "\r\n" || xy == "\n" || xy == "\r")
                                 {
                                     blankline = true;
                                     holepattern = false;
@@ -1010,7 +1010,7 @@ namespace CNCCodeShooter3_751
                                     this.segmentW = segmentW.Trim('W');
                                     this.textBox7.Text += segmentW;
 
-                                    axismove = axismove + " " + segmentW;
+                                    axismove = axismove + " W" + segmentW;
                                 }
 
                                 int thirteenthposition = lowerW;
@@ -1095,7 +1095,7 @@ namespace CNCCodeShooter3_751
 
                                         this.segmentX = segmentX.Trim('X');
                                     }
-                                    axismove = axismove + segmentX;
+                                    axismove = axismove + "X" + segmentX;
 
                                     this.textBox7.Text = this.textBox7.Text + "X=" + segmentX;
                                 }
@@ -1129,7 +1129,7 @@ namespace CNCCodeShooter3_751
 
                                     this.textBox7.Text = this.textBox7.Text + "Y=" + segmentY;
 
-                                    axismove = axismove + " " + segmentY;
+                                    axismove = axismove + " Y" + segmentY;
                                 }
 
 
@@ -1188,7 +1188,7 @@ namespace CNCCodeShooter3_751
 
                                     this.segmentz = segmentz.Trim('z');
                                     this.textBox7.Text = this.textBox7.Text + "z" + segmentz;
-                                    axismove = axismove + segmentz;
+                                    axismove = axismove + "Z" + segmentz;
                                 }
 
                                 if (xy.IndexOf("Z") > -1)
@@ -1220,7 +1220,7 @@ namespace CNCCodeShooter3_751
 
                                     this.segmentZ = segmentZ.Trim('Z');
                                     this.textBox7.Text = this.textBox7.Text + "Z" + segmentZ;
-                                    axismove = axismove + segmentZ;
+                                    axismove = axismove + "Z" + segmentZ;
                                 }
 
                                 int twentyposition = upperF;
@@ -1245,9 +1245,7 @@ namespace CNCCodeShooter3_751
                                         this.segmentF = segmentF.Trim('F');
                                     }
 
-                                    // The feed word is taken from the segmentf field. The F scan
-                                    // above fills segmentF, a different field.
-                                    axismove = axismove + " " + this.segmentf;
+                                    axismove = axismove + " F" + segmentF;
                                     this.textBox7.Text = this.textBox7.Text + " F=" + segmentF;
                                 }
 
@@ -1339,8 +1337,8 @@ namespace CNCCodeShooter3_751
 
                                         // H is scanned only while the offsets flag is set, so
                                         // heightOffset is filled only on an offset line. The Z
-                                        // word is lower z from this line or an earlier one.
-                                        String nextline = N + " G00 " + offset + " " + heightOffset + " " + segmentz + "\r\n";
+                                        // word is the rapid Z of the offset line.
+                                        String nextline = N + " G00 " + offset + " " + heightOffset + " Z" + segmentZ + "\r\n";
 
                                         richTextBox1.AppendText(nextline);
                                         richTextBox1.ScrollToCaret();
@@ -1551,7 +1549,8 @@ namespace CNCCodeShooter3_751
                                     double zangle = double.Parse(segmentangle);
                                     double circlediameter = double.Parse(segmentm);
                                     double start = double.Parse(segmentZ);
-                                    double felty = double.Parse(segmentk);
+                                    double felty = segmentk == "" ? 0 : double.Parse(segmentk);
+                                    zrapid = double.Parse(segmentz);
 
                                     this.textBox1.Text = this.textBox1.Text + (start + felty + circlediameter + zangle + boltx + bolty + askewangle);
 
@@ -1598,12 +1597,10 @@ namespace CNCCodeShooter3_751
 
                                     N = "N" + zoop;
                                     this.NtextBox.Text = zoop.ToString();
-                                    // The R word uses the zrapid field, which this block does not
-                                    // set. It holds whatever the last engrave or hole-pattern line
-                                    // left there.
+                                    // The R word is the rapidz value of this line; Q only with a peck.
                                     String last = N + " X" + resultcirclestart
                                                  + "  Y" + resulty + "\r\n" + "N" + sircle + " " + boltstring + " " + return2 + " F" + property + " Z" + start.ToString("0.0###")
-                                                  + " R" + zrapid.ToString("0.0###") + " Q" + felty.ToString("0.0###") + "\r\n" + circlelines;
+                                                  + " R" + zrapid.ToString("0.0###") + (segmentk == "" ? "" : " Q" + felty.ToString("0.0###")) + "\r\n" + circlelines;
 
                                     // Moves the counter past all blocks written here: zoop +
                                     // increment + increment × count. That is 100 + 10 + 40 = 150
@@ -1625,8 +1622,8 @@ namespace CNCCodeShooter3_751
                                     zrapid = double.Parse(segmentz);
                                     zdep = double.Parse(segmentZ);
                                     zfeed = double.Parse(segmentF);
-                                    pck = double.Parse(segmentk);
-                                    peckstring = " Q" + pck.ToString("0.0###");
+                                    pck = lowerK > -1 ? double.Parse(segmentk) : 0;
+                                    peckstring = lowerK > -1 ? " Q" + pck.ToString("0.0###") : "";
 
 
 
@@ -1655,10 +1652,9 @@ namespace CNCCodeShooter3_751
                                     if (holes > 1)
                                     {
                                         this.textBox7.Text += " started holes>1";
-                                        // For more than one hole, lower x and y must be present,
-                                        // because they are parsed here.
-                                        incrementamountx = double.Parse(segmentx);
-                                        incrementamounty = double.Parse(segmenty);
+                                        // A step left out of the line (lower x or y) is 0.
+                                        incrementamountx = lowerX > -1 ? double.Parse(segmentx) : 0;
+                                        incrementamounty = lowerY > -1 ? double.Parse(segmenty) : 0;
                                         this.textBox7.Text += " past inc x&y";
                                         this.textBox7.Text += " started holesss";
 
@@ -1708,7 +1704,7 @@ namespace CNCCodeShooter3_751
                                             }
                                         }
 
-                                        String nextline = N + "G00 X" + xstart.ToString("0.0###") + " Y" + ystart.ToString("0.0###")
+                                        String nextline = N + " G00 X" + xstart.ToString("0.0###") + " Y" + ystart.ToString("0.0###")
 
 
 

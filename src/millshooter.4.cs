@@ -757,9 +757,8 @@ namespace CNCCodeShooter3_751
         }
 
         /// <summary>
-        /// Builds a fourth-axis line. The angle is read only in feed mode, so rapid or "neither"
-        /// writes the A or B letter with no angle. This handler formats feed with "0.####", so 10
-        /// becomes "10".
+        /// Builds a fourth-axis line: the A or B letter with its angle, in feed, rapid or neither
+        /// mode. This handler formats feed with "0.####", so 10 becomes "10".
         /// </summary>
         private void button44_Click(object sender, EventArgs e)
         {
@@ -768,10 +767,10 @@ namespace CNCCodeShooter3_751
             string str3 = "";
             try
             {
+                str3 = double.Parse(this.angletextBox2.Text).ToString();
                 if (this.feedradioButton11.Checked)
                 {
                     str2 = "G01 F" + double.Parse(this.feedtextBox11.Text).ToString("0.####");
-                    str3 = double.Parse(this.angletextBox2.Text).ToString();
                 }
                 if (this.rapidradioButton11.Checked)
                 {

@@ -295,7 +295,7 @@ namespace CNCCodeShooter3_751
 
         private void button50_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.Form uxform = new CNCCodeShooter3_751.SendLathe();
+            System.Windows.Forms.Form uxform = new CNCCodeShooter3_751.StartPage();
             uxform.ShowDialog();
         }
 		
@@ -329,7 +329,7 @@ namespace CNCCodeShooter3_751
 		
 		private void sendProgramToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-            System.Windows.Forms.Form uxForm = new CNCCodeShooter3_751.SendLathe();
+            System.Windows.Forms.Form uxForm = new CNCCodeShooter3_751.StartPage();
             uxForm.ShowDialog();
 		}
 		
@@ -476,8 +476,7 @@ namespace CNCCodeShooter3_751
 
             tooln = this.tool3textBox.Text;
             toolnumbertextBox.Text = tooln;
-            // The offset box gets a "T" prefix for this row.
-            OffsetBox.Text = "T" + this.tool3textBox.Text;
+            OffsetBox.Text = this.tool3textBox.Text;
             mdtextBox.Text = ("(T" + tool3textBox.Text + "  " + tdes3textBox.Text + ")");
             moptextBox.Text = ("(" + mdes3textBox.Text + ")");
         }
@@ -987,7 +986,7 @@ namespace CNCCodeShooter3_751
 
         private void button43_Click(object sender, EventArgs e)
         {
-
+            contentsToolStripMenuItem_Click(sender, e);
         }
         //boltpattern
         private void button1_Click(object sender, EventArgs e)
