@@ -68,7 +68,7 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "textBox6", script);
             Set(form, "NtextBox", "10");
             Ui.Modal(() => Press(form, "makeprogrambutton"));
-            return Field<RichTextBox>(form, "richTextBox1").Text;
+            return Field<RichTextBox>(form, "richTextBox1").Text.Replace("\r\n", "\n");
         }
 
         static string Script(Form form)
@@ -93,6 +93,76 @@ namespace CNCCodeShooter3_751.Tests
                 Ui.Find<ComboBox>(form, "comboBox1").SelectedItem = "mill1.psr";
                 Assert.Empty(Ui.Modal(() => Press(form, "button11")));
                 Assert.Equal("G55", Ui.Find<TextBox>(form, "workshifttextBox").Text);
+            });
+        }
+
+        [Fact]
+        public void HeaderToolChangeOffsetAndCutterCompMakeTheirBlocks()
+        {
+            Run((form, dir) =>
+            {
+                Set(form, "programnumbertextBox", "1234"); Set(form, "startdescritiontextBox", "PART"); Press(form, "button19");
+                Set(form, "tool3textBox", "3"); Set(form, "td3textBox", ".5"); Press(form, "tool3sendbutton");
+                Assert.Equal("3", Ui.Find<TextBox>(form, "OffsetBox").Text);
+                Press(form, "button14");
+                Set(form, "ZrapoffBox", "1"); Press(form, "button10");
+                Check(form, "radioButtonG41"); Set(form, "DcomptextBox", "55"); Press(form, "button40");
+                Assert.Contains("program#1234\r\ndescriptionPART\r\n", Script(form));
+                Assert.Contains("tool3 M00\r\noffsetH3rapid Z1.0\r\ncuttercomp  G41 D55\r\n", Script(form));
+                string code = Make(form, Script(form));
+                Assert.StartsWith(":1234\n1234\nPART\n(T3  )\n", code);
+                Assert.Contains("N12 T3 M00\nN13 G00 G43 H3 Z1.0\nN14 G00 G41 D55\n", code);
+            });
+        }
+
+        [Fact]
+        public void RapidsFeedsCirclesDrillingAnd4thAxisMakeTheirBlocks()
+        {
+            Run((form, dir) =>
+            {
+                Set(form, "XraptextBox", "3"); Press(form, "button55");
+                Set(form, "XfeedtextBox2", "1"); Set(form, "YfeedtextBox2", "2"); Set(form, "feedtextBox2", "10"); Press(form, "button61");
+                Set(form, "ZraptextBox14", "1"); Press(form, "button12");
+                Check(form, "G02radioButton"); Check(form, "outsidecircleradioButton"); Press(form, "button3");
+                Check(form, "G81radioButton2"); Press(form, "button1");
+                Check(form, "G81radioButton"); Check(form, "singleradioButton"); Press(form, "button8");
+                Check(form, "xrowradioButton"); Set(form, "holestextBox", "3"); Set(form, "yamounttextBox", ""); Press(form, "button8");
+                Check(form, "rapidradioButton11"); Check(form, "aradioButton1"); Set(form, "angletextBox2", "30"); Press(form, "button44");
+                Press(form, "button32"); Press(form, "button16"); Press(form, "button18");
+                string code = Make(form, Script(form));
+                Assert.StartsWith("N10 G00 X3.0\nN11 G01 X1.0 Y2.0 F10.0\nN12 G00 Z1.0\nN13 G01 ", code);
+                Assert.Matches(@"N14 G02 X\S+ Y\S+ +I\S+ +J\S+ F0.01\n", code);
+                Assert.Contains("N15 X7.0  Y2.0\nN16 G81 G98 F0.01 Z-1.0 R1.0\nN17 X5.2426  Y6.2426\n", code);
+                Assert.Contains("G80\nN25 G00 X2.0 Y1.0\nN26 G81 G98 Z-1.0 R1.0 F0.01\nN27 G80\n", code);
+                Assert.Contains("N28 G00 X2.0 Y1.0\nN29 G81 G98 Z-1.0 R1.0 F0.01\nN30 X3.5\nN31 X5.0\nN32 G80\n", code);
+                Assert.EndsWith("N33 G00 A30\nN34 M08\nN35 G00 G28 G91 Z0.0\nN36 G00 G28 G91 Y0.0\nN37 G00 G28 G91 X0.0\nN38 G00 G90 \nN39 M30\n", code);
+                Press(form, "button6");
+                Assert.EndsWith("drillmgc G81\r\nboltpnhls 8\r\nboltpnxc1.0\r\nboltpnyc2.0\r\nboltpncd12.0\r\nboltpnsa0.0\r\nboltpnr21.0\r\nboltpndL-1.0\r\nboltpnFd0.01\r\nboltpnxit\r\nMorGcode G80\r\n", Script(form));
+            });
+        }
+
+        [Fact]
+        public void EngraveLinesGoThroughTheFont()
+        {
+            Run((form, dir) =>
+            {
+                Set(form, "textxtextBox", "1"); Set(form, "textytextBox", "2"); Set(form, "zfeedtextBox", "-0.01"); Set(form, "textfeedratetextBox", "5");
+                Set(form, "textzrapidtextBox", ".1"); Set(form, "rotatetextBox", "0"); Set(form, "texttextBox", "AB"); Check(form, "size5radioButton");
+                Press(form, "textsendbutton");
+                Assert.Equal("engraveX1.0Y2.0R0.0F5.0S.5z0.1Z-0.01\r\natexAB\r\nendt\r\n", Script(form));
+                string code = Make(form, Script(form));
+                Assert.StartsWith("\n(ENGRAVE AB)\nN10 G00 X", code);
+                Assert.Matches(@"\nN11 G01 Z-0\.01 F5", code);
+            });
+        }
+
+        [Fact]
+        public void MakeProgramNumbersTheScriptKeepingLettersAndResetsModesOnBlankLines()
+        {
+            Run((form, dir) =>
+            {
+                string code = Make(form, "rapid***^X1.0\r\nfeed X2.0 Y3.0 F4.0\r\n\r\nendcode\r\n");
+                Assert.Equal("N10 G00 X1.0\nN11 G01 X2.0 Y3.0 F4.0\nN12 M30\n", code);
             });
         }
     }
