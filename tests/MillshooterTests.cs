@@ -165,5 +165,146 @@ namespace CNCCodeShooter3_751.Tests
                 Assert.Equal("N10 G00 X1.0\nN11 G01 X2.0 Y3.0 F4.0\nN12 M30\n", code);
             });
         }
+
+        [Fact]
+        public void SessionsAndToolListsAreSavedAndLoaded()
+        {
+            Run((form, dir) =>
+            {
+                string cms = Path.Combine(dir, "job.cms"), msf = Path.Combine(dir, "tools.msf");
+                Set(form, "textBox6", "rapid***^X1.0\r\n");
+                Ui.Modal(() => Menu(form, "saveAsToolStripMenuItem"), Ui.FileName(cms));
+                Assert.Equal("rapid***^X1.0\r\n", File.ReadAllText(cms));
+                Menu(form, "newToolStripMenuItem");
+                Assert.Equal("", Script(form));
+                Ui.Modal(() => Press(form, "button15"), Ui.FileName(cms));
+                Assert.Equal("rapid***^X1.0\r\n", Script(form));
+                Set(form, "textBox6", "endcode\r\n");
+                Assert.Empty(Ui.Modal(() => Press(form, "button13")));
+                Assert.Equal("endcode\r\n", File.ReadAllText(cms));
+                Set(form, "customertextBox", "ACME");
+                Ui.Modal(() => Press(form, "savesessionbutton"), Ui.FileName(msf));
+                Set(form, "customertextBox", "");
+                Ui.Modal(() => Press(form, "loadsessionbutton"), Ui.FileName(msf));
+                Assert.Equal("ACME", Ui.Find<TextBox>(form, "customertextBox").Text);
+            });
+        }
+
+        [Fact]
+        public void TapeFilesAreSavedOpenedCopiedAndSavedOnClose()
+        {
+            Run((form, dir) =>
+            {
+                string tape = Path.Combine(dir, "part.t");
+                RichTextBox program = Field<RichTextBox>(form, "richTextBox1");
+                program.Text = "N10 G00 X1.0\nN11 M30";
+                Ui.Modal(() => Menu(form, "saeAsTapeFileToolStripMenuItem"), Ui.FileName(tape));
+                program.Text = "";
+                Ui.Modal(() => Menu(form, "openTapeFileToolStripMenuItem"), Ui.FileName(tape));
+                Assert.Equal("N10 G00 X1.0\nN11 M30", program.Text.Replace("\r\n", "\n"));
+                string saved = File.ReadAllText(tape);
+                Ui.Modal(() => Menu(form, "changeExtensionToTextToolStripMenuItem"), Ui.FileName(tape));
+                Assert.Equal(saved, File.ReadAllText(Path.Combine(dir, "part.text")));
+                Assert.Equal(saved, File.ReadAllText(tape));
+                program.Text = "N1";
+                Ui.Modal(() => form.Close(), Ui.Press("Yes"));
+                Assert.Equal("N1", File.ReadAllText(tape));
+            });
+        }
+
+        [Fact]
+        public void PrintingAndEditingTheProgram()
+        {
+            Run((form, dir) =>
+            {
+                RichTextBox program = Field<RichTextBox>(form, "richTextBox1");
+                program.Text = "N1 G00 X1.0\nN2 G01 Y2.0";
+                Assert.Single(Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem")));
+                Assert.Single(Ui.Modal(() => Menu(form, "printSetupToolStripMenuItem")));
+                Assert.Single(Ui.Modal(() => Menu(form, "printToolStripMenuItem")));
+                Set(form, "NtextBox", "100");
+                program.Select(0, 11);
+                Menu(form, "renumberSelectedToolStripMenuItem");
+                Assert.Equal("N100 G00 X1.0\n\nN2 G01 Y2.0", program.Text.Replace("\r\n", "\n"));
+                Press(form, "spacesbutton");
+                Assert.Equal("N100G00X1.0\n\nN2G01Y2.0", program.Text.Replace("\r\n", "\n"));
+                program.Select(program.TextLength, 0);
+                program.SelectedText = " M30";
+                Menu(form, "undoToolStripMenuItem");
+                Assert.EndsWith("Y2.0", program.Text);
+                Menu(form, "redoToolStripMenuItem");
+                Assert.EndsWith("Y2.0 M30", program.Text);
+                Assert.Single(Ui.Modal(() => Press(form, "button45"), Ui.Press("OK")));
+                Assert.Single(Ui.Modal(() => Press(form, "button48"), Ui.Press("OK")));
+                Assert.Equal(System.Drawing.Color.Black, Field<TabPage>(form, "tabPage1").BackColor);
+            });
+        }
+
+        [Fact]
+        public void RunToolPathDrawsTheProgram()
+        {
+            Run((form, dir) =>
+            {
+                Field<RichTextBox>(form, "richTextBox1").Text = "N10 G00 X1.0 Y1.0\nN11 G01 X3.0 Y2.0 F5.0\n";
+                foreach (Action open in new Action[] { () => Press(form, "button51"), () => Menu(form, "runToolPathToolStripMenuItem") })
+                {
+                    string seen = "";
+                    Ui.Modal(open, f => { seen = f is Form1 ? ((Form1)f).prograM + Ui.AllText(f) : ""; return false; });
+                    Assert.Contains("N11 G01 X3.0 Y2.0 F5.0", seen);
+                    Assert.Contains("X 0.0 to 3.0   Y 0.0 to 2.0", seen);
+                }
+            });
+        }
+
+        [Fact]
+        public void SendProgramOpensTheTerminal()
+        {
+            Run((form, dir) =>
+            {
+                foreach (Action open in new Action[] { () => Press(form, "button50"), () => Menu(form, "sendProgramToolStripMenuItem") })
+                {
+                    bool terminal = false;
+                    Ui.Modal(open, f => { terminal = f is StartPage; return false; });
+                    Assert.True(terminal);
+                }
+            });
+        }
+
+        [Fact]
+        public void HelpAboutOnlineHelpCodesAndCalculatorWindowsOpen()
+        {
+            Run((form, dir) =>
+            {
+                var opened = new System.Collections.Generic.List<string>();
+                Func<Form, bool> note = f => { opened.Add(f.GetType().Name); return false; };
+                foreach (string item in new[] { "contentsToolStripMenuItem", "aboutToolStripMenuItem", "onlineHelpToolStripMenuItem", "millMCodesAndGCodesToolStripMenuItem", "calculatorToolStripMenuItem" })
+                    Ui.Modal(() => Menu(form, item), note);
+                Ui.Modal(() => Press(form, "button43"), note);
+                Assert.Equal(new[] { "Help", "AboutMillcodeshooter", "onlinehelp", "MillMandGcodes", "calculator", "Help" }, opened);
+            });
+        }
+
+        [Fact]
+        public void MillpathPrintsTheToolPathOffsetByTheToolRadius()
+        {
+            string drawing = Path.GetTempFileName();
+            File.WriteAllText(drawing, "L X0 @0 Y0 ~2\nC X1 Y2 A180 S180 R1\nL X2 @2 Y2 ~0\nL X2 @0 Y0 ~0\n");
+            TextWriter old = Console.Out;
+            var outside = new StringWriter();
+            var inside = new StringWriter();
+            MethodInfo main = typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
+            try
+            {
+                Console.SetOut(outside);
+                main.Invoke(null, new object[] { new[] { "millpath", drawing, "10", ".5", ".1", "up", "smaller" } });
+                Console.SetOut(inside);
+                main.Invoke(null, new object[] { new[] { "millpath", drawing, "10", ".5", ".1", "up", "bigger" } });
+            }
+            finally { Console.SetOut(old); }
+            Assert.Equal("feed X-0.35 Y-0.35 F10\r\nfeed X0 Y0 F10\r\nfeed X-0.25 Y2.0 F10\r\ncircleG02 X2.25 Y2.0 I1.25 J0.0 F10\r\n"
+                + "feed X2.25 Y-0.25 F10\r\nfeed X-0.25 Y-0.25 F10\r\n", outside.ToString());
+            Assert.Equal("feed X0.35 Y-0.35 F10\r\nfeed X0 Y0 F10\r\nfeed X0.25 Y2.0 F10\r\ncircleG02 X1.75 Y2.0 I0.75 J0.0 F10\r\n"
+                + "feed X1.75 Y0.25 F10\r\nfeed X0.25 Y0.25 F10\r\n", inside.ToString());
+        }
     }
 }
