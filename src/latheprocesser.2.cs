@@ -141,9 +141,8 @@ namespace CNCCodeShooter3_751
                         // A blank line clears every mode flag. This is the only place that ends
                         // the multi-line modes (hole pattern, bolt pattern, circle, engrave),
                         // because their parameter lines match no keyword and so leave the flag
-                        // set. A line holding only "\r" is not equal to any of these three values,
-                        // so it does not count as blank.
-                        if (xy == "" || xy == "\r\n" || xy == "\n")
+                        // set. A line holding only the "\r" left by the split counts as blank too.
+                        if (xy == "" || xy == "\r\n" || xy == "\n" || xy == "\r")
                         {
 
                             blankline = true;
@@ -1442,14 +1441,14 @@ namespace CNCCodeShooter3_751
                                 circlediam = double.Parse(xy.Substring(8, xy.Length - 9));
                                 textBox7.Text = textBox7.Text + " circlediam=" + circlediam.ToString();
                             }
-                            // Output happens on the exit line ('x' at 6, 'i' at 7). Only the first
-                            // point on the bolt circle, plus the canned-cycle line, is written.
+                            // Output happens on the exit line ('x' at 6, 'i' at 7): the first point
+                            // on the bolt circle, the canned-cycle line, then the other holes.
                             if (xsmall == 6 && ismall == 7)
                             {
                                 textBox7.Text = textBox7.Text + " exit";
 
                                 string mor = "";
-                                string feedo = "";
+                                string feedo = zfeed.ToString("0.0###");
                                 num = int.Parse(NtextBox.Text);
                                 N = "N" + num.ToString();
                                 string N1 = "";
@@ -1481,9 +1480,15 @@ namespace CNCCodeShooter3_751
 
 
                                 N = "N" + num.ToString();
-                                // NtextBox is written back with num itself, so the counter does
-                                // not move forward here.
-                                NtextBox.Text = num.ToString();
+                                // The other holes follow the cycle line, evenly spaced round the
+                                // circle, and the counter moves past the last of them.
+                                for (int k = 1; k < holes; k++)
+                                {
+                                    double a = anglerad + 2 * Math.PI * k / holes;
+                                    N1 = N1 + "N" + (p + increment * k).ToString() + " X" + Convert.ToDecimal(Math.Cos(a) * (huge / 2) + xcentre).ToString("0.0###")
+                                        + "  Y" + Convert.ToDecimal(Math.Sin(a) * (huge / 2) + ycentre).ToString("0.0###") + "\r\n";
+                                }
+                                NtextBox.Text = (p + increment * Math.Max(holes, 1)).ToString();
                                 txt = N + " X" + xpoint1 + "  Y" + ypoint1 + "\r\nN" + p.ToString() + " " + gcode + " " + mor + " F" + feedo + " Z" + dcut.ToString() + " R" + zrapid.ToString("0.0###") + " Q" + peck.ToString() + "\r\n" + N1;
 
                                 richTextBox1.AppendText(txt);
@@ -1526,7 +1531,7 @@ namespace CNCCodeShooter3_751
                                 zdep = double.Parse(xy.Substring(8, xy.Length - 9));
                                 textBox7.Text = textBox7.Text + " drilto" + zdep.ToString();
                             }
-                            if (fcap == 6 && dsmall == 7)
+                            if (fcap == 6 && xy.IndexOf('d', 7) == 7)
                             {
                                 zfeed = double.Parse(xy.Substring(8, xy.Length - 9));
                                 textBox7.Text = textBox7.Text + " Feed" + zfeed.ToString();
@@ -1862,12 +1867,12 @@ namespace CNCCodeShooter3_751
                                     // The arc takes two numbers, one for the feed to the start and
                                     // one for the arc itself. The counter then moves forward by
                                     // two increments.
-                                    circletext = N + " G01 X" + resultXStart + " Y" + resultYStart + " F" + feed2.ToString("0.0###") + "\r\n";
+                                    circletext = N + " G01 X" + resultXStart + " Z" + resultYStart + " F" + feed2.ToString("0.0###") + "\r\n";
 
 
 
 
-                                    circletext = circletext + N2 + circlePage + " X" + xst + " Y" + yst + "  I" + cx + "  J" + cy + " F" + feed2.ToString("0.0###") + "\r\n";
+                                    circletext = circletext + N2 + circlePage + " X" + xst + " Z" + yst + "  I" + cx + "  K" + cy + " F" + feed2.ToString("0.0###") + "\r\n";
 
 
 

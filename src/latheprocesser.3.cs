@@ -93,7 +93,7 @@ namespace CNCCodeShooter3_751
 
 
 
-                settings = psrtextBox.ToString();
+                settings = psrtextBox.Text;
                 // The settings are separated by '|'. Index 0 is not used, and indexes 1 through 6
                 // must exist, or an IndexOutOfRangeException escapes this handler because it is
                 // outside the try.
@@ -507,18 +507,29 @@ namespace CNCCodeShooter3_751
                 // case.
                 if (G02radioButton.Checked || G03radioButton.Checked)
                 {
-                    // G02 maps to "cw" and G03 to "cc". If both were checked, the later assignment
-                    // would win.
+                    // G02 maps to "cw" and G03 to "ccw", the words the parser reads. If both were
+                    // checked, the later assignment would win.
                     if (G02radioButton.Checked) rotation = "cw";
-                    if (G03radioButton.Checked) rotation = "cc";
-                    inorout = "in";
-                    inorout = "out";
+                    if (G03radioButton.Checked) rotation = "ccw";
+                    if (insideradiusradioButton.Checked) inorout = "in";
+                    if (outsideradiusradioButton.Checked) inorout = "out";
 
-                    // The start angle comes from the startangle field rather than from a text box
-                    // on this panel, so it is written exactly as it stands. An empty line
-                    // separates it from the feed entry.
+                    // The arc runs from the start point to the finish point on the radius: the
+                    // centre is found from the two points and the direction, and the start angle
+                    // and sweep are measured about it.
+                    double sx = double.Parse(XStartBox.Text), sz = double.Parse(ZStartBox.Text);
+                    double fx = double.Parse(XFinishBox.Text), fz = double.Parse(ZFinishBox.Text);
+                    double r = double.Parse(RadiusOfCircleBox.Text);
+                    double chord = Math.Sqrt((fx - sx) * (fx - sx) + (fz - sz) * (fz - sz));
+                    double h = Math.Sqrt(Math.Max(r * r - chord * chord / 4, 0)) * (rotation == "ccw" ? 1 : -1);
+                    double cx = (sx + fx) / 2 - h * (fz - sz) / chord, cz = (sz + fz) / 2 + h * (fx - sx) / chord;
+                    double sa = Math.Atan2(sz - cz, sx - cx) * 180 / Math.PI;
+                    double sweep = (Math.Atan2(fz - cz, fx - cx) * 180 / Math.PI - sa) * (rotation == "ccw" ? 1 : -1);
+                    if (sweep < 0) sweep = sweep + 360;
+                    xloc = cx.ToString("0.0###");
+                    zloc = cz.ToString("0.0###");
                     textprog = "circlecw" + rotation + "\r\ncirclein" + inorout + "\r\ncirclexc" + xloc + "\r\ncircleyc" + zloc + "\r\ncircletd"
-                        + drillloc + "\r\ncirclesa" + startangle + "\r\n\r\ncircleft" + arcfeed + "\r\ncirclepr" + rcirc + "\r\ncircleex\r\n";
+                        + drillloc + "\r\ncirclesa" + sa.ToString("0.0###") + "\r\ncirclemd" + sweep.ToString("0.0###") + "\r\ncircleft" + arcfeed + "\r\ncirclepr" + rcirc + "\r\ncircleex\r\n";
                     textBox6.AppendText(textprog);
                     textBox6.ScrollToCaret();
                 }
@@ -544,12 +555,12 @@ namespace CNCCodeShooter3_751
                 string rcirc = (double.Parse(RadiusOfCircleBox2.Text)).ToString("0.0###");
                 string arcfeed = (double.Parse(FeedRateCircletextBox2.Text)).ToString("0.0###");
                 string inorout = "";
-                if (G02radioButton.Checked || G03radioButton.Checked)
+                if (G02radioButton2.Checked || G03radioButton2.Checked)
                 {
-                    if (G02radioButton.Checked) rotation = "cw";
-                    if (G03radioButton.Checked) rotation = "cc";
-                    inorout = "in";
-                    inorout = "out";
+                    if (G02radioButton2.Checked) rotation = "cw";
+                    if (G03radioButton2.Checked) rotation = "ccw";
+                    if (insideradiusradioButton2.Checked) inorout = "in";
+                    if (outsideradiusradioButton2.Checked) inorout = "out";
 
                     textprog = "circlecw" + rotation + "\r\ncirclein" + inorout + "\r\ncirclexc" + xloc + "\r\ncircleyc" + zloc + "\r\ncircletd"
                         + drillloc + "\r\ncirclesa" + startangle + "\r\n\r\ncircleft" + arcfeed + "\r\ncirclepr" + rcirc + "\r\ncircleex\r\n";
@@ -576,8 +587,8 @@ namespace CNCCodeShooter3_751
                 string g74zdepth = (double.Parse(Zdrilldepth.Text)).ToString("0.0###");
                 string peckdepth = (double.Parse(pecktextBox2.Text)).ToString("0.0###");
                 string feedrate = (double.Parse(drillfeedrate.Text)).ToString("0.0###");
-                textprog = "description" + description + "\r\ndrillGc G74" + "\r\ndrillz2" + g74zdepth
-                    + "\r\ndrillpk" + peckdepth + "\r\ndrillft" + feedrate + "\r\n";
+                textprog = "description" + description + "\r\ndrillmgc G74" + "\r\ndrillmhs1\r\ndrillmxs0.0\r\ndrillmz2" + g74zdepth
+                    + "\r\ndrillmpk" + peckdepth + "\r\ndrillmFd" + feedrate + "\r\ndrillmet\r\n";
                 textBox6.AppendText(textprog);
                 textBox6.ScrollToCaret();
             }
@@ -1004,7 +1015,7 @@ namespace CNCCodeShooter3_751
                          "\r\ndescription" + morecommentstextBox.Text +
                          "\r\ndescription" + TooldesciptiontextBox.Text +
                          "\r\nstarttool" + toolnumbertextBox.Text +
-                         "\r\nspindle" + startspindletextBox.Text +
+                         "\r\nMorGcode " + (spindleforwardradioButton.Checked ? "M03" : "M04") + " S" + startspindletextBox.Text +
                          "\r\ntool" + toolnumbertextBox.Text +
                          " " + mtext + "\r\n";
             textBox6.AppendText(textprog);

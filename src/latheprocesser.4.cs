@@ -8,7 +8,7 @@ namespace CNCCodeShooter3_751
 	public partial class latheprocesser : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Parses each taper field as a number and appends one labelled control line per value to
+		/// Parses each taper field as a number and appends the taper's rapid and feed lines to
 		/// textBox6. Any field that does not parse aborts the whole block, so nothing is appended
 		/// and one message is shown.
 		/// </summary>
@@ -33,17 +33,11 @@ namespace CNCCodeShooter3_751
 				string  anglefeed   =  Convert.ToDouble(anglefeedtextBox.Text).ToString("0.0###");
 				string  angletoolradius   =  Convert.ToDouble(angletoolradiustextBox.Text).ToString("0.0###");
 
-				// Line order here is the order the control lines appear in the program text. The
-				// tool radius value is written twice, under "circletd" and "angletr".
-				textprog = "angle" +  ang  + "\r\n" +
-
-					"anglesz" + anglestart  + "\r\n" +
-					"anglenx" +  angleend  + "\r\n" +
-					"anglefc" + facediameter + "\r\n" +
-					"circletd" + angletoolradius + "\r\n" +
-					"angleth" + anglelength + "\r\n" +
-					"angleft" + anglefeed  + "\r\n" +
-					"angletr" + angletoolradius  + "\r\n";
+				// The taper is written as the moves the parser reads: a rapid to the face diameter
+				// at the start Z, then a feed to the end X over the length toward -Z.
+				textprog = "rapid***^X" + facediameter + "***^Z" + anglestart + "\r\n" +
+					"feed***^X" + angleend + "***^Z" + (double.Parse(anglestart) - double.Parse(anglelength)).ToString("0.0###") +
+					" F" + anglefeed + "\r\n";
 
 				// AppendText leaves earlier program lines in place. ScrollToCaret keeps the newest
 				// lines in view.
@@ -380,7 +374,7 @@ namespace CNCCodeShooter3_751
 		{
 			try
 			{
-				textprog = "XhomeZhome" + "\r\n";
+				textprog = "Xhome\r\nZhome" + "\r\n";
 
 
 				textBox6.AppendText(textprog);

@@ -10,6 +10,2429 @@ namespace CNCCodeShooter3_751
 {
     public partial class latheprocesser : Form
     {
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.menuStrip = new System.Windows.Forms.MenuStrip();
+            this.fileMenu = new System.Windows.Forms.ToolStripMenuItem();
+            this.printToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.printPreviewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.printSetupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.lineartabPage = new System.Windows.Forms.TabPage();
+            this.richTextBox2 = new System.Windows.Forms.RichTextBox();
+            this.xfeed = new System.Windows.Forms.Button();
+            this.feedtextBox = new System.Windows.Forms.TextBox();
+            this.YfeedtextBox = new System.Windows.Forms.TextBox();
+            this.XfeedtextBox = new System.Windows.Forms.TextBox();
+            this.feedmakebutton = new System.Windows.Forms.Button();
+            this.CirclePage = new System.Windows.Forms.TabPage();
+            this.tabControl2 = new System.Windows.Forms.TabControl();
+            this.tabPage17 = new System.Windows.Forms.TabPage();
+            this.CircleSendbutton = new System.Windows.Forms.Button();
+            this.XFinishBox = new System.Windows.Forms.TextBox();
+            this.ZFinishBox = new System.Windows.Forms.TextBox();
+            this.ZStartBox = new System.Windows.Forms.TextBox();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.insideradiusradioButton = new System.Windows.Forms.RadioButton();
+            this.outsideradiusradioButton = new System.Windows.Forms.RadioButton();
+            this.radiustoolnoseradiustextBox = new System.Windows.Forms.TextBox();
+            this.FeedRateCircletextBox = new System.Windows.Forms.TextBox();
+            this.RadiusOfCircleBox = new System.Windows.Forms.TextBox();
+            this.XStartBox = new System.Windows.Forms.TextBox();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.G03radioButton = new System.Windows.Forms.RadioButton();
+            this.G02radioButton = new System.Windows.Forms.RadioButton();
+            this.tabPage18 = new System.Windows.Forms.TabPage();
+            this.radiussendbutton2 = new System.Windows.Forms.Button();
+            this.ZStartBox2 = new System.Windows.Forms.TextBox();
+            this.groupBox26 = new System.Windows.Forms.GroupBox();
+            this.insideradiusradioButton2 = new System.Windows.Forms.RadioButton();
+            this.outsideradiusradioButton2 = new System.Windows.Forms.RadioButton();
+            this.radiustoolnoseradiustextBox2 = new System.Windows.Forms.TextBox();
+            this.FeedRateCircletextBox2 = new System.Windows.Forms.TextBox();
+            this.RadiusOfCircleBox2 = new System.Windows.Forms.TextBox();
+            this.XStartBox2 = new System.Windows.Forms.TextBox();
+            this.groupBox27 = new System.Windows.Forms.GroupBox();
+            this.G03radioButton2 = new System.Windows.Forms.RadioButton();
+            this.G02radioButton2 = new System.Windows.Forms.RadioButton();
+            this.Bultcircletab = new System.Windows.Forms.TabPage();
+            this.g74diametertextBox = new System.Windows.Forms.TextBox();
+            this.pecktextBox2 = new System.Windows.Forms.TextBox();
+            this.drillfeedrate = new System.Windows.Forms.TextBox();
+            this.Zdrilldepth = new System.Windows.Forms.TextBox();
+            this.button8 = new System.Windows.Forms.Button();
+            this.tabPage6 = new System.Windows.Forms.TabPage();
+            this.button36 = new System.Windows.Forms.Button();
+            this.button35 = new System.Windows.Forms.Button();
+            this.button34 = new System.Windows.Forms.Button();
+            this.button27 = new System.Windows.Forms.Button();
+            this.button26 = new System.Windows.Forms.Button();
+            this.button24 = new System.Windows.Forms.Button();
+            this.button23 = new System.Windows.Forms.Button();
+            this.tabPage8 = new System.Windows.Forms.TabPage();
+            this.incrementtextBox = new System.Windows.Forms.TextBox();
+            this.NtextBox = new System.Windows.Forms.TextBox();
+            this.tabPage14 = new System.Windows.Forms.TabPage();
+            this.tool12sendbutton = new System.Windows.Forms.Button();
+            this.tool11sendbutton = new System.Windows.Forms.Button();
+            this.tool10sendbutton = new System.Windows.Forms.Button();
+            this.tool9sendbutton = new System.Windows.Forms.Button();
+            this.tool8sendbutton = new System.Windows.Forms.Button();
+            this.tool7sendbutton = new System.Windows.Forms.Button();
+            this.tool6sendbutton = new System.Windows.Forms.Button();
+            this.tool5sendbutton = new System.Windows.Forms.Button();
+            this.tool4sendbutton = new System.Windows.Forms.Button();
+            this.tool3sendbutton = new System.Windows.Forms.Button();
+            this.tool2sendbutton = new System.Windows.Forms.Button();
+            this.tool1sendbutton = new System.Windows.Forms.Button();
+            this.nowbutton = new System.Windows.Forms.Button();
+            this.mdes12textBox = new System.Windows.Forms.TextBox();
+            this.tdes12textBox = new System.Windows.Forms.TextBox();
+            this.mdes11textBox = new System.Windows.Forms.TextBox();
+            this.tdes11textBox = new System.Windows.Forms.TextBox();
+            this.mdes10textBox = new System.Windows.Forms.TextBox();
+            this.tdes10textBox = new System.Windows.Forms.TextBox();
+            this.mdes9textBox = new System.Windows.Forms.TextBox();
+            this.tdes9textBox = new System.Windows.Forms.TextBox();
+            this.mdes8textBox = new System.Windows.Forms.TextBox();
+            this.tdes8textBox = new System.Windows.Forms.TextBox();
+            this.mdes7textBox = new System.Windows.Forms.TextBox();
+            this.mdes6textBox = new System.Windows.Forms.TextBox();
+            this.mdes5textBox = new System.Windows.Forms.TextBox();
+            this.tdes7textBox = new System.Windows.Forms.TextBox();
+            this.tool12textBox = new System.Windows.Forms.TextBox();
+            this.tool11textBox = new System.Windows.Forms.TextBox();
+            this.tool10textBox = new System.Windows.Forms.TextBox();
+            this.tool9textBox = new System.Windows.Forms.TextBox();
+            this.tool8textBox = new System.Windows.Forms.TextBox();
+            this.tool7textBox = new System.Windows.Forms.TextBox();
+            this.tdes6textBox = new System.Windows.Forms.TextBox();
+            this.tdes5textBox = new System.Windows.Forms.TextBox();
+            this.tool6textBox = new System.Windows.Forms.TextBox();
+            this.tool5textBox = new System.Windows.Forms.TextBox();
+            this.mdes4textBox = new System.Windows.Forms.TextBox();
+            this.tdes4textBox = new System.Windows.Forms.TextBox();
+            this.mdes3textBox = new System.Windows.Forms.TextBox();
+            this.tdes3textBox = new System.Windows.Forms.TextBox();
+            this.tool4textBox = new System.Windows.Forms.TextBox();
+            this.tool3textBox = new System.Windows.Forms.TextBox();
+            this.mdes2textBox = new System.Windows.Forms.TextBox();
+            this.mdes1textBox = new System.Windows.Forms.TextBox();
+            this.tdes2textBox = new System.Windows.Forms.TextBox();
+            this.tdes1textBox = new System.Windows.Forms.TextBox();
+            this.tool2textBox = new System.Windows.Forms.TextBox();
+            this.tool1textBox = new System.Windows.Forms.TextBox();
+            this.opdesriptiontextBox = new System.Windows.Forms.TextBox();
+            this.operationtextBox = new System.Windows.Forms.TextBox();
+            this.machinetextBox = new System.Windows.Forms.TextBox();
+            this.descriptiontextBox = new System.Windows.Forms.TextBox();
+            this.datetextBox = new System.Windows.Forms.TextBox();
+            this.revisiontextBox = new System.Windows.Forms.TextBox();
+            this.parttextBox = new System.Windows.Forms.TextBox();
+            this.tapetextBox = new System.Windows.Forms.TextBox();
+            this.customertextBox = new System.Windows.Forms.TextBox();
+            this.setupsendbutton = new System.Windows.Forms.Button();
+            this.Tab2 = new System.Windows.Forms.TabControl();
+            this.StartTab = new System.Windows.Forms.TabPage();
+            this.savesessionbutton = new System.Windows.Forms.Button();
+            this.loadsessionbutton = new System.Windows.Forms.Button();
+            this.codetextBox = new System.Windows.Forms.TextBox();
+            this.filenamecomboBox = new System.Windows.Forms.ComboBox();
+            this.psrtextBox = new System.Windows.Forms.TextBox();
+            this.button46 = new System.Windows.Forms.Button();
+            this.startdescritiontextBox = new System.Windows.Forms.TextBox();
+            this.programnumbertextBox = new System.Windows.Forms.TextBox();
+            this.button19 = new System.Windows.Forms.Button();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.spindleforwardradioButton = new System.Windows.Forms.RadioButton();
+            this.morecommentstextBox = new System.Windows.Forms.TextBox();
+            this.startspindletextBox = new System.Windows.Forms.TextBox();
+            this.TooldesciptiontextBox = new System.Windows.Forms.TextBox();
+            this.button14 = new System.Windows.Forms.Button();
+            this.toolnumbertextBox = new System.Windows.Forms.TextBox();
+            this.tabPage4 = new System.Windows.Forms.TabPage();
+            this.button16 = new System.Windows.Forms.Button();
+            this.tabPage1 = new System.Windows.Forms.TabPage();
+            this.button18 = new System.Windows.Forms.Button();
+            this.tabPage5 = new System.Windows.Forms.TabPage();
+            this.button37 = new System.Windows.Forms.Button();
+            this.button33 = new System.Windows.Forms.Button();
+            this.button32 = new System.Windows.Forms.Button();
+            this.button31 = new System.Windows.Forms.Button();
+            this.button29 = new System.Windows.Forms.Button();
+            this.button22 = new System.Windows.Forms.Button();
+            this.M03textBox = new System.Windows.Forms.TextBox();
+            this.button21 = new System.Windows.Forms.Button();
+            this.button17 = new System.Windows.Forms.Button();
+            this.tabPage7 = new System.Windows.Forms.TabPage();
+            this.comment2button = new System.Windows.Forms.Button();
+            this.comment1button = new System.Windows.Forms.Button();
+            this.comment2textBox = new System.Windows.Forms.TextBox();
+            this.comment1textBox = new System.Windows.Forms.TextBox();
+            this.tabPage12 = new System.Windows.Forms.TabPage();
+            this.mobsendbutton = new System.Windows.Forms.Button();
+            this.mobdimensionstextBox = new System.Windows.Forms.TextBox();
+            this.groupBox10 = new System.Windows.Forms.GroupBox();
+            this.mobidradioButton = new System.Windows.Forms.RadioButton();
+            this.mobodradioButton = new System.Windows.Forms.RadioButton();
+            this.mobsolvebutton = new System.Windows.Forms.Button();
+            this.mobparttextBox = new System.Windows.Forms.TextBox();
+            this.mobballtextBox = new System.Windows.Forms.TextBox();
+            this.mobangletextBox = new System.Windows.Forms.TextBox();
+            this.tabPage15 = new System.Windows.Forms.TabPage();
+            this.anglesendbutton = new System.Windows.Forms.Button();
+            this.facediametertextBox = new System.Windows.Forms.TextBox();
+            this.angletoolradiustextBox = new System.Windows.Forms.TextBox();
+            this.anglefeedtextBox = new System.Windows.Forms.TextBox();
+            this.anglelengthtextBox = new System.Windows.Forms.TextBox();
+            this.angleendxtextBox = new System.Windows.Forms.TextBox();
+            this.anglestartztextBox = new System.Windows.Forms.TextBox();
+            this.angleangletextBox = new System.Windows.Forms.TextBox();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.richTextBox1 = new System.Windows.Forms.TextBox();
+            this.textBox6 = new System.Windows.Forms.TextBox();
+            this.textBox7 = new System.Windows.Forms.TextBox();
+            this.currentlinetextBox = new System.Windows.Forms.TextBox();
+            this.makeprogrambutton = new System.Windows.Forms.Button();
+            this.rapidtabPage = new System.Windows.Forms.TabPage();
+            this.button81 = new System.Windows.Forms.Button();
+            this.button80 = new System.Windows.Forms.Button();
+            this.button79 = new System.Windows.Forms.Button();
+            this.button78 = new System.Windows.Forms.Button();
+            this.button62 = new System.Windows.Forms.Button();
+            this.button61 = new System.Windows.Forms.Button();
+            this.button60 = new System.Windows.Forms.Button();
+            this.button59 = new System.Windows.Forms.Button();
+            this.button58 = new System.Windows.Forms.Button();
+            this.button57 = new System.Windows.Forms.Button();
+            this.button55 = new System.Windows.Forms.Button();
+            this.button54 = new System.Windows.Forms.Button();
+            this.button53 = new System.Windows.Forms.Button();
+            this.button52 = new System.Windows.Forms.Button();
+            this.button51 = new System.Windows.Forms.Button();
+            this.button44 = new System.Windows.Forms.Button();
+            this.button39 = new System.Windows.Forms.Button();
+            this.button20 = new System.Windows.Forms.Button();
+            this.button12 = new System.Windows.Forms.Button();
+            this.button9 = new System.Windows.Forms.Button();
+            this.xrapid = new System.Windows.Forms.Button();
+            this.zrapidbutton = new System.Windows.Forms.Button();
+            this.YraptextBox = new System.Windows.Forms.TextBox();
+            this.XraptextBox = new System.Windows.Forms.TextBox();
+            this.rapmakebutton = new System.Windows.Forms.Button();
+            this.feedzbutton = new System.Windows.Forms.Button();
+            this.ftextBox = new System.Windows.Forms.TextBox();
+            this.toollistlabel = new System.Windows.Forms.Label();
+            this.m00textBox1 = new System.Windows.Forms.TextBox();
+            this.groupBox18 = new System.Windows.Forms.GroupBox();
+            this.stopradioButton = new System.Windows.Forms.RadioButton();
+            this.optionalstopradioButton = new System.Windows.Forms.RadioButton();
+            this.nonestopradioButton = new System.Windows.Forms.RadioButton();
+            this.button104 = new System.Windows.Forms.Button();
+            this.button105 = new System.Windows.Forms.Button();
+            this.printDocument1 = new System.Drawing.Printing.PrintDocument();
+            this.printDialog1 = new System.Windows.Forms.PrintDialog();
+            this.pageSetupDialog1 = new System.Windows.Forms.PageSetupDialog();
+            this.PrintPreviewDialog1 = new System.Windows.Forms.PrintPreviewDialog();
+            this.menuStrip.SuspendLayout();
+            this.tabControl1.SuspendLayout();
+            this.lineartabPage.SuspendLayout();
+            this.CirclePage.SuspendLayout();
+            this.tabControl2.SuspendLayout();
+            this.tabPage17.SuspendLayout();
+            this.groupBox12.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.tabPage18.SuspendLayout();
+            this.groupBox26.SuspendLayout();
+            this.groupBox27.SuspendLayout();
+            this.Bultcircletab.SuspendLayout();
+            this.tabPage6.SuspendLayout();
+            this.tabPage8.SuspendLayout();
+            this.tabPage14.SuspendLayout();
+            this.Tab2.SuspendLayout();
+            this.StartTab.SuspendLayout();
+            this.tabPage3.SuspendLayout();
+            this.groupBox6.SuspendLayout();
+            this.tabPage4.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.tabPage5.SuspendLayout();
+            this.tabPage7.SuspendLayout();
+            this.tabPage12.SuspendLayout();
+            this.groupBox10.SuspendLayout();
+            this.tabPage15.SuspendLayout();
+            this.rapidtabPage.SuspendLayout();
+            this.groupBox18.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // menuStrip
+            // 
+            this.menuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileMenu});
+            this.menuStrip.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip.Name = "menuStrip";
+            this.menuStrip.Size = new System.Drawing.Size(1340, 24);
+            this.menuStrip.TabIndex = 0;
+            this.menuStrip.Text = "MenuStrip";
+            // 
+            // fileMenu
+            // 
+            this.fileMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.printToolStripMenuItem,
+            this.printPreviewToolStripMenuItem,
+            this.printSetupToolStripMenuItem});
+            this.fileMenu.Name = "fileMenu";
+            this.fileMenu.Size = new System.Drawing.Size(37, 20);
+            this.fileMenu.Text = "&File";
+            // 
+            // printToolStripMenuItem
+            // 
+            this.printToolStripMenuItem.Name = "printToolStripMenuItem";
+            this.printToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P)));
+            this.printToolStripMenuItem.Size = new System.Drawing.Size(204, 22);
+            this.printToolStripMenuItem.Text = "&Print";
+            this.printToolStripMenuItem.Click += new System.EventHandler(this.printToolStripMenuItem_Click);
+            // 
+            // printPreviewToolStripMenuItem
+            // 
+            this.printPreviewToolStripMenuItem.Name = "printPreviewToolStripMenuItem";
+            this.printPreviewToolStripMenuItem.Size = new System.Drawing.Size(204, 22);
+            this.printPreviewToolStripMenuItem.Text = "&Print Preview";
+            this.printPreviewToolStripMenuItem.Click += new System.EventHandler(this.printPreviewToolStripMenuItem_Click);
+            // 
+            // printSetupToolStripMenuItem
+            // 
+            this.printSetupToolStripMenuItem.Name = "printSetupToolStripMenuItem";
+            this.printSetupToolStripMenuItem.Size = new System.Drawing.Size(204, 22);
+            this.printSetupToolStripMenuItem.Text = "Print Setup";
+            this.printSetupToolStripMenuItem.Click += new System.EventHandler(this.printSetupToolStripMenuItem_Click);
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.tabControl1.Controls.Add(this.lineartabPage);
+            this.tabControl1.Controls.Add(this.CirclePage);
+            this.tabControl1.Controls.Add(this.Bultcircletab);
+            this.tabControl1.Controls.Add(this.tabPage6);
+            this.tabControl1.Controls.Add(this.tabPage8);
+            this.tabControl1.Controls.Add(this.tabPage14);
+            this.tabControl1.Controls.Add(this.tabPage15);
+            this.tabControl1.Controls.Add(this.rapidtabPage);
+            this.tabControl1.Location = new System.Drawing.Point(806, 39);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(534, 385);
+            this.tabControl1.TabIndex = 0;
+            // 
+            // lineartabPage
+            // 
+            this.lineartabPage.Controls.Add(this.richTextBox2);
+            this.lineartabPage.Controls.Add(this.xfeed);
+            this.lineartabPage.Controls.Add(this.feedtextBox);
+            this.lineartabPage.Controls.Add(this.YfeedtextBox);
+            this.lineartabPage.Controls.Add(this.XfeedtextBox);
+            this.lineartabPage.Controls.Add(this.feedmakebutton);
+            this.lineartabPage.Controls.Add(this.feedzbutton);
+            this.lineartabPage.Controls.Add(this.button105);
+            this.lineartabPage.Location = new System.Drawing.Point(4, 22);
+            this.lineartabPage.Name = "lineartabPage";
+            this.lineartabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.lineartabPage.Size = new System.Drawing.Size(526, 359);
+            this.lineartabPage.TabIndex = 0;
+            this.lineartabPage.Text = "X,Z Feed";
+            this.lineartabPage.UseVisualStyleBackColor = true;
+            // 
+            // richTextBox2
+            // 
+            this.richTextBox2.Location = new System.Drawing.Point(10, 8);
+            this.richTextBox2.Name = "richTextBox2";
+            this.richTextBox2.Size = new System.Drawing.Size(100, 20);
+            this.richTextBox2.TabIndex = 0;
+            // 
+            // xfeed
+            // 
+            this.xfeed.Location = new System.Drawing.Point(10, 36);
+            this.xfeed.Name = "xfeed";
+            this.xfeed.Size = new System.Drawing.Size(100, 23);
+            this.xfeed.TabIndex = 1;
+            this.xfeed.Text = "X Feed";
+            this.xfeed.UseVisualStyleBackColor = true;
+            this.xfeed.Click += new System.EventHandler(this.xfeed_Click);
+            // 
+            // feedtextBox
+            // 
+            this.feedtextBox.Location = new System.Drawing.Point(10, 64);
+            this.feedtextBox.Name = "feedtextBox";
+            this.feedtextBox.Size = new System.Drawing.Size(100, 20);
+            this.feedtextBox.TabIndex = 2;
+            // 
+            // YfeedtextBox
+            // 
+            this.YfeedtextBox.Location = new System.Drawing.Point(10, 92);
+            this.YfeedtextBox.Name = "YfeedtextBox";
+            this.YfeedtextBox.Size = new System.Drawing.Size(100, 20);
+            this.YfeedtextBox.TabIndex = 3;
+            // 
+            // XfeedtextBox
+            // 
+            this.XfeedtextBox.Location = new System.Drawing.Point(10, 120);
+            this.XfeedtextBox.Name = "XfeedtextBox";
+            this.XfeedtextBox.Size = new System.Drawing.Size(100, 20);
+            this.XfeedtextBox.TabIndex = 4;
+            // 
+            // feedmakebutton
+            // 
+            this.feedmakebutton.Location = new System.Drawing.Point(10, 148);
+            this.feedmakebutton.Name = "feedmakebutton";
+            this.feedmakebutton.Size = new System.Drawing.Size(100, 23);
+            this.feedmakebutton.TabIndex = 5;
+            this.feedmakebutton.Text = "Feed X and Z";
+            this.feedmakebutton.UseVisualStyleBackColor = true;
+            this.feedmakebutton.Click += new System.EventHandler(this.feedmakebutton_Click);
+            // 
+            // CirclePage
+            // 
+            this.CirclePage.Controls.Add(this.tabControl2);
+            this.CirclePage.Location = new System.Drawing.Point(4, 22);
+            this.CirclePage.Name = "CirclePage";
+            this.CirclePage.Padding = new System.Windows.Forms.Padding(3);
+            this.CirclePage.Size = new System.Drawing.Size(526, 359);
+            this.CirclePage.TabIndex = 1;
+            this.CirclePage.Text = "Radius";
+            this.CirclePage.UseVisualStyleBackColor = true;
+            // 
+            // tabControl2
+            // 
+            this.tabControl2.Controls.Add(this.tabPage17);
+            this.tabControl2.Controls.Add(this.tabPage18);
+            this.tabControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl2.Name = "tabControl2";
+            this.tabControl2.SelectedIndex = 0;
+            this.tabControl2.TabIndex = 0;
+            // 
+            // tabPage17
+            // 
+            this.tabPage17.Controls.Add(this.CircleSendbutton);
+            this.tabPage17.Controls.Add(this.XFinishBox);
+            this.tabPage17.Controls.Add(this.ZFinishBox);
+            this.tabPage17.Controls.Add(this.ZStartBox);
+            this.tabPage17.Controls.Add(this.groupBox12);
+            this.tabPage17.Controls.Add(this.radiustoolnoseradiustextBox);
+            this.tabPage17.Controls.Add(this.FeedRateCircletextBox);
+            this.tabPage17.Controls.Add(this.RadiusOfCircleBox);
+            this.tabPage17.Controls.Add(this.XStartBox);
+            this.tabPage17.Controls.Add(this.groupBox1);
+            this.tabPage17.Location = new System.Drawing.Point(4, 22);
+            this.tabPage17.Name = "tabPage17";
+            this.tabPage17.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage17.Size = new System.Drawing.Size(526, 359);
+            this.tabPage17.TabIndex = 0;
+            this.tabPage17.Text = "Radius";
+            this.tabPage17.UseVisualStyleBackColor = true;
+            // 
+            // CircleSendbutton
+            // 
+            this.CircleSendbutton.Location = new System.Drawing.Point(10, 8);
+            this.CircleSendbutton.Name = "CircleSendbutton";
+            this.CircleSendbutton.Size = new System.Drawing.Size(100, 23);
+            this.CircleSendbutton.TabIndex = 0;
+            this.CircleSendbutton.Text = "Send Code";
+            this.CircleSendbutton.UseVisualStyleBackColor = true;
+            this.CircleSendbutton.Click += new System.EventHandler(this.CircleSendbutton_Click);
+            // 
+            // XFinishBox
+            // 
+            this.XFinishBox.Location = new System.Drawing.Point(10, 36);
+            this.XFinishBox.Name = "XFinishBox";
+            this.XFinishBox.Size = new System.Drawing.Size(100, 20);
+            this.XFinishBox.TabIndex = 1;
+            // 
+            // ZFinishBox
+            // 
+            this.ZFinishBox.Location = new System.Drawing.Point(10, 64);
+            this.ZFinishBox.Name = "ZFinishBox";
+            this.ZFinishBox.Size = new System.Drawing.Size(100, 20);
+            this.ZFinishBox.TabIndex = 2;
+            // 
+            // ZStartBox
+            // 
+            this.ZStartBox.Location = new System.Drawing.Point(10, 92);
+            this.ZStartBox.Name = "ZStartBox";
+            this.ZStartBox.Size = new System.Drawing.Size(100, 20);
+            this.ZStartBox.TabIndex = 3;
+            // 
+            // groupBox12
+            // 
+            this.groupBox12.Controls.Add(this.insideradiusradioButton);
+            this.groupBox12.Controls.Add(this.outsideradiusradioButton);
+            this.groupBox12.Location = new System.Drawing.Point(360, 8);
+            this.groupBox12.Name = "groupBox12";
+            this.groupBox12.Size = new System.Drawing.Size(160, 72);
+            this.groupBox12.TabIndex = 4;
+            this.groupBox12.Text = "Radius";
+            // 
+            // insideradiusradioButton
+            // 
+            this.insideradiusradioButton.AutoSize = true;
+            this.insideradiusradioButton.Location = new System.Drawing.Point(10, 18);
+            this.insideradiusradioButton.Name = "insideradiusradioButton";
+            this.insideradiusradioButton.TabIndex = 0;
+            this.insideradiusradioButton.Text = "Inside Radius";
+            this.insideradiusradioButton.UseVisualStyleBackColor = true;
+            // 
+            // outsideradiusradioButton
+            // 
+            this.outsideradiusradioButton.AutoSize = true;
+            this.outsideradiusradioButton.Checked = true;
+            this.outsideradiusradioButton.Location = new System.Drawing.Point(10, 40);
+            this.outsideradiusradioButton.Name = "outsideradiusradioButton";
+            this.outsideradiusradioButton.TabIndex = 1;
+            this.outsideradiusradioButton.Text = "Outside Radius";
+            this.outsideradiusradioButton.UseVisualStyleBackColor = true;
+            // 
+            // radiustoolnoseradiustextBox
+            // 
+            this.radiustoolnoseradiustextBox.Location = new System.Drawing.Point(10, 120);
+            this.radiustoolnoseradiustextBox.Name = "radiustoolnoseradiustextBox";
+            this.radiustoolnoseradiustextBox.Size = new System.Drawing.Size(100, 20);
+            this.radiustoolnoseradiustextBox.TabIndex = 5;
+            // 
+            // FeedRateCircletextBox
+            // 
+            this.FeedRateCircletextBox.Location = new System.Drawing.Point(10, 148);
+            this.FeedRateCircletextBox.Name = "FeedRateCircletextBox";
+            this.FeedRateCircletextBox.Size = new System.Drawing.Size(100, 20);
+            this.FeedRateCircletextBox.TabIndex = 6;
+            // 
+            // RadiusOfCircleBox
+            // 
+            this.RadiusOfCircleBox.Location = new System.Drawing.Point(10, 176);
+            this.RadiusOfCircleBox.Name = "RadiusOfCircleBox";
+            this.RadiusOfCircleBox.Size = new System.Drawing.Size(100, 20);
+            this.RadiusOfCircleBox.TabIndex = 7;
+            // 
+            // XStartBox
+            // 
+            this.XStartBox.Location = new System.Drawing.Point(10, 204);
+            this.XStartBox.Name = "XStartBox";
+            this.XStartBox.Size = new System.Drawing.Size(100, 20);
+            this.XStartBox.TabIndex = 8;
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.G03radioButton);
+            this.groupBox1.Controls.Add(this.G02radioButton);
+            this.groupBox1.Location = new System.Drawing.Point(360, 88);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(160, 72);
+            this.groupBox1.TabIndex = 9;
+            this.groupBox1.Text = "Direction";
+            // 
+            // G03radioButton
+            // 
+            this.G03radioButton.AutoSize = true;
+            this.G03radioButton.Location = new System.Drawing.Point(10, 18);
+            this.G03radioButton.Name = "G03radioButton";
+            this.G03radioButton.TabIndex = 0;
+            this.G03radioButton.Text = "Counter Clockwise";
+            this.G03radioButton.UseVisualStyleBackColor = true;
+            // 
+            // G02radioButton
+            // 
+            this.G02radioButton.AutoSize = true;
+            this.G02radioButton.Checked = true;
+            this.G02radioButton.Location = new System.Drawing.Point(10, 40);
+            this.G02radioButton.Name = "G02radioButton";
+            this.G02radioButton.TabIndex = 1;
+            this.G02radioButton.Text = "Clockwise";
+            this.G02radioButton.UseVisualStyleBackColor = true;
+            // 
+            // tabPage18
+            // 
+            this.tabPage18.Controls.Add(this.radiussendbutton2);
+            this.tabPage18.Controls.Add(this.ZStartBox2);
+            this.tabPage18.Controls.Add(this.groupBox26);
+            this.tabPage18.Controls.Add(this.radiustoolnoseradiustextBox2);
+            this.tabPage18.Controls.Add(this.FeedRateCircletextBox2);
+            this.tabPage18.Controls.Add(this.RadiusOfCircleBox2);
+            this.tabPage18.Controls.Add(this.XStartBox2);
+            this.tabPage18.Controls.Add(this.groupBox27);
+            this.tabPage18.Location = new System.Drawing.Point(4, 22);
+            this.tabPage18.Name = "tabPage18";
+            this.tabPage18.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage18.Size = new System.Drawing.Size(526, 359);
+            this.tabPage18.TabIndex = 1;
+            this.tabPage18.Text = "Radius 2";
+            this.tabPage18.UseVisualStyleBackColor = true;
+            // 
+            // radiussendbutton2
+            // 
+            this.radiussendbutton2.Location = new System.Drawing.Point(10, 8);
+            this.radiussendbutton2.Name = "radiussendbutton2";
+            this.radiussendbutton2.Size = new System.Drawing.Size(100, 23);
+            this.radiussendbutton2.TabIndex = 0;
+            this.radiussendbutton2.Text = "Send Code";
+            this.radiussendbutton2.UseVisualStyleBackColor = true;
+            this.radiussendbutton2.Click += new System.EventHandler(this.radiussendbutton2_Click);
+            // 
+            // ZStartBox2
+            // 
+            this.ZStartBox2.Location = new System.Drawing.Point(10, 36);
+            this.ZStartBox2.Name = "ZStartBox2";
+            this.ZStartBox2.Size = new System.Drawing.Size(100, 20);
+            this.ZStartBox2.TabIndex = 1;
+            // 
+            // groupBox26
+            // 
+            this.groupBox26.Controls.Add(this.insideradiusradioButton2);
+            this.groupBox26.Controls.Add(this.outsideradiusradioButton2);
+            this.groupBox26.Location = new System.Drawing.Point(360, 8);
+            this.groupBox26.Name = "groupBox26";
+            this.groupBox26.Size = new System.Drawing.Size(160, 72);
+            this.groupBox26.TabIndex = 2;
+            this.groupBox26.Text = "Radius";
+            // 
+            // insideradiusradioButton2
+            // 
+            this.insideradiusradioButton2.AutoSize = true;
+            this.insideradiusradioButton2.Location = new System.Drawing.Point(10, 18);
+            this.insideradiusradioButton2.Name = "insideradiusradioButton2";
+            this.insideradiusradioButton2.TabIndex = 0;
+            this.insideradiusradioButton2.Text = "Inside Radius";
+            this.insideradiusradioButton2.UseVisualStyleBackColor = true;
+            // 
+            // outsideradiusradioButton2
+            // 
+            this.outsideradiusradioButton2.AutoSize = true;
+            this.outsideradiusradioButton2.Checked = true;
+            this.outsideradiusradioButton2.Location = new System.Drawing.Point(10, 40);
+            this.outsideradiusradioButton2.Name = "outsideradiusradioButton2";
+            this.outsideradiusradioButton2.TabIndex = 1;
+            this.outsideradiusradioButton2.Text = "Outside Radius";
+            this.outsideradiusradioButton2.UseVisualStyleBackColor = true;
+            // 
+            // radiustoolnoseradiustextBox2
+            // 
+            this.radiustoolnoseradiustextBox2.Location = new System.Drawing.Point(10, 64);
+            this.radiustoolnoseradiustextBox2.Name = "radiustoolnoseradiustextBox2";
+            this.radiustoolnoseradiustextBox2.Size = new System.Drawing.Size(100, 20);
+            this.radiustoolnoseradiustextBox2.TabIndex = 3;
+            // 
+            // FeedRateCircletextBox2
+            // 
+            this.FeedRateCircletextBox2.Location = new System.Drawing.Point(10, 92);
+            this.FeedRateCircletextBox2.Name = "FeedRateCircletextBox2";
+            this.FeedRateCircletextBox2.Size = new System.Drawing.Size(100, 20);
+            this.FeedRateCircletextBox2.TabIndex = 4;
+            // 
+            // RadiusOfCircleBox2
+            // 
+            this.RadiusOfCircleBox2.Location = new System.Drawing.Point(10, 120);
+            this.RadiusOfCircleBox2.Name = "RadiusOfCircleBox2";
+            this.RadiusOfCircleBox2.Size = new System.Drawing.Size(100, 20);
+            this.RadiusOfCircleBox2.TabIndex = 5;
+            // 
+            // XStartBox2
+            // 
+            this.XStartBox2.Location = new System.Drawing.Point(10, 148);
+            this.XStartBox2.Name = "XStartBox2";
+            this.XStartBox2.Size = new System.Drawing.Size(100, 20);
+            this.XStartBox2.TabIndex = 6;
+            // 
+            // groupBox27
+            // 
+            this.groupBox27.Controls.Add(this.G03radioButton2);
+            this.groupBox27.Controls.Add(this.G02radioButton2);
+            this.groupBox27.Location = new System.Drawing.Point(360, 88);
+            this.groupBox27.Name = "groupBox27";
+            this.groupBox27.Size = new System.Drawing.Size(160, 72);
+            this.groupBox27.TabIndex = 7;
+            this.groupBox27.Text = "Direction";
+            // 
+            // G03radioButton2
+            // 
+            this.G03radioButton2.AutoSize = true;
+            this.G03radioButton2.Location = new System.Drawing.Point(10, 18);
+            this.G03radioButton2.Name = "G03radioButton2";
+            this.G03radioButton2.TabIndex = 0;
+            this.G03radioButton2.Text = "Counter Clockwise";
+            this.G03radioButton2.UseVisualStyleBackColor = true;
+            // 
+            // G02radioButton2
+            // 
+            this.G02radioButton2.AutoSize = true;
+            this.G02radioButton2.Checked = true;
+            this.G02radioButton2.Location = new System.Drawing.Point(10, 40);
+            this.G02radioButton2.Name = "G02radioButton2";
+            this.G02radioButton2.TabIndex = 1;
+            this.G02radioButton2.Text = "Clockwise";
+            this.G02radioButton2.UseVisualStyleBackColor = true;
+            // 
+            // Bultcircletab
+            // 
+            this.Bultcircletab.Controls.Add(this.g74diametertextBox);
+            this.Bultcircletab.Controls.Add(this.pecktextBox2);
+            this.Bultcircletab.Controls.Add(this.drillfeedrate);
+            this.Bultcircletab.Controls.Add(this.Zdrilldepth);
+            this.Bultcircletab.Controls.Add(this.button8);
+            this.Bultcircletab.Location = new System.Drawing.Point(4, 22);
+            this.Bultcircletab.Name = "Bultcircletab";
+            this.Bultcircletab.Padding = new System.Windows.Forms.Padding(3);
+            this.Bultcircletab.Size = new System.Drawing.Size(526, 359);
+            this.Bultcircletab.TabIndex = 2;
+            this.Bultcircletab.Text = "G74 Drill";
+            this.Bultcircletab.UseVisualStyleBackColor = true;
+            // 
+            // g74diametertextBox
+            // 
+            this.g74diametertextBox.Location = new System.Drawing.Point(10, 8);
+            this.g74diametertextBox.Name = "g74diametertextBox";
+            this.g74diametertextBox.Size = new System.Drawing.Size(100, 20);
+            this.g74diametertextBox.TabIndex = 0;
+            // 
+            // pecktextBox2
+            // 
+            this.pecktextBox2.Location = new System.Drawing.Point(10, 36);
+            this.pecktextBox2.Name = "pecktextBox2";
+            this.pecktextBox2.Size = new System.Drawing.Size(100, 20);
+            this.pecktextBox2.TabIndex = 1;
+            // 
+            // drillfeedrate
+            // 
+            this.drillfeedrate.Location = new System.Drawing.Point(10, 64);
+            this.drillfeedrate.Name = "drillfeedrate";
+            this.drillfeedrate.Size = new System.Drawing.Size(100, 20);
+            this.drillfeedrate.TabIndex = 2;
+            // 
+            // Zdrilldepth
+            // 
+            this.Zdrilldepth.Location = new System.Drawing.Point(10, 92);
+            this.Zdrilldepth.Name = "Zdrilldepth";
+            this.Zdrilldepth.Size = new System.Drawing.Size(100, 20);
+            this.Zdrilldepth.TabIndex = 3;
+            // 
+            // button8
+            // 
+            this.button8.Location = new System.Drawing.Point(10, 120);
+            this.button8.Name = "button8";
+            this.button8.Size = new System.Drawing.Size(100, 23);
+            this.button8.TabIndex = 4;
+            this.button8.Text = "Send Code";
+            this.button8.UseVisualStyleBackColor = true;
+            this.button8.Click += new System.EventHandler(this.button8_Click);
+            // 
+            // tabPage6
+            // 
+            this.tabPage6.Controls.Add(this.button36);
+            this.tabPage6.Controls.Add(this.button35);
+            this.tabPage6.Controls.Add(this.button34);
+            this.tabPage6.Controls.Add(this.button27);
+            this.tabPage6.Controls.Add(this.button26);
+            this.tabPage6.Controls.Add(this.button24);
+            this.tabPage6.Controls.Add(this.button23);
+            this.tabPage6.Controls.Add(this.ftextBox);
+            this.tabPage6.Location = new System.Drawing.Point(4, 22);
+            this.tabPage6.Name = "tabPage6";
+            this.tabPage6.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage6.Size = new System.Drawing.Size(526, 359);
+            this.tabPage6.TabIndex = 3;
+            this.tabPage6.Text = "G Code";
+            this.tabPage6.UseVisualStyleBackColor = true;
+            // 
+            // button36
+            // 
+            this.button36.Location = new System.Drawing.Point(10, 8);
+            this.button36.Name = "button36";
+            this.button36.Size = new System.Drawing.Size(100, 23);
+            this.button36.TabIndex = 0;
+            this.button36.Text = "G42";
+            this.button36.UseVisualStyleBackColor = true;
+            this.button36.Click += new System.EventHandler(this.button36_Click);
+            // 
+            // button35
+            // 
+            this.button35.Location = new System.Drawing.Point(10, 36);
+            this.button35.Name = "button35";
+            this.button35.Size = new System.Drawing.Size(100, 23);
+            this.button35.TabIndex = 1;
+            this.button35.Text = "G41";
+            this.button35.UseVisualStyleBackColor = true;
+            this.button35.Click += new System.EventHandler(this.button35_Click);
+            // 
+            // button34
+            // 
+            this.button34.Location = new System.Drawing.Point(10, 64);
+            this.button34.Name = "button34";
+            this.button34.Size = new System.Drawing.Size(100, 23);
+            this.button34.TabIndex = 2;
+            this.button34.Text = "G40";
+            this.button34.UseVisualStyleBackColor = true;
+            this.button34.Click += new System.EventHandler(this.button34_Click);
+            // 
+            // button27
+            // 
+            this.button27.Location = new System.Drawing.Point(10, 92);
+            this.button27.Name = "button27";
+            this.button27.Size = new System.Drawing.Size(100, 23);
+            this.button27.TabIndex = 3;
+            this.button27.Text = "Feed F";
+            this.button27.UseVisualStyleBackColor = true;
+            this.button27.Click += new System.EventHandler(this.button27_Click);
+            // 
+            // button26
+            // 
+            this.button26.Location = new System.Drawing.Point(10, 120);
+            this.button26.Name = "button26";
+            this.button26.Size = new System.Drawing.Size(100, 23);
+            this.button26.TabIndex = 4;
+            this.button26.Text = "Rapid";
+            this.button26.UseVisualStyleBackColor = true;
+            this.button26.Click += new System.EventHandler(this.button26_Click);
+            // 
+            // button24
+            // 
+            this.button24.Location = new System.Drawing.Point(10, 148);
+            this.button24.Name = "button24";
+            this.button24.Size = new System.Drawing.Size(100, 23);
+            this.button24.TabIndex = 5;
+            this.button24.Text = "G54";
+            this.button24.UseVisualStyleBackColor = true;
+            this.button24.Click += new System.EventHandler(this.button24_Click);
+            // 
+            // button23
+            // 
+            this.button23.Location = new System.Drawing.Point(10, 176);
+            this.button23.Name = "button23";
+            this.button23.Size = new System.Drawing.Size(100, 23);
+            this.button23.TabIndex = 6;
+            this.button23.Text = "G50";
+            this.button23.UseVisualStyleBackColor = true;
+            this.button23.Click += new System.EventHandler(this.button23_Click);
+            // 
+            // tabPage8
+            // 
+            this.tabPage8.Controls.Add(this.incrementtextBox);
+            this.tabPage8.Controls.Add(this.NtextBox);
+            this.tabPage8.Location = new System.Drawing.Point(4, 22);
+            this.tabPage8.Name = "tabPage8";
+            this.tabPage8.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage8.Size = new System.Drawing.Size(526, 359);
+            this.tabPage8.TabIndex = 4;
+            this.tabPage8.Text = "Set Up";
+            this.tabPage8.UseVisualStyleBackColor = true;
+            // 
+            // incrementtextBox
+            // 
+            this.incrementtextBox.Location = new System.Drawing.Point(396, 171);
+            this.incrementtextBox.Name = "incrementtextBox";
+            this.incrementtextBox.Size = new System.Drawing.Size(58, 20);
+            this.incrementtextBox.TabIndex = 0;
+            this.incrementtextBox.Text = "1";
+            // 
+            // NtextBox
+            // 
+            this.NtextBox.Location = new System.Drawing.Point(396, 145);
+            this.NtextBox.Name = "NtextBox";
+            this.NtextBox.Size = new System.Drawing.Size(58, 20);
+            this.NtextBox.TabIndex = 1;
+            this.NtextBox.Text = "10";
+            // 
+            // tabPage14
+            // 
+            this.tabPage14.Controls.Add(this.tool12sendbutton);
+            this.tabPage14.Controls.Add(this.tool11sendbutton);
+            this.tabPage14.Controls.Add(this.tool10sendbutton);
+            this.tabPage14.Controls.Add(this.tool9sendbutton);
+            this.tabPage14.Controls.Add(this.tool8sendbutton);
+            this.tabPage14.Controls.Add(this.tool7sendbutton);
+            this.tabPage14.Controls.Add(this.tool6sendbutton);
+            this.tabPage14.Controls.Add(this.tool5sendbutton);
+            this.tabPage14.Controls.Add(this.tool4sendbutton);
+            this.tabPage14.Controls.Add(this.tool3sendbutton);
+            this.tabPage14.Controls.Add(this.tool2sendbutton);
+            this.tabPage14.Controls.Add(this.tool1sendbutton);
+            this.tabPage14.Controls.Add(this.nowbutton);
+            this.tabPage14.Controls.Add(this.mdes12textBox);
+            this.tabPage14.Controls.Add(this.tdes12textBox);
+            this.tabPage14.Controls.Add(this.mdes11textBox);
+            this.tabPage14.Controls.Add(this.tdes11textBox);
+            this.tabPage14.Controls.Add(this.mdes10textBox);
+            this.tabPage14.Controls.Add(this.tdes10textBox);
+            this.tabPage14.Controls.Add(this.mdes9textBox);
+            this.tabPage14.Controls.Add(this.tdes9textBox);
+            this.tabPage14.Controls.Add(this.mdes8textBox);
+            this.tabPage14.Controls.Add(this.tdes8textBox);
+            this.tabPage14.Controls.Add(this.mdes7textBox);
+            this.tabPage14.Controls.Add(this.mdes6textBox);
+            this.tabPage14.Controls.Add(this.mdes5textBox);
+            this.tabPage14.Controls.Add(this.tdes7textBox);
+            this.tabPage14.Controls.Add(this.tool12textBox);
+            this.tabPage14.Controls.Add(this.tool11textBox);
+            this.tabPage14.Controls.Add(this.tool10textBox);
+            this.tabPage14.Controls.Add(this.tool9textBox);
+            this.tabPage14.Controls.Add(this.tool8textBox);
+            this.tabPage14.Controls.Add(this.tool7textBox);
+            this.tabPage14.Controls.Add(this.tdes6textBox);
+            this.tabPage14.Controls.Add(this.tdes5textBox);
+            this.tabPage14.Controls.Add(this.tool6textBox);
+            this.tabPage14.Controls.Add(this.tool5textBox);
+            this.tabPage14.Controls.Add(this.mdes4textBox);
+            this.tabPage14.Controls.Add(this.tdes4textBox);
+            this.tabPage14.Controls.Add(this.mdes3textBox);
+            this.tabPage14.Controls.Add(this.tdes3textBox);
+            this.tabPage14.Controls.Add(this.tool4textBox);
+            this.tabPage14.Controls.Add(this.tool3textBox);
+            this.tabPage14.Controls.Add(this.mdes2textBox);
+            this.tabPage14.Controls.Add(this.mdes1textBox);
+            this.tabPage14.Controls.Add(this.tdes2textBox);
+            this.tabPage14.Controls.Add(this.tdes1textBox);
+            this.tabPage14.Controls.Add(this.tool2textBox);
+            this.tabPage14.Controls.Add(this.tool1textBox);
+            this.tabPage14.Controls.Add(this.opdesriptiontextBox);
+            this.tabPage14.Controls.Add(this.operationtextBox);
+            this.tabPage14.Controls.Add(this.machinetextBox);
+            this.tabPage14.Controls.Add(this.descriptiontextBox);
+            this.tabPage14.Controls.Add(this.datetextBox);
+            this.tabPage14.Controls.Add(this.revisiontextBox);
+            this.tabPage14.Controls.Add(this.parttextBox);
+            this.tabPage14.Controls.Add(this.tapetextBox);
+            this.tabPage14.Controls.Add(this.customertextBox);
+            this.tabPage14.Controls.Add(this.setupsendbutton);
+            this.tabPage14.Location = new System.Drawing.Point(4, 22);
+            this.tabPage14.Name = "tabPage14";
+            this.tabPage14.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage14.Size = new System.Drawing.Size(526, 359);
+            this.tabPage14.TabIndex = 5;
+            this.tabPage14.Text = "Tool List";
+            this.tabPage14.UseVisualStyleBackColor = true;
+            // 
+            // tool12sendbutton
+            // 
+            this.tool12sendbutton.Location = new System.Drawing.Point(261, 325);
+            this.tool12sendbutton.Name = "tool12sendbutton";
+            this.tool12sendbutton.Size = new System.Drawing.Size(40, 23);
+            this.tool12sendbutton.TabIndex = 0;
+            this.tool12sendbutton.Text = "Send";
+            this.tool12sendbutton.UseVisualStyleBackColor = true;
+            this.tool12sendbutton.Click += new System.EventHandler(this.tool12sendbutton_Click);
+            // 
+            // tool11sendbutton
+            // 
+            this.tool11sendbutton.Location = new System.Drawing.Point(261, 299);
+            this.tool11sendbutton.Name = "tool11sendbutton";
+            this.tool11sendbutton.Size = new System.Drawing.Size(40, 23);
+            this.tool11sendbutton.TabIndex = 1;
+            this.tool11sendbutton.Text = "Send";
+            this.tool11sendbutton.UseVisualStyleBackColor = true;
+            this.tool11sendbutton.Click += new System.EventHandler(this.tool11sendbutton_Click);
+            // 
+            // tool10sendbutton
+            // 
+            this.tool10sendbutton.Location = new System.Drawing.Point(261, 273);
+            this.tool10sendbutton.Name = "tool10sendbutton";
+            this.tool10sendbutton.Size = new System.Drawing.Size(40, 23);
+            this.tool10sendbutton.TabIndex = 2;
+            this.tool10sendbutton.Text = "Send";
+            this.tool10sendbutton.UseVisualStyleBackColor = true;
+            this.tool10sendbutton.Click += new System.EventHandler(this.tool10sendbutton_Click);
+            // 
+            // tool9sendbutton
+            // 
+            this.tool9sendbutton.Location = new System.Drawing.Point(261, 247);
+            this.tool9sendbutton.Name = "tool9sendbutton";
+            this.tool9sendbutton.Size = new System.Drawing.Size(40, 23);
+            this.tool9sendbutton.TabIndex = 3;
+            this.tool9sendbutton.Text = "Send";
+            this.tool9sendbutton.UseVisualStyleBackColor = true;
+            this.tool9sendbutton.Click += new System.EventHandler(this.tool9sendbutton_Click);
+            // 
+            // tool8sendbutton
+            // 
+            this.tool8sendbutton.Location = new System.Drawing.Point(261, 221);
+            this.tool8sendbutton.Name = "tool8sendbutton";
+            this.tool8sendbutton.Size = new System.Drawing.Size(40, 23);
+            this.tool8sendbutton.TabIndex = 4;
+            this.tool8sendbutton.Text = "Send";
+            this.tool8sendbutton.UseVisualStyleBackColor = true;
+            this.tool8sendbutton.Click += new System.EventHandler(this.tool8sendbutton_Click);
+            // 
+            // tool7sendbutton
+            // 
+            this.tool7sendbutton.Location = new System.Drawing.Point(261, 196);
+            this.tool7sendbutton.Name = "tool7sendbutton";
+            this.tool7sendbutton.Size = new System.Drawing.Size(40, 23);
+            this.tool7sendbutton.TabIndex = 5;
+            this.tool7sendbutton.Text = "Send";
+            this.tool7sendbutton.UseVisualStyleBackColor = true;
+            this.tool7sendbutton.Click += new System.EventHandler(this.tool7sendbutton_Click);
+            // 
+            // tool6sendbutton
+            // 
+            this.tool6sendbutton.Location = new System.Drawing.Point(261, 170);
+            this.tool6sendbutton.Name = "tool6sendbutton";
+            this.tool6sendbutton.Size = new System.Drawing.Size(40, 23);
+            this.tool6sendbutton.TabIndex = 6;
+            this.tool6sendbutton.Text = "Send";
+            this.tool6sendbutton.UseVisualStyleBackColor = true;
+            this.tool6sendbutton.Click += new System.EventHandler(this.tool6sendbutton_Click);
+            // 
+            // tool5sendbutton
+            // 
+            this.tool5sendbutton.Location = new System.Drawing.Point(261, 144);
+            this.tool5sendbutton.Name = "tool5sendbutton";
+            this.tool5sendbutton.Size = new System.Drawing.Size(40, 23);
+            this.tool5sendbutton.TabIndex = 7;
+            this.tool5sendbutton.Text = "Send";
+            this.tool5sendbutton.UseVisualStyleBackColor = true;
+            this.tool5sendbutton.Click += new System.EventHandler(this.tool5sendbutton_Click);
+            // 
+            // tool4sendbutton
+            // 
+            this.tool4sendbutton.Location = new System.Drawing.Point(261, 118);
+            this.tool4sendbutton.Name = "tool4sendbutton";
+            this.tool4sendbutton.Size = new System.Drawing.Size(40, 23);
+            this.tool4sendbutton.TabIndex = 8;
+            this.tool4sendbutton.Text = "Send";
+            this.tool4sendbutton.UseVisualStyleBackColor = true;
+            this.tool4sendbutton.Click += new System.EventHandler(this.tool4sendbutton_Click);
+            // 
+            // tool3sendbutton
+            // 
+            this.tool3sendbutton.Location = new System.Drawing.Point(261, 92);
+            this.tool3sendbutton.Name = "tool3sendbutton";
+            this.tool3sendbutton.Size = new System.Drawing.Size(40, 23);
+            this.tool3sendbutton.TabIndex = 9;
+            this.tool3sendbutton.Text = "Send";
+            this.tool3sendbutton.UseVisualStyleBackColor = true;
+            this.tool3sendbutton.Click += new System.EventHandler(this.tool3sendbutton_Click);
+            // 
+            // tool2sendbutton
+            // 
+            this.tool2sendbutton.Location = new System.Drawing.Point(261, 66);
+            this.tool2sendbutton.Name = "tool2sendbutton";
+            this.tool2sendbutton.Size = new System.Drawing.Size(40, 23);
+            this.tool2sendbutton.TabIndex = 10;
+            this.tool2sendbutton.Text = "Send";
+            this.tool2sendbutton.UseVisualStyleBackColor = true;
+            this.tool2sendbutton.Click += new System.EventHandler(this.tool2sendbutton_Click);
+            // 
+            // tool1sendbutton
+            // 
+            this.tool1sendbutton.Location = new System.Drawing.Point(261, 40);
+            this.tool1sendbutton.Name = "tool1sendbutton";
+            this.tool1sendbutton.Size = new System.Drawing.Size(40, 23);
+            this.tool1sendbutton.TabIndex = 11;
+            this.tool1sendbutton.Text = "Send";
+            this.tool1sendbutton.UseVisualStyleBackColor = true;
+            this.tool1sendbutton.Click += new System.EventHandler(this.tool1sendbutton_Click);
+            // 
+            // nowbutton
+            // 
+            this.nowbutton.Location = new System.Drawing.Point(10, 304);
+            this.nowbutton.Name = "nowbutton";
+            this.nowbutton.Size = new System.Drawing.Size(42, 23);
+            this.nowbutton.TabIndex = 12;
+            this.nowbutton.Text = "Now";
+            this.nowbutton.UseVisualStyleBackColor = true;
+            this.nowbutton.Click += new System.EventHandler(this.nowbutton_Click);
+            // 
+            // mdes12textBox
+            // 
+            this.mdes12textBox.Location = new System.Drawing.Point(413, 327);
+            this.mdes12textBox.Name = "mdes12textBox";
+            this.mdes12textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes12textBox.TabIndex = 13;
+            // 
+            // tdes12textBox
+            // 
+            this.tdes12textBox.Location = new System.Drawing.Point(307, 327);
+            this.tdes12textBox.Name = "tdes12textBox";
+            this.tdes12textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes12textBox.TabIndex = 14;
+            // 
+            // mdes11textBox
+            // 
+            this.mdes11textBox.Location = new System.Drawing.Point(413, 301);
+            this.mdes11textBox.Name = "mdes11textBox";
+            this.mdes11textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes11textBox.TabIndex = 15;
+            // 
+            // tdes11textBox
+            // 
+            this.tdes11textBox.Location = new System.Drawing.Point(307, 301);
+            this.tdes11textBox.Name = "tdes11textBox";
+            this.tdes11textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes11textBox.TabIndex = 16;
+            // 
+            // mdes10textBox
+            // 
+            this.mdes10textBox.Location = new System.Drawing.Point(413, 275);
+            this.mdes10textBox.Name = "mdes10textBox";
+            this.mdes10textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes10textBox.TabIndex = 17;
+            // 
+            // tdes10textBox
+            // 
+            this.tdes10textBox.Location = new System.Drawing.Point(307, 275);
+            this.tdes10textBox.Name = "tdes10textBox";
+            this.tdes10textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes10textBox.TabIndex = 18;
+            // 
+            // mdes9textBox
+            // 
+            this.mdes9textBox.Location = new System.Drawing.Point(413, 249);
+            this.mdes9textBox.Name = "mdes9textBox";
+            this.mdes9textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes9textBox.TabIndex = 19;
+            // 
+            // tdes9textBox
+            // 
+            this.tdes9textBox.Location = new System.Drawing.Point(307, 249);
+            this.tdes9textBox.Name = "tdes9textBox";
+            this.tdes9textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes9textBox.TabIndex = 20;
+            // 
+            // mdes8textBox
+            // 
+            this.mdes8textBox.Location = new System.Drawing.Point(413, 224);
+            this.mdes8textBox.Name = "mdes8textBox";
+            this.mdes8textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes8textBox.TabIndex = 21;
+            // 
+            // tdes8textBox
+            // 
+            this.tdes8textBox.Location = new System.Drawing.Point(307, 224);
+            this.tdes8textBox.Name = "tdes8textBox";
+            this.tdes8textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes8textBox.TabIndex = 22;
+            // 
+            // mdes7textBox
+            // 
+            this.mdes7textBox.Location = new System.Drawing.Point(413, 198);
+            this.mdes7textBox.Name = "mdes7textBox";
+            this.mdes7textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes7textBox.TabIndex = 23;
+            // 
+            // mdes6textBox
+            // 
+            this.mdes6textBox.Location = new System.Drawing.Point(413, 172);
+            this.mdes6textBox.Name = "mdes6textBox";
+            this.mdes6textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes6textBox.TabIndex = 24;
+            // 
+            // mdes5textBox
+            // 
+            this.mdes5textBox.Location = new System.Drawing.Point(413, 146);
+            this.mdes5textBox.Name = "mdes5textBox";
+            this.mdes5textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes5textBox.TabIndex = 25;
+            // 
+            // tdes7textBox
+            // 
+            this.tdes7textBox.Location = new System.Drawing.Point(307, 198);
+            this.tdes7textBox.Name = "tdes7textBox";
+            this.tdes7textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes7textBox.TabIndex = 26;
+            // 
+            // tool12textBox
+            // 
+            this.tool12textBox.Location = new System.Drawing.Point(195, 327);
+            this.tool12textBox.Name = "tool12textBox";
+            this.tool12textBox.Size = new System.Drawing.Size(22, 20);
+            this.tool12textBox.TabIndex = 27;
+            // 
+            // tool11textBox
+            // 
+            this.tool11textBox.Location = new System.Drawing.Point(195, 301);
+            this.tool11textBox.Name = "tool11textBox";
+            this.tool11textBox.Size = new System.Drawing.Size(22, 20);
+            this.tool11textBox.TabIndex = 28;
+            // 
+            // tool10textBox
+            // 
+            this.tool10textBox.Location = new System.Drawing.Point(195, 274);
+            this.tool10textBox.Name = "tool10textBox";
+            this.tool10textBox.Size = new System.Drawing.Size(22, 20);
+            this.tool10textBox.TabIndex = 29;
+            // 
+            // tool9textBox
+            // 
+            this.tool9textBox.Location = new System.Drawing.Point(195, 249);
+            this.tool9textBox.Name = "tool9textBox";
+            this.tool9textBox.Size = new System.Drawing.Size(22, 20);
+            this.tool9textBox.TabIndex = 30;
+            // 
+            // tool8textBox
+            // 
+            this.tool8textBox.Location = new System.Drawing.Point(195, 224);
+            this.tool8textBox.Name = "tool8textBox";
+            this.tool8textBox.Size = new System.Drawing.Size(22, 20);
+            this.tool8textBox.TabIndex = 31;
+            // 
+            // tool7textBox
+            // 
+            this.tool7textBox.Location = new System.Drawing.Point(195, 198);
+            this.tool7textBox.Name = "tool7textBox";
+            this.tool7textBox.Size = new System.Drawing.Size(22, 20);
+            this.tool7textBox.TabIndex = 32;
+            // 
+            // tdes6textBox
+            // 
+            this.tdes6textBox.Location = new System.Drawing.Point(307, 172);
+            this.tdes6textBox.Name = "tdes6textBox";
+            this.tdes6textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes6textBox.TabIndex = 33;
+            // 
+            // tdes5textBox
+            // 
+            this.tdes5textBox.Location = new System.Drawing.Point(307, 146);
+            this.tdes5textBox.Name = "tdes5textBox";
+            this.tdes5textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes5textBox.TabIndex = 34;
+            // 
+            // tool6textBox
+            // 
+            this.tool6textBox.Location = new System.Drawing.Point(195, 172);
+            this.tool6textBox.Name = "tool6textBox";
+            this.tool6textBox.Size = new System.Drawing.Size(22, 20);
+            this.tool6textBox.TabIndex = 35;
+            // 
+            // tool5textBox
+            // 
+            this.tool5textBox.Location = new System.Drawing.Point(195, 146);
+            this.tool5textBox.Name = "tool5textBox";
+            this.tool5textBox.Size = new System.Drawing.Size(22, 20);
+            this.tool5textBox.TabIndex = 36;
+            // 
+            // mdes4textBox
+            // 
+            this.mdes4textBox.Location = new System.Drawing.Point(413, 120);
+            this.mdes4textBox.Name = "mdes4textBox";
+            this.mdes4textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes4textBox.TabIndex = 37;
+            // 
+            // tdes4textBox
+            // 
+            this.tdes4textBox.Location = new System.Drawing.Point(307, 120);
+            this.tdes4textBox.Name = "tdes4textBox";
+            this.tdes4textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes4textBox.TabIndex = 38;
+            // 
+            // mdes3textBox
+            // 
+            this.mdes3textBox.Location = new System.Drawing.Point(413, 94);
+            this.mdes3textBox.Name = "mdes3textBox";
+            this.mdes3textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes3textBox.TabIndex = 39;
+            // 
+            // tdes3textBox
+            // 
+            this.tdes3textBox.Location = new System.Drawing.Point(307, 94);
+            this.tdes3textBox.Name = "tdes3textBox";
+            this.tdes3textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes3textBox.TabIndex = 40;
+            // 
+            // tool4textBox
+            // 
+            this.tool4textBox.Location = new System.Drawing.Point(195, 120);
+            this.tool4textBox.Name = "tool4textBox";
+            this.tool4textBox.Size = new System.Drawing.Size(22, 20);
+            this.tool4textBox.TabIndex = 41;
+            // 
+            // tool3textBox
+            // 
+            this.tool3textBox.Location = new System.Drawing.Point(195, 94);
+            this.tool3textBox.Name = "tool3textBox";
+            this.tool3textBox.Size = new System.Drawing.Size(22, 20);
+            this.tool3textBox.TabIndex = 42;
+            // 
+            // mdes2textBox
+            // 
+            this.mdes2textBox.Location = new System.Drawing.Point(413, 68);
+            this.mdes2textBox.Name = "mdes2textBox";
+            this.mdes2textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes2textBox.TabIndex = 43;
+            // 
+            // mdes1textBox
+            // 
+            this.mdes1textBox.Location = new System.Drawing.Point(413, 42);
+            this.mdes1textBox.Name = "mdes1textBox";
+            this.mdes1textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes1textBox.TabIndex = 44;
+            // 
+            // tdes2textBox
+            // 
+            this.tdes2textBox.Location = new System.Drawing.Point(307, 68);
+            this.tdes2textBox.Name = "tdes2textBox";
+            this.tdes2textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes2textBox.TabIndex = 45;
+            // 
+            // tdes1textBox
+            // 
+            this.tdes1textBox.Location = new System.Drawing.Point(307, 42);
+            this.tdes1textBox.Name = "tdes1textBox";
+            this.tdes1textBox.Size = new System.Drawing.Size(98, 20);
+            this.tdes1textBox.TabIndex = 46;
+            // 
+            // tool2textBox
+            // 
+            this.tool2textBox.Location = new System.Drawing.Point(195, 68);
+            this.tool2textBox.Name = "tool2textBox";
+            this.tool2textBox.Size = new System.Drawing.Size(22, 20);
+            this.tool2textBox.TabIndex = 47;
+            // 
+            // tool1textBox
+            // 
+            this.tool1textBox.Location = new System.Drawing.Point(195, 42);
+            this.tool1textBox.Name = "tool1textBox";
+            this.tool1textBox.Size = new System.Drawing.Size(22, 20);
+            this.tool1textBox.TabIndex = 48;
+            // 
+            // opdesriptiontextBox
+            // 
+            this.opdesriptiontextBox.Location = new System.Drawing.Point(2, 0);
+            this.opdesriptiontextBox.Name = "opdesriptiontextBox";
+            this.opdesriptiontextBox.Size = new System.Drawing.Size(402, 20);
+            this.opdesriptiontextBox.TabIndex = 49;
+            // 
+            // operationtextBox
+            // 
+            this.operationtextBox.Location = new System.Drawing.Point(64, 281);
+            this.operationtextBox.Name = "operationtextBox";
+            this.operationtextBox.Size = new System.Drawing.Size(100, 20);
+            this.operationtextBox.TabIndex = 50;
+            // 
+            // machinetextBox
+            // 
+            this.machinetextBox.Location = new System.Drawing.Point(64, 252);
+            this.machinetextBox.Name = "machinetextBox";
+            this.machinetextBox.Size = new System.Drawing.Size(100, 20);
+            this.machinetextBox.TabIndex = 51;
+            // 
+            // descriptiontextBox
+            // 
+            this.descriptiontextBox.Location = new System.Drawing.Point(64, 221);
+            this.descriptiontextBox.Name = "descriptiontextBox";
+            this.descriptiontextBox.Size = new System.Drawing.Size(100, 20);
+            this.descriptiontextBox.TabIndex = 52;
+            // 
+            // datetextBox
+            // 
+            this.datetextBox.Location = new System.Drawing.Point(64, 193);
+            this.datetextBox.Name = "datetextBox";
+            this.datetextBox.Size = new System.Drawing.Size(100, 20);
+            this.datetextBox.TabIndex = 53;
+            // 
+            // revisiontextBox
+            // 
+            this.revisiontextBox.Location = new System.Drawing.Point(64, 165);
+            this.revisiontextBox.Name = "revisiontextBox";
+            this.revisiontextBox.Size = new System.Drawing.Size(100, 20);
+            this.revisiontextBox.TabIndex = 54;
+            // 
+            // parttextBox
+            // 
+            this.parttextBox.Location = new System.Drawing.Point(64, 131);
+            this.parttextBox.Name = "parttextBox";
+            this.parttextBox.Size = new System.Drawing.Size(100, 20);
+            this.parttextBox.TabIndex = 55;
+            // 
+            // tapetextBox
+            // 
+            this.tapetextBox.Location = new System.Drawing.Point(64, 98);
+            this.tapetextBox.Name = "tapetextBox";
+            this.tapetextBox.Size = new System.Drawing.Size(100, 20);
+            this.tapetextBox.TabIndex = 56;
+            // 
+            // customertextBox
+            // 
+            this.customertextBox.Location = new System.Drawing.Point(64, 63);
+            this.customertextBox.Name = "customertextBox";
+            this.customertextBox.Size = new System.Drawing.Size(100, 20);
+            this.customertextBox.TabIndex = 57;
+            // 
+            // setupsendbutton
+            // 
+            this.setupsendbutton.Location = new System.Drawing.Point(89, 315);
+            this.setupsendbutton.Name = "setupsendbutton";
+            this.setupsendbutton.Size = new System.Drawing.Size(75, 23);
+            this.setupsendbutton.TabIndex = 58;
+            this.setupsendbutton.Text = "Send Page";
+            this.setupsendbutton.UseVisualStyleBackColor = true;
+            this.setupsendbutton.Click += new System.EventHandler(this.setupsendbutton_Click);
+            // 
+            // Tab2
+            // 
+            this.Tab2.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.Tab2.Controls.Add(this.StartTab);
+            this.Tab2.Controls.Add(this.tabPage3);
+            this.Tab2.Controls.Add(this.tabPage4);
+            this.Tab2.Controls.Add(this.tabPage1);
+            this.Tab2.Controls.Add(this.tabPage5);
+            this.Tab2.Controls.Add(this.tabPage7);
+            this.Tab2.Controls.Add(this.tabPage12);
+            this.Tab2.Location = new System.Drawing.Point(804, 441);
+            this.Tab2.Name = "Tab2";
+            this.Tab2.SelectedIndex = 0;
+            this.Tab2.Size = new System.Drawing.Size(532, 263);
+            this.Tab2.TabIndex = 1;
+            // 
+            // StartTab
+            // 
+            this.StartTab.Controls.Add(this.savesessionbutton);
+            this.StartTab.Controls.Add(this.loadsessionbutton);
+            this.StartTab.Controls.Add(this.codetextBox);
+            this.StartTab.Controls.Add(this.filenamecomboBox);
+            this.StartTab.Controls.Add(this.psrtextBox);
+            this.StartTab.Controls.Add(this.button46);
+            this.StartTab.Controls.Add(this.startdescritiontextBox);
+            this.StartTab.Controls.Add(this.programnumbertextBox);
+            this.StartTab.Controls.Add(this.button19);
+            this.StartTab.Controls.Add(this.toollistlabel);
+            this.StartTab.Location = new System.Drawing.Point(4, 22);
+            this.StartTab.Name = "StartTab";
+            this.StartTab.Padding = new System.Windows.Forms.Padding(3);
+            this.StartTab.Size = new System.Drawing.Size(524, 237);
+            this.StartTab.TabIndex = 0;
+            this.StartTab.Text = "Start";
+            this.StartTab.UseVisualStyleBackColor = true;
+            // 
+            // savesessionbutton
+            // 
+            this.savesessionbutton.Location = new System.Drawing.Point(72, 23);
+            this.savesessionbutton.Name = "savesessionbutton";
+            this.savesessionbutton.Size = new System.Drawing.Size(62, 23);
+            this.savesessionbutton.TabIndex = 0;
+            this.savesessionbutton.Text = "Save";
+            this.savesessionbutton.UseVisualStyleBackColor = true;
+            this.savesessionbutton.Click += new System.EventHandler(this.savesessionbutton_Click);
+            // 
+            // loadsessionbutton
+            // 
+            this.loadsessionbutton.Location = new System.Drawing.Point(10, 23);
+            this.loadsessionbutton.Name = "loadsessionbutton";
+            this.loadsessionbutton.Size = new System.Drawing.Size(56, 23);
+            this.loadsessionbutton.TabIndex = 1;
+            this.loadsessionbutton.Text = "Load";
+            this.loadsessionbutton.UseVisualStyleBackColor = true;
+            this.loadsessionbutton.Click += new System.EventHandler(this.loadsessionbutton_Click);
+            // 
+            // codetextBox
+            // 
+            this.codetextBox.Location = new System.Drawing.Point(11, 158);
+            this.codetextBox.Multiline = true;
+            this.codetextBox.Name = "codetextBox";
+            this.codetextBox.Size = new System.Drawing.Size(183, 72);
+            this.codetextBox.TabIndex = 2;
+            // 
+            // filenamecomboBox
+            // 
+            this.filenamecomboBox.Location = new System.Drawing.Point(100, 131);
+            this.filenamecomboBox.Name = "filenamecomboBox";
+            this.filenamecomboBox.Size = new System.Drawing.Size(95, 21);
+            this.filenamecomboBox.TabIndex = 3;
+            // 
+            // psrtextBox
+            // 
+            this.psrtextBox.Location = new System.Drawing.Point(481, 211);
+            this.psrtextBox.Multiline = true;
+            this.psrtextBox.Name = "psrtextBox";
+            this.psrtextBox.Size = new System.Drawing.Size(27, 20);
+            this.psrtextBox.TabIndex = 4;
+            // 
+            // button46
+            // 
+            this.button46.Location = new System.Drawing.Point(11, 129);
+            this.button46.Name = "button46";
+            this.button46.Size = new System.Drawing.Size(88, 23);
+            this.button46.TabIndex = 5;
+            this.button46.Text = "Load Processor";
+            this.button46.UseVisualStyleBackColor = true;
+            this.button46.Click += new System.EventHandler(this.button46_Click);
+            // 
+            // startdescritiontextBox
+            // 
+            this.startdescritiontextBox.Location = new System.Drawing.Point(119, 90);
+            this.startdescritiontextBox.Name = "startdescritiontextBox";
+            this.startdescritiontextBox.Size = new System.Drawing.Size(233, 20);
+            this.startdescritiontextBox.TabIndex = 6;
+            // 
+            // programnumbertextBox
+            // 
+            this.programnumbertextBox.Location = new System.Drawing.Point(112, 50);
+            this.programnumbertextBox.Name = "programnumbertextBox";
+            this.programnumbertextBox.Size = new System.Drawing.Size(63, 20);
+            this.programnumbertextBox.TabIndex = 7;
+            this.programnumbertextBox.Text = "001";
+            // 
+            // button19
+            // 
+            this.button19.Location = new System.Drawing.Point(378, 208);
+            this.button19.Name = "button19";
+            this.button19.Size = new System.Drawing.Size(75, 23);
+            this.button19.TabIndex = 8;
+            this.button19.Text = "Send Code";
+            this.button19.UseVisualStyleBackColor = true;
+            this.button19.Click += new System.EventHandler(this.button19_Click);
+            // 
+            // tabPage3
+            // 
+            this.tabPage3.Controls.Add(this.groupBox6);
+            this.tabPage3.Controls.Add(this.morecommentstextBox);
+            this.tabPage3.Controls.Add(this.startspindletextBox);
+            this.tabPage3.Controls.Add(this.TooldesciptiontextBox);
+            this.tabPage3.Controls.Add(this.button14);
+            this.tabPage3.Controls.Add(this.toolnumbertextBox);
+            this.tabPage3.Controls.Add(this.m00textBox1);
+            this.tabPage3.Location = new System.Drawing.Point(4, 22);
+            this.tabPage3.Name = "tabPage3";
+            this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage3.Size = new System.Drawing.Size(524, 237);
+            this.tabPage3.TabIndex = 1;
+            this.tabPage3.Text = "Tool";
+            this.tabPage3.UseVisualStyleBackColor = true;
+            // 
+            // groupBox6
+            // 
+            this.groupBox6.Controls.Add(this.spindleforwardradioButton);
+            this.groupBox6.Location = new System.Drawing.Point(360, 8);
+            this.groupBox6.Name = "groupBox6";
+            this.groupBox6.Size = new System.Drawing.Size(160, 72);
+            this.groupBox6.TabIndex = 0;
+            this.groupBox6.Text = "Spindle";
+            // 
+            // spindleforwardradioButton
+            // 
+            this.spindleforwardradioButton.AutoSize = true;
+            this.spindleforwardradioButton.Location = new System.Drawing.Point(10, 18);
+            this.spindleforwardradioButton.Name = "spindleforwardradioButton";
+            this.spindleforwardradioButton.TabIndex = 0;
+            this.spindleforwardradioButton.Text = "M03 (Spindle Forward)";
+            this.spindleforwardradioButton.UseVisualStyleBackColor = true;
+            // 
+            // morecommentstextBox
+            // 
+            this.morecommentstextBox.Location = new System.Drawing.Point(10, 8);
+            this.morecommentstextBox.Name = "morecommentstextBox";
+            this.morecommentstextBox.Size = new System.Drawing.Size(100, 20);
+            this.morecommentstextBox.TabIndex = 1;
+            // 
+            // startspindletextBox
+            // 
+            this.startspindletextBox.Location = new System.Drawing.Point(10, 36);
+            this.startspindletextBox.Name = "startspindletextBox";
+            this.startspindletextBox.Size = new System.Drawing.Size(100, 20);
+            this.startspindletextBox.TabIndex = 2;
+            // 
+            // TooldesciptiontextBox
+            // 
+            this.TooldesciptiontextBox.Location = new System.Drawing.Point(10, 64);
+            this.TooldesciptiontextBox.Name = "TooldesciptiontextBox";
+            this.TooldesciptiontextBox.Size = new System.Drawing.Size(100, 20);
+            this.TooldesciptiontextBox.TabIndex = 3;
+            // 
+            // button14
+            // 
+            this.button14.Location = new System.Drawing.Point(10, 92);
+            this.button14.Name = "button14";
+            this.button14.Size = new System.Drawing.Size(100, 23);
+            this.button14.TabIndex = 4;
+            this.button14.Text = "Send Code";
+            this.button14.UseVisualStyleBackColor = true;
+            this.button14.Click += new System.EventHandler(this.button14_Click);
+            // 
+            // toolnumbertextBox
+            // 
+            this.toolnumbertextBox.Location = new System.Drawing.Point(10, 120);
+            this.toolnumbertextBox.Name = "toolnumbertextBox";
+            this.toolnumbertextBox.Size = new System.Drawing.Size(100, 20);
+            this.toolnumbertextBox.TabIndex = 5;
+            // 
+            // tabPage4
+            // 
+            this.tabPage4.Controls.Add(this.button16);
+            this.tabPage4.Location = new System.Drawing.Point(4, 22);
+            this.tabPage4.Name = "tabPage4";
+            this.tabPage4.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage4.Size = new System.Drawing.Size(524, 237);
+            this.tabPage4.TabIndex = 2;
+            this.tabPage4.Text = "Home";
+            this.tabPage4.UseVisualStyleBackColor = true;
+            // 
+            // button16
+            // 
+            this.button16.Location = new System.Drawing.Point(10, 8);
+            this.button16.Name = "button16";
+            this.button16.Size = new System.Drawing.Size(100, 23);
+            this.button16.TabIndex = 0;
+            this.button16.Text = "Send All Home";
+            this.button16.UseVisualStyleBackColor = true;
+            this.button16.Click += new System.EventHandler(this.button16_Click);
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.Controls.Add(this.button18);
+            this.tabPage1.Controls.Add(this.textBox7);
+            this.tabPage1.Controls.Add(this.currentlinetextBox);
+            this.tabPage1.Controls.Add(this.makeprogrambutton);
+            this.tabPage1.Controls.Add(this.groupBox18);
+            this.tabPage1.Location = new System.Drawing.Point(4, 22);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage1.Size = new System.Drawing.Size(524, 237);
+            this.tabPage1.TabIndex = 3;
+            this.tabPage1.Text = "End";
+            this.tabPage1.UseVisualStyleBackColor = true;
+            // 
+            // button18
+            // 
+            this.button18.Location = new System.Drawing.Point(10, 8);
+            this.button18.Name = "button18";
+            this.button18.Size = new System.Drawing.Size(100, 23);
+            this.button18.TabIndex = 0;
+            this.button18.Text = "Send Code";
+            this.button18.UseVisualStyleBackColor = true;
+            this.button18.Click += new System.EventHandler(this.button18_Click);
+            // 
+            // tabPage5
+            // 
+            this.tabPage5.Controls.Add(this.button37);
+            this.tabPage5.Controls.Add(this.button33);
+            this.tabPage5.Controls.Add(this.button32);
+            this.tabPage5.Controls.Add(this.button31);
+            this.tabPage5.Controls.Add(this.button29);
+            this.tabPage5.Controls.Add(this.button22);
+            this.tabPage5.Controls.Add(this.M03textBox);
+            this.tabPage5.Controls.Add(this.button21);
+            this.tabPage5.Controls.Add(this.button17);
+            this.tabPage5.Location = new System.Drawing.Point(4, 22);
+            this.tabPage5.Name = "tabPage5";
+            this.tabPage5.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage5.Size = new System.Drawing.Size(524, 237);
+            this.tabPage5.TabIndex = 4;
+            this.tabPage5.Text = "Mcode";
+            this.tabPage5.UseVisualStyleBackColor = true;
+            // 
+            // button37
+            // 
+            this.button37.Location = new System.Drawing.Point(10, 8);
+            this.button37.Name = "button37";
+            this.button37.Size = new System.Drawing.Size(100, 23);
+            this.button37.TabIndex = 0;
+            this.button37.Text = "M99";
+            this.button37.UseVisualStyleBackColor = true;
+            this.button37.Click += new System.EventHandler(this.button37_Click);
+            // 
+            // button33
+            // 
+            this.button33.Location = new System.Drawing.Point(10, 36);
+            this.button33.Name = "button33";
+            this.button33.Size = new System.Drawing.Size(100, 23);
+            this.button33.TabIndex = 1;
+            this.button33.Text = "Coolant off";
+            this.button33.UseVisualStyleBackColor = true;
+            this.button33.Click += new System.EventHandler(this.button33_Click);
+            // 
+            // button32
+            // 
+            this.button32.Location = new System.Drawing.Point(10, 64);
+            this.button32.Name = "button32";
+            this.button32.Size = new System.Drawing.Size(100, 23);
+            this.button32.TabIndex = 2;
+            this.button32.Text = "Coolant on";
+            this.button32.UseVisualStyleBackColor = true;
+            this.button32.Click += new System.EventHandler(this.button32_Click);
+            // 
+            // button31
+            // 
+            this.button31.Location = new System.Drawing.Point(10, 92);
+            this.button31.Name = "button31";
+            this.button31.Size = new System.Drawing.Size(100, 23);
+            this.button31.TabIndex = 3;
+            this.button31.Text = "M03";
+            this.button31.UseVisualStyleBackColor = true;
+            this.button31.Click += new System.EventHandler(this.button31_Click);
+            // 
+            // button29
+            // 
+            this.button29.Location = new System.Drawing.Point(10, 120);
+            this.button29.Name = "button29";
+            this.button29.Size = new System.Drawing.Size(100, 23);
+            this.button29.TabIndex = 4;
+            this.button29.Text = "M05";
+            this.button29.UseVisualStyleBackColor = true;
+            this.button29.Click += new System.EventHandler(this.button29_Click);
+            // 
+            // button22
+            // 
+            this.button22.Location = new System.Drawing.Point(10, 148);
+            this.button22.Name = "button22";
+            this.button22.Size = new System.Drawing.Size(100, 23);
+            this.button22.TabIndex = 5;
+            this.button22.Text = "M98";
+            this.button22.UseVisualStyleBackColor = true;
+            this.button22.Click += new System.EventHandler(this.button22_Click);
+            // 
+            // M03textBox
+            // 
+            this.M03textBox.Location = new System.Drawing.Point(10, 176);
+            this.M03textBox.Name = "M03textBox";
+            this.M03textBox.Size = new System.Drawing.Size(100, 20);
+            this.M03textBox.TabIndex = 6;
+            // 
+            // button21
+            // 
+            this.button21.Location = new System.Drawing.Point(125, 8);
+            this.button21.Name = "button21";
+            this.button21.Size = new System.Drawing.Size(100, 23);
+            this.button21.TabIndex = 7;
+            this.button21.Text = "M01";
+            this.button21.UseVisualStyleBackColor = true;
+            this.button21.Click += new System.EventHandler(this.button21_Click);
+            // 
+            // button17
+            // 
+            this.button17.Location = new System.Drawing.Point(125, 36);
+            this.button17.Name = "button17";
+            this.button17.Size = new System.Drawing.Size(100, 23);
+            this.button17.TabIndex = 8;
+            this.button17.Text = "M00";
+            this.button17.UseVisualStyleBackColor = true;
+            this.button17.Click += new System.EventHandler(this.button17_Click);
+            // 
+            // tabPage7
+            // 
+            this.tabPage7.Controls.Add(this.comment2button);
+            this.tabPage7.Controls.Add(this.comment1button);
+            this.tabPage7.Controls.Add(this.comment2textBox);
+            this.tabPage7.Controls.Add(this.comment1textBox);
+            this.tabPage7.Location = new System.Drawing.Point(4, 22);
+            this.tabPage7.Name = "tabPage7";
+            this.tabPage7.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage7.Size = new System.Drawing.Size(524, 237);
+            this.tabPage7.TabIndex = 5;
+            this.tabPage7.Text = "Comments";
+            this.tabPage7.UseVisualStyleBackColor = true;
+            // 
+            // comment2button
+            // 
+            this.comment2button.Location = new System.Drawing.Point(10, 8);
+            this.comment2button.Name = "comment2button";
+            this.comment2button.Size = new System.Drawing.Size(100, 23);
+            this.comment2button.TabIndex = 0;
+            this.comment2button.Text = "Send";
+            this.comment2button.UseVisualStyleBackColor = true;
+            this.comment2button.Click += new System.EventHandler(this.comment2button_Click);
+            // 
+            // comment1button
+            // 
+            this.comment1button.Location = new System.Drawing.Point(10, 36);
+            this.comment1button.Name = "comment1button";
+            this.comment1button.Size = new System.Drawing.Size(100, 23);
+            this.comment1button.TabIndex = 1;
+            this.comment1button.Text = "Send";
+            this.comment1button.UseVisualStyleBackColor = true;
+            this.comment1button.Click += new System.EventHandler(this.comment1button_Click);
+            // 
+            // comment2textBox
+            // 
+            this.comment2textBox.Location = new System.Drawing.Point(10, 64);
+            this.comment2textBox.Name = "comment2textBox";
+            this.comment2textBox.Size = new System.Drawing.Size(100, 20);
+            this.comment2textBox.TabIndex = 2;
+            // 
+            // comment1textBox
+            // 
+            this.comment1textBox.Location = new System.Drawing.Point(10, 92);
+            this.comment1textBox.Name = "comment1textBox";
+            this.comment1textBox.Size = new System.Drawing.Size(100, 20);
+            this.comment1textBox.TabIndex = 3;
+            // 
+            // tabPage12
+            // 
+            this.tabPage12.Controls.Add(this.mobsendbutton);
+            this.tabPage12.Controls.Add(this.mobdimensionstextBox);
+            this.tabPage12.Controls.Add(this.groupBox10);
+            this.tabPage12.Controls.Add(this.mobsolvebutton);
+            this.tabPage12.Controls.Add(this.mobparttextBox);
+            this.tabPage12.Controls.Add(this.mobballtextBox);
+            this.tabPage12.Controls.Add(this.mobangletextBox);
+            this.tabPage12.Controls.Add(this.textBox1);
+            this.tabPage12.Location = new System.Drawing.Point(4, 22);
+            this.tabPage12.Name = "tabPage12";
+            this.tabPage12.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage12.Size = new System.Drawing.Size(524, 237);
+            this.tabPage12.TabIndex = 6;
+            this.tabPage12.Text = "MOB";
+            this.tabPage12.UseVisualStyleBackColor = true;
+            // 
+            // mobsendbutton
+            // 
+            this.mobsendbutton.Location = new System.Drawing.Point(10, 8);
+            this.mobsendbutton.Name = "mobsendbutton";
+            this.mobsendbutton.Size = new System.Drawing.Size(100, 23);
+            this.mobsendbutton.TabIndex = 0;
+            this.mobsendbutton.Text = "Send";
+            this.mobsendbutton.UseVisualStyleBackColor = true;
+            this.mobsendbutton.Click += new System.EventHandler(this.mobsendbutton_Click);
+            // 
+            // mobdimensionstextBox
+            // 
+            this.mobdimensionstextBox.Location = new System.Drawing.Point(10, 36);
+            this.mobdimensionstextBox.Name = "mobdimensionstextBox";
+            this.mobdimensionstextBox.Size = new System.Drawing.Size(100, 20);
+            this.mobdimensionstextBox.TabIndex = 1;
+            // 
+            // groupBox10
+            // 
+            this.groupBox10.Controls.Add(this.mobidradioButton);
+            this.groupBox10.Controls.Add(this.mobodradioButton);
+            this.groupBox10.Location = new System.Drawing.Point(360, 8);
+            this.groupBox10.Name = "groupBox10";
+            this.groupBox10.Size = new System.Drawing.Size(160, 72);
+            this.groupBox10.TabIndex = 2;
+            this.groupBox10.Text = "Surface";
+            // 
+            // mobidradioButton
+            // 
+            this.mobidradioButton.AutoSize = true;
+            this.mobidradioButton.Location = new System.Drawing.Point(10, 18);
+            this.mobidradioButton.Name = "mobidradioButton";
+            this.mobidradioButton.TabIndex = 0;
+            this.mobidradioButton.Text = "ID";
+            this.mobidradioButton.UseVisualStyleBackColor = true;
+            // 
+            // mobodradioButton
+            // 
+            this.mobodradioButton.AutoSize = true;
+            this.mobodradioButton.Checked = true;
+            this.mobodradioButton.Location = new System.Drawing.Point(10, 40);
+            this.mobodradioButton.Name = "mobodradioButton";
+            this.mobodradioButton.TabIndex = 1;
+            this.mobodradioButton.Text = "OD";
+            this.mobodradioButton.UseVisualStyleBackColor = true;
+            // 
+            // mobsolvebutton
+            // 
+            this.mobsolvebutton.Location = new System.Drawing.Point(10, 64);
+            this.mobsolvebutton.Name = "mobsolvebutton";
+            this.mobsolvebutton.Size = new System.Drawing.Size(100, 23);
+            this.mobsolvebutton.TabIndex = 3;
+            this.mobsolvebutton.Text = "Solve";
+            this.mobsolvebutton.UseVisualStyleBackColor = true;
+            this.mobsolvebutton.Click += new System.EventHandler(this.mobsolvebutton_Click);
+            // 
+            // mobparttextBox
+            // 
+            this.mobparttextBox.Location = new System.Drawing.Point(10, 92);
+            this.mobparttextBox.Name = "mobparttextBox";
+            this.mobparttextBox.Size = new System.Drawing.Size(100, 20);
+            this.mobparttextBox.TabIndex = 4;
+            // 
+            // mobballtextBox
+            // 
+            this.mobballtextBox.Location = new System.Drawing.Point(10, 120);
+            this.mobballtextBox.Name = "mobballtextBox";
+            this.mobballtextBox.Size = new System.Drawing.Size(100, 20);
+            this.mobballtextBox.TabIndex = 5;
+            // 
+            // mobangletextBox
+            // 
+            this.mobangletextBox.Location = new System.Drawing.Point(10, 148);
+            this.mobangletextBox.Name = "mobangletextBox";
+            this.mobangletextBox.Size = new System.Drawing.Size(100, 20);
+            this.mobangletextBox.TabIndex = 6;
+            // 
+            // tabPage15
+            // 
+            this.tabPage15.Controls.Add(this.anglesendbutton);
+            this.tabPage15.Controls.Add(this.facediametertextBox);
+            this.tabPage15.Controls.Add(this.angletoolradiustextBox);
+            this.tabPage15.Controls.Add(this.anglefeedtextBox);
+            this.tabPage15.Controls.Add(this.anglelengthtextBox);
+            this.tabPage15.Controls.Add(this.angleendxtextBox);
+            this.tabPage15.Controls.Add(this.anglestartztextBox);
+            this.tabPage15.Controls.Add(this.angleangletextBox);
+            this.tabPage15.Location = new System.Drawing.Point(4, 22);
+            this.tabPage15.Name = "tabPage15";
+            this.tabPage15.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage15.Size = new System.Drawing.Size(526, 359);
+            this.tabPage15.TabIndex = 6;
+            this.tabPage15.Text = "Taper";
+            this.tabPage15.UseVisualStyleBackColor = true;
+            // 
+            // anglesendbutton
+            // 
+            this.anglesendbutton.Location = new System.Drawing.Point(10, 8);
+            this.anglesendbutton.Name = "anglesendbutton";
+            this.anglesendbutton.Size = new System.Drawing.Size(100, 23);
+            this.anglesendbutton.TabIndex = 0;
+            this.anglesendbutton.Text = "Send Code";
+            this.anglesendbutton.UseVisualStyleBackColor = true;
+            this.anglesendbutton.Click += new System.EventHandler(this.anglesendbutton_Click);
+            // 
+            // facediametertextBox
+            // 
+            this.facediametertextBox.Location = new System.Drawing.Point(10, 36);
+            this.facediametertextBox.Name = "facediametertextBox";
+            this.facediametertextBox.Size = new System.Drawing.Size(100, 20);
+            this.facediametertextBox.TabIndex = 1;
+            // 
+            // angletoolradiustextBox
+            // 
+            this.angletoolradiustextBox.Location = new System.Drawing.Point(10, 64);
+            this.angletoolradiustextBox.Name = "angletoolradiustextBox";
+            this.angletoolradiustextBox.Size = new System.Drawing.Size(100, 20);
+            this.angletoolradiustextBox.TabIndex = 2;
+            // 
+            // anglefeedtextBox
+            // 
+            this.anglefeedtextBox.Location = new System.Drawing.Point(10, 92);
+            this.anglefeedtextBox.Name = "anglefeedtextBox";
+            this.anglefeedtextBox.Size = new System.Drawing.Size(100, 20);
+            this.anglefeedtextBox.TabIndex = 3;
+            // 
+            // anglelengthtextBox
+            // 
+            this.anglelengthtextBox.Location = new System.Drawing.Point(10, 120);
+            this.anglelengthtextBox.Name = "anglelengthtextBox";
+            this.anglelengthtextBox.Size = new System.Drawing.Size(100, 20);
+            this.anglelengthtextBox.TabIndex = 4;
+            // 
+            // angleendxtextBox
+            // 
+            this.angleendxtextBox.Location = new System.Drawing.Point(10, 148);
+            this.angleendxtextBox.Name = "angleendxtextBox";
+            this.angleendxtextBox.Size = new System.Drawing.Size(100, 20);
+            this.angleendxtextBox.TabIndex = 5;
+            // 
+            // anglestartztextBox
+            // 
+            this.anglestartztextBox.Location = new System.Drawing.Point(10, 176);
+            this.anglestartztextBox.Name = "anglestartztextBox";
+            this.anglestartztextBox.Size = new System.Drawing.Size(100, 20);
+            this.anglestartztextBox.TabIndex = 6;
+            // 
+            // angleangletextBox
+            // 
+            this.angleangletextBox.Location = new System.Drawing.Point(10, 204);
+            this.angleangletextBox.Name = "angleangletextBox";
+            this.angleangletextBox.Size = new System.Drawing.Size(100, 20);
+            this.angleangletextBox.TabIndex = 7;
+            // 
+            // textBox1
+            // 
+            this.textBox1.Location = new System.Drawing.Point(10, 176);
+            this.textBox1.Name = "textBox1";
+            this.textBox1.Size = new System.Drawing.Size(100, 20);
+            this.textBox1.TabIndex = 7;
+            // 
+            // richTextBox1
+            // 
+            this.richTextBox1.Location = new System.Drawing.Point(0, 25);
+            this.richTextBox1.Multiline = true;
+            this.richTextBox1.Name = "richTextBox1";
+            this.richTextBox1.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.richTextBox1.Size = new System.Drawing.Size(312, 467);
+            this.richTextBox1.TabIndex = 2;
+            // 
+            // textBox6
+            // 
+            this.textBox6.Location = new System.Drawing.Point(317, 25);
+            this.textBox6.Multiline = true;
+            this.textBox6.Name = "textBox6";
+            this.textBox6.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.textBox6.Size = new System.Drawing.Size(364, 467);
+            this.textBox6.TabIndex = 3;
+            // 
+            // textBox7
+            // 
+            this.textBox7.Location = new System.Drawing.Point(10, 36);
+            this.textBox7.Multiline = true;
+            this.textBox7.Name = "textBox7";
+            this.textBox7.Size = new System.Drawing.Size(100, 20);
+            this.textBox7.TabIndex = 1;
+            // 
+            // currentlinetextBox
+            // 
+            this.currentlinetextBox.Location = new System.Drawing.Point(10, 64);
+            this.currentlinetextBox.Multiline = true;
+            this.currentlinetextBox.Name = "currentlinetextBox";
+            this.currentlinetextBox.Size = new System.Drawing.Size(100, 20);
+            this.currentlinetextBox.TabIndex = 2;
+            // 
+            // makeprogrambutton
+            // 
+            this.makeprogrambutton.Location = new System.Drawing.Point(10, 92);
+            this.makeprogrambutton.Name = "makeprogrambutton";
+            this.makeprogrambutton.Size = new System.Drawing.Size(100, 23);
+            this.makeprogrambutton.TabIndex = 3;
+            this.makeprogrambutton.Text = "Make Program";
+            this.makeprogrambutton.UseVisualStyleBackColor = true;
+            this.makeprogrambutton.Click += new System.EventHandler(this.makeprogrambutton_Click);
+            // 
+            // rapidtabPage
+            // 
+            this.rapidtabPage.Controls.Add(this.button81);
+            this.rapidtabPage.Controls.Add(this.button80);
+            this.rapidtabPage.Controls.Add(this.button79);
+            this.rapidtabPage.Controls.Add(this.button78);
+            this.rapidtabPage.Controls.Add(this.button62);
+            this.rapidtabPage.Controls.Add(this.button61);
+            this.rapidtabPage.Controls.Add(this.button60);
+            this.rapidtabPage.Controls.Add(this.button59);
+            this.rapidtabPage.Controls.Add(this.button58);
+            this.rapidtabPage.Controls.Add(this.button57);
+            this.rapidtabPage.Controls.Add(this.button55);
+            this.rapidtabPage.Controls.Add(this.button54);
+            this.rapidtabPage.Controls.Add(this.button53);
+            this.rapidtabPage.Controls.Add(this.button52);
+            this.rapidtabPage.Controls.Add(this.button51);
+            this.rapidtabPage.Controls.Add(this.button44);
+            this.rapidtabPage.Controls.Add(this.button39);
+            this.rapidtabPage.Controls.Add(this.button20);
+            this.rapidtabPage.Controls.Add(this.button12);
+            this.rapidtabPage.Controls.Add(this.button9);
+            this.rapidtabPage.Controls.Add(this.xrapid);
+            this.rapidtabPage.Controls.Add(this.zrapidbutton);
+            this.rapidtabPage.Controls.Add(this.YraptextBox);
+            this.rapidtabPage.Controls.Add(this.XraptextBox);
+            this.rapidtabPage.Controls.Add(this.rapmakebutton);
+            this.rapidtabPage.Controls.Add(this.button104);
+            this.rapidtabPage.Location = new System.Drawing.Point(4, 22);
+            this.rapidtabPage.Name = "rapidtabPage";
+            this.rapidtabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.rapidtabPage.Size = new System.Drawing.Size(526, 359);
+            this.rapidtabPage.TabIndex = 7;
+            this.rapidtabPage.Text = "Rapid X, Z";
+            this.rapidtabPage.UseVisualStyleBackColor = true;
+            // 
+            // button81
+            // 
+            this.button81.Location = new System.Drawing.Point(10, 8);
+            this.button81.Name = "button81";
+            this.button81.Size = new System.Drawing.Size(100, 23);
+            this.button81.TabIndex = 0;
+            this.button81.Text = "Z2.0";
+            this.button81.UseVisualStyleBackColor = true;
+            this.button81.Click += new System.EventHandler(this.button81_Click);
+            // 
+            // button80
+            // 
+            this.button80.Location = new System.Drawing.Point(10, 36);
+            this.button80.Name = "button80";
+            this.button80.Size = new System.Drawing.Size(100, 23);
+            this.button80.TabIndex = 1;
+            this.button80.Text = "Z0.0";
+            this.button80.UseVisualStyleBackColor = true;
+            this.button80.Click += new System.EventHandler(this.button80_Click);
+            // 
+            // button79
+            // 
+            this.button79.Location = new System.Drawing.Point(10, 64);
+            this.button79.Name = "button79";
+            this.button79.Size = new System.Drawing.Size(100, 23);
+            this.button79.TabIndex = 2;
+            this.button79.Text = "X4.0";
+            this.button79.UseVisualStyleBackColor = true;
+            this.button79.Click += new System.EventHandler(this.button79_Click);
+            // 
+            // button78
+            // 
+            this.button78.Location = new System.Drawing.Point(10, 92);
+            this.button78.Name = "button78";
+            this.button78.Size = new System.Drawing.Size(100, 23);
+            this.button78.TabIndex = 3;
+            this.button78.Text = "X6.0";
+            this.button78.UseVisualStyleBackColor = true;
+            this.button78.Click += new System.EventHandler(this.button78_Click);
+            // 
+            // button62
+            // 
+            this.button62.Location = new System.Drawing.Point(10, 120);
+            this.button62.Name = "button62";
+            this.button62.Size = new System.Drawing.Size(100, 23);
+            this.button62.TabIndex = 4;
+            this.button62.Text = "Z0.5";
+            this.button62.UseVisualStyleBackColor = true;
+            this.button62.Click += new System.EventHandler(this.button62_Click);
+            // 
+            // button61
+            // 
+            this.button61.Location = new System.Drawing.Point(10, 148);
+            this.button61.Name = "button61";
+            this.button61.Size = new System.Drawing.Size(100, 23);
+            this.button61.TabIndex = 5;
+            this.button61.Text = "X18.0";
+            this.button61.UseVisualStyleBackColor = true;
+            this.button61.Click += new System.EventHandler(this.button61_Click);
+            // 
+            // button60
+            // 
+            this.button60.Location = new System.Drawing.Point(10, 176);
+            this.button60.Name = "button60";
+            this.button60.Size = new System.Drawing.Size(100, 23);
+            this.button60.TabIndex = 6;
+            this.button60.Text = "X10.0";
+            this.button60.UseVisualStyleBackColor = true;
+            this.button60.Click += new System.EventHandler(this.button60_Click);
+            // 
+            // button59
+            // 
+            this.button59.Location = new System.Drawing.Point(10, 204);
+            this.button59.Name = "button59";
+            this.button59.Size = new System.Drawing.Size(100, 23);
+            this.button59.TabIndex = 7;
+            this.button59.Text = "X16.0";
+            this.button59.UseVisualStyleBackColor = true;
+            this.button59.Click += new System.EventHandler(this.button59_Click);
+            // 
+            // button58
+            // 
+            this.button58.Location = new System.Drawing.Point(10, 232);
+            this.button58.Name = "button58";
+            this.button58.Size = new System.Drawing.Size(100, 23);
+            this.button58.TabIndex = 8;
+            this.button58.Text = "X20.0";
+            this.button58.UseVisualStyleBackColor = true;
+            this.button58.Click += new System.EventHandler(this.button58_Click);
+            // 
+            // button57
+            // 
+            this.button57.Location = new System.Drawing.Point(10, 260);
+            this.button57.Name = "button57";
+            this.button57.Size = new System.Drawing.Size(100, 23);
+            this.button57.TabIndex = 9;
+            this.button57.Text = "X14.0";
+            this.button57.UseVisualStyleBackColor = true;
+            this.button57.Click += new System.EventHandler(this.button57_Click_1);
+            // 
+            // button55
+            // 
+            this.button55.Location = new System.Drawing.Point(10, 288);
+            this.button55.Name = "button55";
+            this.button55.Size = new System.Drawing.Size(100, 23);
+            this.button55.TabIndex = 10;
+            this.button55.Text = "X8.0";
+            this.button55.UseVisualStyleBackColor = true;
+            this.button55.Click += new System.EventHandler(this.button55_Click);
+            // 
+            // button54
+            // 
+            this.button54.Location = new System.Drawing.Point(125, 8);
+            this.button54.Name = "button54";
+            this.button54.Size = new System.Drawing.Size(100, 23);
+            this.button54.TabIndex = 11;
+            this.button54.Text = "Z20.0";
+            this.button54.UseVisualStyleBackColor = true;
+            this.button54.Click += new System.EventHandler(this.button54_Click);
+            // 
+            // button53
+            // 
+            this.button53.Location = new System.Drawing.Point(125, 36);
+            this.button53.Name = "button53";
+            this.button53.Size = new System.Drawing.Size(100, 23);
+            this.button53.TabIndex = 12;
+            this.button53.Text = "X40.0";
+            this.button53.UseVisualStyleBackColor = true;
+            this.button53.Click += new System.EventHandler(this.button53_Click);
+            // 
+            // button52
+            // 
+            this.button52.Location = new System.Drawing.Point(125, 64);
+            this.button52.Name = "button52";
+            this.button52.Size = new System.Drawing.Size(100, 23);
+            this.button52.TabIndex = 13;
+            this.button52.Text = "Z0.25";
+            this.button52.UseVisualStyleBackColor = true;
+            this.button52.Click += new System.EventHandler(this.button52_Click);
+            // 
+            // button51
+            // 
+            this.button51.Location = new System.Drawing.Point(125, 92);
+            this.button51.Name = "button51";
+            this.button51.Size = new System.Drawing.Size(100, 23);
+            this.button51.TabIndex = 14;
+            this.button51.Text = "X30.0";
+            this.button51.UseVisualStyleBackColor = true;
+            this.button51.Click += new System.EventHandler(this.button51_Click);
+            // 
+            // button44
+            // 
+            this.button44.Location = new System.Drawing.Point(125, 120);
+            this.button44.Name = "button44";
+            this.button44.Size = new System.Drawing.Size(100, 23);
+            this.button44.TabIndex = 15;
+            this.button44.Text = "Z10.0";
+            this.button44.UseVisualStyleBackColor = true;
+            this.button44.Click += new System.EventHandler(this.button44_Click);
+            // 
+            // button39
+            // 
+            this.button39.Location = new System.Drawing.Point(125, 148);
+            this.button39.Name = "button39";
+            this.button39.Size = new System.Drawing.Size(100, 23);
+            this.button39.TabIndex = 16;
+            this.button39.Text = "X24.0";
+            this.button39.UseVisualStyleBackColor = true;
+            this.button39.Click += new System.EventHandler(this.button39_Click);
+            // 
+            // button20
+            // 
+            this.button20.Location = new System.Drawing.Point(125, 176);
+            this.button20.Name = "button20";
+            this.button20.Size = new System.Drawing.Size(100, 23);
+            this.button20.TabIndex = 17;
+            this.button20.Text = "X12.0";
+            this.button20.UseVisualStyleBackColor = true;
+            this.button20.Click += new System.EventHandler(this.button20_Click);
+            // 
+            // button12
+            // 
+            this.button12.Location = new System.Drawing.Point(125, 204);
+            this.button12.Name = "button12";
+            this.button12.Size = new System.Drawing.Size(100, 23);
+            this.button12.TabIndex = 18;
+            this.button12.Text = "Z0.1";
+            this.button12.UseVisualStyleBackColor = true;
+            this.button12.Click += new System.EventHandler(this.button12_Click);
+            // 
+            // button9
+            // 
+            this.button9.Location = new System.Drawing.Point(125, 232);
+            this.button9.Name = "button9";
+            this.button9.Size = new System.Drawing.Size(100, 23);
+            this.button9.TabIndex = 19;
+            this.button9.Text = "Z1.0";
+            this.button9.UseVisualStyleBackColor = true;
+            this.button9.Click += new System.EventHandler(this.button9_Click);
+            // 
+            // xrapid
+            // 
+            this.xrapid.Location = new System.Drawing.Point(125, 260);
+            this.xrapid.Name = "xrapid";
+            this.xrapid.Size = new System.Drawing.Size(100, 23);
+            this.xrapid.TabIndex = 20;
+            this.xrapid.Text = "X Rapid";
+            this.xrapid.UseVisualStyleBackColor = true;
+            this.xrapid.Click += new System.EventHandler(this.xrapid_Click);
+            // 
+            // zrapidbutton
+            // 
+            this.zrapidbutton.Location = new System.Drawing.Point(125, 288);
+            this.zrapidbutton.Name = "zrapidbutton";
+            this.zrapidbutton.Size = new System.Drawing.Size(100, 23);
+            this.zrapidbutton.TabIndex = 21;
+            this.zrapidbutton.Text = "Z Rapid";
+            this.zrapidbutton.UseVisualStyleBackColor = true;
+            this.zrapidbutton.Click += new System.EventHandler(this.zrapidbutton_Click);
+            // 
+            // YraptextBox
+            // 
+            this.YraptextBox.Location = new System.Drawing.Point(240, 8);
+            this.YraptextBox.Name = "YraptextBox";
+            this.YraptextBox.Size = new System.Drawing.Size(100, 20);
+            this.YraptextBox.TabIndex = 22;
+            // 
+            // XraptextBox
+            // 
+            this.XraptextBox.Location = new System.Drawing.Point(240, 36);
+            this.XraptextBox.Name = "XraptextBox";
+            this.XraptextBox.Size = new System.Drawing.Size(100, 20);
+            this.XraptextBox.TabIndex = 23;
+            // 
+            // rapmakebutton
+            // 
+            this.rapmakebutton.Location = new System.Drawing.Point(240, 64);
+            this.rapmakebutton.Name = "rapmakebutton";
+            this.rapmakebutton.Size = new System.Drawing.Size(100, 23);
+            this.rapmakebutton.TabIndex = 24;
+            this.rapmakebutton.Text = "Rapid X and Z";
+            this.rapmakebutton.UseVisualStyleBackColor = true;
+            this.rapmakebutton.Click += new System.EventHandler(this.rapmakebutton_Click);
+            // 
+            // feedzbutton
+            // 
+            this.feedzbutton.Location = new System.Drawing.Point(10, 176);
+            this.feedzbutton.Name = "feedzbutton";
+            this.feedzbutton.Size = new System.Drawing.Size(100, 23);
+            this.feedzbutton.TabIndex = 6;
+            this.feedzbutton.Text = "Z Feed";
+            this.feedzbutton.UseVisualStyleBackColor = true;
+            this.feedzbutton.Click += new System.EventHandler(this.feedzbutton_Click);
+            // 
+            // ftextBox
+            // 
+            this.ftextBox.Location = new System.Drawing.Point(10, 204);
+            this.ftextBox.Name = "ftextBox";
+            this.ftextBox.Size = new System.Drawing.Size(100, 20);
+            this.ftextBox.TabIndex = 7;
+            // 
+            // toollistlabel
+            // 
+            this.toollistlabel.Location = new System.Drawing.Point(13, 27);
+            this.toollistlabel.Name = "toollistlabel";
+            this.toollistlabel.Size = new System.Drawing.Size(47, 13);
+            this.toollistlabel.TabIndex = 9;
+            this.toollistlabel.Text = "Tool List";
+            // 
+            // m00textBox1
+            // 
+            this.m00textBox1.Location = new System.Drawing.Point(10, 148);
+            this.m00textBox1.Name = "m00textBox1";
+            this.m00textBox1.Size = new System.Drawing.Size(100, 20);
+            this.m00textBox1.TabIndex = 6;
+            // 
+            // groupBox18
+            // 
+            this.groupBox18.Controls.Add(this.stopradioButton);
+            this.groupBox18.Controls.Add(this.optionalstopradioButton);
+            this.groupBox18.Controls.Add(this.nonestopradioButton);
+            this.groupBox18.Location = new System.Drawing.Point(360, 8);
+            this.groupBox18.Name = "groupBox18";
+            this.groupBox18.Size = new System.Drawing.Size(160, 72);
+            this.groupBox18.TabIndex = 4;
+            this.groupBox18.Text = "Stop";
+            // 
+            // stopradioButton
+            // 
+            this.stopradioButton.AutoSize = true;
+            this.stopradioButton.Location = new System.Drawing.Point(17, 62);
+            this.stopradioButton.Name = "stopradioButton";
+            this.stopradioButton.TabIndex = 0;
+            this.stopradioButton.Text = "Stop";
+            this.stopradioButton.UseVisualStyleBackColor = true;
+            // 
+            // optionalstopradioButton
+            // 
+            this.optionalstopradioButton.AutoSize = true;
+            this.optionalstopradioButton.Location = new System.Drawing.Point(17, 42);
+            this.optionalstopradioButton.Name = "optionalstopradioButton";
+            this.optionalstopradioButton.TabIndex = 1;
+            this.optionalstopradioButton.Text = "Optional Stop";
+            this.optionalstopradioButton.UseVisualStyleBackColor = true;
+            // 
+            // nonestopradioButton
+            // 
+            this.nonestopradioButton.AutoSize = true;
+            this.nonestopradioButton.Checked = true;
+            this.nonestopradioButton.Location = new System.Drawing.Point(17, 19);
+            this.nonestopradioButton.Name = "nonestopradioButton";
+            this.nonestopradioButton.TabIndex = 2;
+            this.nonestopradioButton.Text = "No stop";
+            this.nonestopradioButton.UseVisualStyleBackColor = true;
+            // 
+            // button104
+            // 
+            this.button104.Location = new System.Drawing.Point(240, 92);
+            this.button104.Name = "button104";
+            this.button104.Size = new System.Drawing.Size(100, 23);
+            this.button104.TabIndex = 25;
+            this.button104.Text = "X0.0";
+            this.button104.UseVisualStyleBackColor = true;
+            this.button104.Click += new System.EventHandler(this.button104_Click);
+            // 
+            // button105
+            // 
+            this.button105.Location = new System.Drawing.Point(10, 204);
+            this.button105.Name = "button105";
+            this.button105.Size = new System.Drawing.Size(100, 23);
+            this.button105.TabIndex = 7;
+            this.button105.Text = "Feed X";
+            this.button105.UseVisualStyleBackColor = true;
+            this.button105.Click += new System.EventHandler(this.button57_Click);
+            // 
+            // printDocument1
+            // 
+            this.printDocument1.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.OnBeginPrint);
+            this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.OnPrintPage);
+            // 
+            // PrintPreviewDialog1
+            // 
+            this.PrintPreviewDialog1.ClientSize = new System.Drawing.Size(400, 300);
+            this.PrintPreviewDialog1.Document = this.printDocument1;
+            this.PrintPreviewDialog1.Name = "PrintPreviewDialog1";
+            // 
+            // pageSetupDialog1
+            // 
+            this.pageSetupDialog1.Document = this.printDocument1;
+            // 
+            // printDialog1
+            // 
+            this.printDialog1.Document = this.printDocument1;
+            // 
+            // latheprocesser
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1340, 704);
+            this.Controls.Add(this.tabControl1);
+            this.Controls.Add(this.Tab2);
+            this.Controls.Add(this.richTextBox1);
+            this.Controls.Add(this.textBox6);
+            this.Controls.Add(this.menuStrip);
+            this.MainMenuStrip = this.menuStrip;
+            this.Name = "latheprocesser";
+            this.Text = "CNC Code Shooter Lathe Processor";
+            this.Load += new System.EventHandler(this.latheprocesser_Load);
+            this.menuStrip.ResumeLayout(false);
+            this.menuStrip.PerformLayout();
+            this.tabControl1.ResumeLayout(false);
+            this.lineartabPage.ResumeLayout(false);
+            this.lineartabPage.PerformLayout();
+            this.CirclePage.ResumeLayout(false);
+            this.CirclePage.PerformLayout();
+            this.tabControl2.ResumeLayout(false);
+            this.tabPage17.ResumeLayout(false);
+            this.tabPage17.PerformLayout();
+            this.groupBox12.ResumeLayout(false);
+            this.groupBox12.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.tabPage18.ResumeLayout(false);
+            this.tabPage18.PerformLayout();
+            this.groupBox26.ResumeLayout(false);
+            this.groupBox26.PerformLayout();
+            this.groupBox27.ResumeLayout(false);
+            this.groupBox27.PerformLayout();
+            this.Bultcircletab.ResumeLayout(false);
+            this.Bultcircletab.PerformLayout();
+            this.tabPage6.ResumeLayout(false);
+            this.tabPage6.PerformLayout();
+            this.tabPage8.ResumeLayout(false);
+            this.tabPage8.PerformLayout();
+            this.tabPage14.ResumeLayout(false);
+            this.tabPage14.PerformLayout();
+            this.Tab2.ResumeLayout(false);
+            this.StartTab.ResumeLayout(false);
+            this.StartTab.PerformLayout();
+            this.tabPage3.ResumeLayout(false);
+            this.tabPage3.PerformLayout();
+            this.groupBox6.ResumeLayout(false);
+            this.groupBox6.PerformLayout();
+            this.tabPage4.ResumeLayout(false);
+            this.tabPage4.PerformLayout();
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage1.PerformLayout();
+            this.tabPage5.ResumeLayout(false);
+            this.tabPage5.PerformLayout();
+            this.tabPage7.ResumeLayout(false);
+            this.tabPage7.PerformLayout();
+            this.tabPage12.ResumeLayout(false);
+            this.tabPage12.PerformLayout();
+            this.groupBox10.ResumeLayout(false);
+            this.groupBox10.PerformLayout();
+            this.tabPage15.ResumeLayout(false);
+            this.tabPage15.PerformLayout();
+            this.rapidtabPage.ResumeLayout(false);
+            this.rapidtabPage.PerformLayout();
+            this.groupBox18.ResumeLayout(false);
+            this.groupBox18.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
         private double zfeed;
         private string hasW;
         private string peck;
@@ -774,6 +3197,9 @@ namespace CNCCodeShooter3_751
         private System.Windows.Forms.PrintPreviewDialog PrintPreviewDialog1;
         private System.Windows.Forms.PageSetupDialog pageSetupDialog1;
         private System.Windows.Forms.PrintDialog printDialog1;
+        private System.Drawing.Printing.PrintDocument printDocument1;
+        private System.Windows.Forms.Button button104;
+        private System.Windows.Forms.Button button105;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem alarmCodesToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem onlineHelpToolStripMenuItem;

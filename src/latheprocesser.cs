@@ -267,5 +267,28 @@ namespace CNCCodeShooter3_751
             e.HasMorePages = false;
         }
 
+        /// <summary>
+        /// Prints only when the print dialog is confirmed.
+        /// </summary>
+        private void printToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (printDialog1.ShowDialog() == DialogResult.OK)
+            {
+                printDocument1.Print();
+            }
+        }
+
+        private void printSetupToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            pageSetupDialog1.Document = printDocument1;
+            pageSetupDialog1.ShowDialog();
+        }
+
+        private void printPreviewToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            PrintPreviewDialog1.Document = printDocument1;
+            PrintPreviewDialog1.ShowDialog();
+        }
+
     }
 }
