@@ -20,48 +20,23 @@ namespace CNCCodeShooter3_751
             this.printSetupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.lineartabPage = new System.Windows.Forms.TabPage();
-            this.richTextBox2 = new System.Windows.Forms.RichTextBox();
-            this.xfeed = new System.Windows.Forms.Button();
-            this.feedtextBox = new System.Windows.Forms.TextBox();
-            this.YfeedtextBox = new System.Windows.Forms.TextBox();
-            this.XfeedtextBox = new System.Windows.Forms.TextBox();
-            this.feedmakebutton = new System.Windows.Forms.Button();
             this.CirclePage = new System.Windows.Forms.TabPage();
             this.tabControl2 = new System.Windows.Forms.TabControl();
             this.tabPage17 = new System.Windows.Forms.TabPage();
-            this.CircleSendbutton = new System.Windows.Forms.Button();
-            this.XFinishBox = new System.Windows.Forms.TextBox();
-            this.ZFinishBox = new System.Windows.Forms.TextBox();
-            this.ZStartBox = new System.Windows.Forms.TextBox();
             this.groupBox12 = new System.Windows.Forms.GroupBox();
             this.insideradiusradioButton = new System.Windows.Forms.RadioButton();
             this.outsideradiusradioButton = new System.Windows.Forms.RadioButton();
-            this.radiustoolnoseradiustextBox = new System.Windows.Forms.TextBox();
-            this.FeedRateCircletextBox = new System.Windows.Forms.TextBox();
-            this.RadiusOfCircleBox = new System.Windows.Forms.TextBox();
-            this.XStartBox = new System.Windows.Forms.TextBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.G03radioButton = new System.Windows.Forms.RadioButton();
             this.G02radioButton = new System.Windows.Forms.RadioButton();
             this.tabPage18 = new System.Windows.Forms.TabPage();
-            this.radiussendbutton2 = new System.Windows.Forms.Button();
-            this.ZStartBox2 = new System.Windows.Forms.TextBox();
             this.groupBox26 = new System.Windows.Forms.GroupBox();
             this.insideradiusradioButton2 = new System.Windows.Forms.RadioButton();
             this.outsideradiusradioButton2 = new System.Windows.Forms.RadioButton();
-            this.radiustoolnoseradiustextBox2 = new System.Windows.Forms.TextBox();
-            this.FeedRateCircletextBox2 = new System.Windows.Forms.TextBox();
-            this.RadiusOfCircleBox2 = new System.Windows.Forms.TextBox();
-            this.XStartBox2 = new System.Windows.Forms.TextBox();
             this.groupBox27 = new System.Windows.Forms.GroupBox();
             this.G03radioButton2 = new System.Windows.Forms.RadioButton();
             this.G02radioButton2 = new System.Windows.Forms.RadioButton();
             this.Bultcircletab = new System.Windows.Forms.TabPage();
-            this.g74diametertextBox = new System.Windows.Forms.TextBox();
-            this.pecktextBox2 = new System.Windows.Forms.TextBox();
-            this.drillfeedrate = new System.Windows.Forms.TextBox();
-            this.Zdrilldepth = new System.Windows.Forms.TextBox();
-            this.button8 = new System.Windows.Forms.Button();
             this.tabPage6 = new System.Windows.Forms.TabPage();
             this.button36 = new System.Windows.Forms.Button();
             this.button35 = new System.Windows.Forms.Button();
@@ -147,11 +122,6 @@ namespace CNCCodeShooter3_751
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.spindleforwardradioButton = new System.Windows.Forms.RadioButton();
-            this.morecommentstextBox = new System.Windows.Forms.TextBox();
-            this.startspindletextBox = new System.Windows.Forms.TextBox();
-            this.TooldesciptiontextBox = new System.Windows.Forms.TextBox();
-            this.button14 = new System.Windows.Forms.Button();
-            this.toolnumbertextBox = new System.Windows.Forms.TextBox();
             this.tabPage4 = new System.Windows.Forms.TabPage();
             this.button16 = new System.Windows.Forms.Button();
             this.tabPage1 = new System.Windows.Forms.TabPage();
@@ -172,66 +142,96 @@ namespace CNCCodeShooter3_751
             this.comment2textBox = new System.Windows.Forms.TextBox();
             this.comment1textBox = new System.Windows.Forms.TextBox();
             this.tabPage12 = new System.Windows.Forms.TabPage();
-            this.mobsendbutton = new System.Windows.Forms.Button();
-            this.mobdimensionstextBox = new System.Windows.Forms.TextBox();
             this.groupBox10 = new System.Windows.Forms.GroupBox();
             this.mobidradioButton = new System.Windows.Forms.RadioButton();
             this.mobodradioButton = new System.Windows.Forms.RadioButton();
-            this.mobsolvebutton = new System.Windows.Forms.Button();
-            this.mobparttextBox = new System.Windows.Forms.TextBox();
-            this.mobballtextBox = new System.Windows.Forms.TextBox();
-            this.mobangletextBox = new System.Windows.Forms.TextBox();
             this.tabPage15 = new System.Windows.Forms.TabPage();
-            this.anglesendbutton = new System.Windows.Forms.Button();
-            this.facediametertextBox = new System.Windows.Forms.TextBox();
-            this.angletoolradiustextBox = new System.Windows.Forms.TextBox();
-            this.anglefeedtextBox = new System.Windows.Forms.TextBox();
-            this.anglelengthtextBox = new System.Windows.Forms.TextBox();
-            this.angleendxtextBox = new System.Windows.Forms.TextBox();
-            this.anglestartztextBox = new System.Windows.Forms.TextBox();
-            this.angleangletextBox = new System.Windows.Forms.TextBox();
-            this.textBox1 = new System.Windows.Forms.TextBox();
             this.richTextBox1 = new System.Windows.Forms.TextBox();
             this.textBox6 = new System.Windows.Forms.TextBox();
             this.textBox7 = new System.Windows.Forms.TextBox();
             this.currentlinetextBox = new System.Windows.Forms.TextBox();
             this.makeprogrambutton = new System.Windows.Forms.Button();
             this.rapidtabPage = new System.Windows.Forms.TabPage();
-            this.button81 = new System.Windows.Forms.Button();
-            this.button80 = new System.Windows.Forms.Button();
-            this.button79 = new System.Windows.Forms.Button();
-            this.button78 = new System.Windows.Forms.Button();
-            this.button62 = new System.Windows.Forms.Button();
-            this.button61 = new System.Windows.Forms.Button();
-            this.button60 = new System.Windows.Forms.Button();
-            this.button59 = new System.Windows.Forms.Button();
-            this.button58 = new System.Windows.Forms.Button();
-            this.button57 = new System.Windows.Forms.Button();
-            this.button55 = new System.Windows.Forms.Button();
-            this.button54 = new System.Windows.Forms.Button();
-            this.button53 = new System.Windows.Forms.Button();
-            this.button52 = new System.Windows.Forms.Button();
-            this.button51 = new System.Windows.Forms.Button();
-            this.button44 = new System.Windows.Forms.Button();
-            this.button39 = new System.Windows.Forms.Button();
-            this.button20 = new System.Windows.Forms.Button();
-            this.button12 = new System.Windows.Forms.Button();
-            this.button9 = new System.Windows.Forms.Button();
-            this.xrapid = new System.Windows.Forms.Button();
-            this.zrapidbutton = new System.Windows.Forms.Button();
-            this.YraptextBox = new System.Windows.Forms.TextBox();
-            this.XraptextBox = new System.Windows.Forms.TextBox();
-            this.rapmakebutton = new System.Windows.Forms.Button();
-            this.feedzbutton = new System.Windows.Forms.Button();
             this.ftextBox = new System.Windows.Forms.TextBox();
             this.toollistlabel = new System.Windows.Forms.Label();
-            this.m00textBox1 = new System.Windows.Forms.TextBox();
             this.groupBox18 = new System.Windows.Forms.GroupBox();
             this.stopradioButton = new System.Windows.Forms.RadioButton();
             this.optionalstopradioButton = new System.Windows.Forms.RadioButton();
             this.nonestopradioButton = new System.Windows.Forms.RadioButton();
+            this.XfeedtextBox = new System.Windows.Forms.TextBox();
+            this.XStartBox = new System.Windows.Forms.TextBox();
+            this.XStartBox2 = new System.Windows.Forms.TextBox();
+            this.g74diametertextBox = new System.Windows.Forms.TextBox();
+            this.toolnumbertextBox = new System.Windows.Forms.TextBox();
+            this.mobangletextBox = new System.Windows.Forms.TextBox();
+            this.facediametertextBox = new System.Windows.Forms.TextBox();
             this.button104 = new System.Windows.Forms.Button();
+            this.xfeed = new System.Windows.Forms.Button();
+            this.ZStartBox = new System.Windows.Forms.TextBox();
+            this.ZStartBox2 = new System.Windows.Forms.TextBox();
+            this.Zdrilldepth = new System.Windows.Forms.TextBox();
+            this.TooldesciptiontextBox = new System.Windows.Forms.TextBox();
+            this.mobballtextBox = new System.Windows.Forms.TextBox();
+            this.anglestartztextBox = new System.Windows.Forms.TextBox();
+            this.button79 = new System.Windows.Forms.Button();
+            this.XFinishBox = new System.Windows.Forms.TextBox();
+            this.RadiusOfCircleBox2 = new System.Windows.Forms.TextBox();
+            this.pecktextBox2 = new System.Windows.Forms.TextBox();
+            this.morecommentstextBox = new System.Windows.Forms.TextBox();
+            this.mobparttextBox = new System.Windows.Forms.TextBox();
+            this.angleendxtextBox = new System.Windows.Forms.TextBox();
+            this.button78 = new System.Windows.Forms.Button();
             this.button105 = new System.Windows.Forms.Button();
+            this.YfeedtextBox = new System.Windows.Forms.TextBox();
+            this.ZFinishBox = new System.Windows.Forms.TextBox();
+            this.radiustoolnoseradiustextBox2 = new System.Windows.Forms.TextBox();
+            this.drillfeedrate = new System.Windows.Forms.TextBox();
+            this.startspindletextBox = new System.Windows.Forms.TextBox();
+            this.mobsolvebutton = new System.Windows.Forms.Button();
+            this.anglelengthtextBox = new System.Windows.Forms.TextBox();
+            this.button55 = new System.Windows.Forms.Button();
+            this.RadiusOfCircleBox = new System.Windows.Forms.TextBox();
+            this.FeedRateCircletextBox2 = new System.Windows.Forms.TextBox();
+            this.button8 = new System.Windows.Forms.Button();
+            this.mobdimensionstextBox = new System.Windows.Forms.TextBox();
+            this.angleangletextBox = new System.Windows.Forms.TextBox();
+            this.button60 = new System.Windows.Forms.Button();
+            this.feedzbutton = new System.Windows.Forms.Button();
+            this.m00textBox1 = new System.Windows.Forms.TextBox();
+            this.feedtextBox = new System.Windows.Forms.TextBox();
+            this.radiustoolnoseradiustextBox = new System.Windows.Forms.TextBox();
+            this.radiussendbutton2 = new System.Windows.Forms.Button();
+            this.button14 = new System.Windows.Forms.Button();
+            this.angletoolradiustextBox = new System.Windows.Forms.TextBox();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.button20 = new System.Windows.Forms.Button();
+            this.feedmakebutton = new System.Windows.Forms.Button();
+            this.FeedRateCircletextBox = new System.Windows.Forms.TextBox();
+            this.mobsendbutton = new System.Windows.Forms.Button();
+            this.anglefeedtextBox = new System.Windows.Forms.TextBox();
+            this.button57 = new System.Windows.Forms.Button();
+            this.richTextBox2 = new System.Windows.Forms.RichTextBox();
+            this.CircleSendbutton = new System.Windows.Forms.Button();
+            this.anglesendbutton = new System.Windows.Forms.Button();
+            this.button59 = new System.Windows.Forms.Button();
+            this.button61 = new System.Windows.Forms.Button();
+            this.button58 = new System.Windows.Forms.Button();
+            this.button39 = new System.Windows.Forms.Button();
+            this.button51 = new System.Windows.Forms.Button();
+            this.button53 = new System.Windows.Forms.Button();
+            this.button80 = new System.Windows.Forms.Button();
+            this.button12 = new System.Windows.Forms.Button();
+            this.button52 = new System.Windows.Forms.Button();
+            this.button62 = new System.Windows.Forms.Button();
+            this.button9 = new System.Windows.Forms.Button();
+            this.button81 = new System.Windows.Forms.Button();
+            this.button44 = new System.Windows.Forms.Button();
+            this.button54 = new System.Windows.Forms.Button();
+            this.XraptextBox = new System.Windows.Forms.TextBox();
+            this.xrapid = new System.Windows.Forms.Button();
+            this.YraptextBox = new System.Windows.Forms.TextBox();
+            this.zrapidbutton = new System.Windows.Forms.Button();
+            this.rapmakebutton = new System.Windows.Forms.Button();
             this.printDocument1 = new System.Drawing.Printing.PrintDocument();
             this.printDialog1 = new System.Windows.Forms.PrintDialog();
             this.pageSetupDialog1 = new System.Windows.Forms.PageSetupDialog();
@@ -327,14 +327,14 @@ namespace CNCCodeShooter3_751
             // 
             // lineartabPage
             // 
-            this.lineartabPage.Controls.Add(this.richTextBox2);
-            this.lineartabPage.Controls.Add(this.xfeed);
-            this.lineartabPage.Controls.Add(this.feedtextBox);
-            this.lineartabPage.Controls.Add(this.YfeedtextBox);
             this.lineartabPage.Controls.Add(this.XfeedtextBox);
-            this.lineartabPage.Controls.Add(this.feedmakebutton);
-            this.lineartabPage.Controls.Add(this.feedzbutton);
+            this.lineartabPage.Controls.Add(this.xfeed);
             this.lineartabPage.Controls.Add(this.button105);
+            this.lineartabPage.Controls.Add(this.YfeedtextBox);
+            this.lineartabPage.Controls.Add(this.feedzbutton);
+            this.lineartabPage.Controls.Add(this.feedtextBox);
+            this.lineartabPage.Controls.Add(this.feedmakebutton);
+            this.lineartabPage.Controls.Add(this.richTextBox2);
             this.lineartabPage.Location = new System.Drawing.Point(4, 22);
             this.lineartabPage.Name = "lineartabPage";
             this.lineartabPage.Padding = new System.Windows.Forms.Padding(3);
@@ -342,54 +342,6 @@ namespace CNCCodeShooter3_751
             this.lineartabPage.TabIndex = 0;
             this.lineartabPage.Text = "X,Z Feed";
             this.lineartabPage.UseVisualStyleBackColor = true;
-            // 
-            // richTextBox2
-            // 
-            this.richTextBox2.Location = new System.Drawing.Point(10, 8);
-            this.richTextBox2.Name = "richTextBox2";
-            this.richTextBox2.Size = new System.Drawing.Size(100, 20);
-            this.richTextBox2.TabIndex = 0;
-            // 
-            // xfeed
-            // 
-            this.xfeed.Location = new System.Drawing.Point(10, 36);
-            this.xfeed.Name = "xfeed";
-            this.xfeed.Size = new System.Drawing.Size(100, 23);
-            this.xfeed.TabIndex = 1;
-            this.xfeed.Text = "X Feed";
-            this.xfeed.UseVisualStyleBackColor = true;
-            this.xfeed.Click += new System.EventHandler(this.xfeed_Click);
-            // 
-            // feedtextBox
-            // 
-            this.feedtextBox.Location = new System.Drawing.Point(10, 64);
-            this.feedtextBox.Name = "feedtextBox";
-            this.feedtextBox.Size = new System.Drawing.Size(100, 20);
-            this.feedtextBox.TabIndex = 2;
-            // 
-            // YfeedtextBox
-            // 
-            this.YfeedtextBox.Location = new System.Drawing.Point(10, 92);
-            this.YfeedtextBox.Name = "YfeedtextBox";
-            this.YfeedtextBox.Size = new System.Drawing.Size(100, 20);
-            this.YfeedtextBox.TabIndex = 3;
-            // 
-            // XfeedtextBox
-            // 
-            this.XfeedtextBox.Location = new System.Drawing.Point(10, 120);
-            this.XfeedtextBox.Name = "XfeedtextBox";
-            this.XfeedtextBox.Size = new System.Drawing.Size(100, 20);
-            this.XfeedtextBox.TabIndex = 4;
-            // 
-            // feedmakebutton
-            // 
-            this.feedmakebutton.Location = new System.Drawing.Point(10, 148);
-            this.feedmakebutton.Name = "feedmakebutton";
-            this.feedmakebutton.Size = new System.Drawing.Size(100, 23);
-            this.feedmakebutton.TabIndex = 5;
-            this.feedmakebutton.Text = "Feed X and Z";
-            this.feedmakebutton.UseVisualStyleBackColor = true;
-            this.feedmakebutton.Click += new System.EventHandler(this.feedmakebutton_Click);
             // 
             // CirclePage
             // 
@@ -413,16 +365,16 @@ namespace CNCCodeShooter3_751
             // 
             // tabPage17
             // 
-            this.tabPage17.Controls.Add(this.CircleSendbutton);
+            this.tabPage17.Controls.Add(this.groupBox12);
+            this.tabPage17.Controls.Add(this.groupBox1);
+            this.tabPage17.Controls.Add(this.XStartBox);
+            this.tabPage17.Controls.Add(this.ZStartBox);
             this.tabPage17.Controls.Add(this.XFinishBox);
             this.tabPage17.Controls.Add(this.ZFinishBox);
-            this.tabPage17.Controls.Add(this.ZStartBox);
-            this.tabPage17.Controls.Add(this.groupBox12);
+            this.tabPage17.Controls.Add(this.RadiusOfCircleBox);
             this.tabPage17.Controls.Add(this.radiustoolnoseradiustextBox);
             this.tabPage17.Controls.Add(this.FeedRateCircletextBox);
-            this.tabPage17.Controls.Add(this.RadiusOfCircleBox);
-            this.tabPage17.Controls.Add(this.XStartBox);
-            this.tabPage17.Controls.Add(this.groupBox1);
+            this.tabPage17.Controls.Add(this.CircleSendbutton);
             this.tabPage17.Location = new System.Drawing.Point(4, 22);
             this.tabPage17.Name = "tabPage17";
             this.tabPage17.Padding = new System.Windows.Forms.Padding(3);
@@ -431,45 +383,14 @@ namespace CNCCodeShooter3_751
             this.tabPage17.Text = "Radius";
             this.tabPage17.UseVisualStyleBackColor = true;
             // 
-            // CircleSendbutton
-            // 
-            this.CircleSendbutton.Location = new System.Drawing.Point(10, 8);
-            this.CircleSendbutton.Name = "CircleSendbutton";
-            this.CircleSendbutton.Size = new System.Drawing.Size(100, 23);
-            this.CircleSendbutton.TabIndex = 0;
-            this.CircleSendbutton.Text = "Send Code";
-            this.CircleSendbutton.UseVisualStyleBackColor = true;
-            this.CircleSendbutton.Click += new System.EventHandler(this.CircleSendbutton_Click);
-            // 
-            // XFinishBox
-            // 
-            this.XFinishBox.Location = new System.Drawing.Point(10, 36);
-            this.XFinishBox.Name = "XFinishBox";
-            this.XFinishBox.Size = new System.Drawing.Size(100, 20);
-            this.XFinishBox.TabIndex = 1;
-            // 
-            // ZFinishBox
-            // 
-            this.ZFinishBox.Location = new System.Drawing.Point(10, 64);
-            this.ZFinishBox.Name = "ZFinishBox";
-            this.ZFinishBox.Size = new System.Drawing.Size(100, 20);
-            this.ZFinishBox.TabIndex = 2;
-            // 
-            // ZStartBox
-            // 
-            this.ZStartBox.Location = new System.Drawing.Point(10, 92);
-            this.ZStartBox.Name = "ZStartBox";
-            this.ZStartBox.Size = new System.Drawing.Size(100, 20);
-            this.ZStartBox.TabIndex = 3;
-            // 
             // groupBox12
             // 
             this.groupBox12.Controls.Add(this.insideradiusradioButton);
             this.groupBox12.Controls.Add(this.outsideradiusradioButton);
             this.groupBox12.Location = new System.Drawing.Point(360, 8);
             this.groupBox12.Name = "groupBox12";
-            this.groupBox12.Size = new System.Drawing.Size(160, 72);
-            this.groupBox12.TabIndex = 4;
+            this.groupBox12.Size = new System.Drawing.Size(160, 88);
+            this.groupBox12.TabIndex = 0;
             this.groupBox12.Text = "Radius";
             // 
             // insideradiusradioButton
@@ -491,42 +412,14 @@ namespace CNCCodeShooter3_751
             this.outsideradiusradioButton.Text = "Outside Radius";
             this.outsideradiusradioButton.UseVisualStyleBackColor = true;
             // 
-            // radiustoolnoseradiustextBox
-            // 
-            this.radiustoolnoseradiustextBox.Location = new System.Drawing.Point(10, 120);
-            this.radiustoolnoseradiustextBox.Name = "radiustoolnoseradiustextBox";
-            this.radiustoolnoseradiustextBox.Size = new System.Drawing.Size(100, 20);
-            this.radiustoolnoseradiustextBox.TabIndex = 5;
-            // 
-            // FeedRateCircletextBox
-            // 
-            this.FeedRateCircletextBox.Location = new System.Drawing.Point(10, 148);
-            this.FeedRateCircletextBox.Name = "FeedRateCircletextBox";
-            this.FeedRateCircletextBox.Size = new System.Drawing.Size(100, 20);
-            this.FeedRateCircletextBox.TabIndex = 6;
-            // 
-            // RadiusOfCircleBox
-            // 
-            this.RadiusOfCircleBox.Location = new System.Drawing.Point(10, 176);
-            this.RadiusOfCircleBox.Name = "RadiusOfCircleBox";
-            this.RadiusOfCircleBox.Size = new System.Drawing.Size(100, 20);
-            this.RadiusOfCircleBox.TabIndex = 7;
-            // 
-            // XStartBox
-            // 
-            this.XStartBox.Location = new System.Drawing.Point(10, 204);
-            this.XStartBox.Name = "XStartBox";
-            this.XStartBox.Size = new System.Drawing.Size(100, 20);
-            this.XStartBox.TabIndex = 8;
-            // 
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.G03radioButton);
             this.groupBox1.Controls.Add(this.G02radioButton);
-            this.groupBox1.Location = new System.Drawing.Point(360, 88);
+            this.groupBox1.Location = new System.Drawing.Point(360, 102);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(160, 72);
-            this.groupBox1.TabIndex = 9;
+            this.groupBox1.Size = new System.Drawing.Size(160, 88);
+            this.groupBox1.TabIndex = 1;
             this.groupBox1.Text = "Direction";
             // 
             // G03radioButton
@@ -550,14 +443,14 @@ namespace CNCCodeShooter3_751
             // 
             // tabPage18
             // 
-            this.tabPage18.Controls.Add(this.radiussendbutton2);
-            this.tabPage18.Controls.Add(this.ZStartBox2);
             this.tabPage18.Controls.Add(this.groupBox26);
+            this.tabPage18.Controls.Add(this.groupBox27);
+            this.tabPage18.Controls.Add(this.XStartBox2);
+            this.tabPage18.Controls.Add(this.ZStartBox2);
+            this.tabPage18.Controls.Add(this.RadiusOfCircleBox2);
             this.tabPage18.Controls.Add(this.radiustoolnoseradiustextBox2);
             this.tabPage18.Controls.Add(this.FeedRateCircletextBox2);
-            this.tabPage18.Controls.Add(this.RadiusOfCircleBox2);
-            this.tabPage18.Controls.Add(this.XStartBox2);
-            this.tabPage18.Controls.Add(this.groupBox27);
+            this.tabPage18.Controls.Add(this.radiussendbutton2);
             this.tabPage18.Location = new System.Drawing.Point(4, 22);
             this.tabPage18.Name = "tabPage18";
             this.tabPage18.Padding = new System.Windows.Forms.Padding(3);
@@ -566,31 +459,14 @@ namespace CNCCodeShooter3_751
             this.tabPage18.Text = "Radius 2";
             this.tabPage18.UseVisualStyleBackColor = true;
             // 
-            // radiussendbutton2
-            // 
-            this.radiussendbutton2.Location = new System.Drawing.Point(10, 8);
-            this.radiussendbutton2.Name = "radiussendbutton2";
-            this.radiussendbutton2.Size = new System.Drawing.Size(100, 23);
-            this.radiussendbutton2.TabIndex = 0;
-            this.radiussendbutton2.Text = "Send Code";
-            this.radiussendbutton2.UseVisualStyleBackColor = true;
-            this.radiussendbutton2.Click += new System.EventHandler(this.radiussendbutton2_Click);
-            // 
-            // ZStartBox2
-            // 
-            this.ZStartBox2.Location = new System.Drawing.Point(10, 36);
-            this.ZStartBox2.Name = "ZStartBox2";
-            this.ZStartBox2.Size = new System.Drawing.Size(100, 20);
-            this.ZStartBox2.TabIndex = 1;
-            // 
             // groupBox26
             // 
             this.groupBox26.Controls.Add(this.insideradiusradioButton2);
             this.groupBox26.Controls.Add(this.outsideradiusradioButton2);
             this.groupBox26.Location = new System.Drawing.Point(360, 8);
             this.groupBox26.Name = "groupBox26";
-            this.groupBox26.Size = new System.Drawing.Size(160, 72);
-            this.groupBox26.TabIndex = 2;
+            this.groupBox26.Size = new System.Drawing.Size(160, 88);
+            this.groupBox26.TabIndex = 0;
             this.groupBox26.Text = "Radius";
             // 
             // insideradiusradioButton2
@@ -612,42 +488,14 @@ namespace CNCCodeShooter3_751
             this.outsideradiusradioButton2.Text = "Outside Radius";
             this.outsideradiusradioButton2.UseVisualStyleBackColor = true;
             // 
-            // radiustoolnoseradiustextBox2
-            // 
-            this.radiustoolnoseradiustextBox2.Location = new System.Drawing.Point(10, 64);
-            this.radiustoolnoseradiustextBox2.Name = "radiustoolnoseradiustextBox2";
-            this.radiustoolnoseradiustextBox2.Size = new System.Drawing.Size(100, 20);
-            this.radiustoolnoseradiustextBox2.TabIndex = 3;
-            // 
-            // FeedRateCircletextBox2
-            // 
-            this.FeedRateCircletextBox2.Location = new System.Drawing.Point(10, 92);
-            this.FeedRateCircletextBox2.Name = "FeedRateCircletextBox2";
-            this.FeedRateCircletextBox2.Size = new System.Drawing.Size(100, 20);
-            this.FeedRateCircletextBox2.TabIndex = 4;
-            // 
-            // RadiusOfCircleBox2
-            // 
-            this.RadiusOfCircleBox2.Location = new System.Drawing.Point(10, 120);
-            this.RadiusOfCircleBox2.Name = "RadiusOfCircleBox2";
-            this.RadiusOfCircleBox2.Size = new System.Drawing.Size(100, 20);
-            this.RadiusOfCircleBox2.TabIndex = 5;
-            // 
-            // XStartBox2
-            // 
-            this.XStartBox2.Location = new System.Drawing.Point(10, 148);
-            this.XStartBox2.Name = "XStartBox2";
-            this.XStartBox2.Size = new System.Drawing.Size(100, 20);
-            this.XStartBox2.TabIndex = 6;
-            // 
             // groupBox27
             // 
             this.groupBox27.Controls.Add(this.G03radioButton2);
             this.groupBox27.Controls.Add(this.G02radioButton2);
-            this.groupBox27.Location = new System.Drawing.Point(360, 88);
+            this.groupBox27.Location = new System.Drawing.Point(360, 102);
             this.groupBox27.Name = "groupBox27";
-            this.groupBox27.Size = new System.Drawing.Size(160, 72);
-            this.groupBox27.TabIndex = 7;
+            this.groupBox27.Size = new System.Drawing.Size(160, 88);
+            this.groupBox27.TabIndex = 1;
             this.groupBox27.Text = "Direction";
             // 
             // G03radioButton2
@@ -672,9 +520,9 @@ namespace CNCCodeShooter3_751
             // Bultcircletab
             // 
             this.Bultcircletab.Controls.Add(this.g74diametertextBox);
+            this.Bultcircletab.Controls.Add(this.Zdrilldepth);
             this.Bultcircletab.Controls.Add(this.pecktextBox2);
             this.Bultcircletab.Controls.Add(this.drillfeedrate);
-            this.Bultcircletab.Controls.Add(this.Zdrilldepth);
             this.Bultcircletab.Controls.Add(this.button8);
             this.Bultcircletab.Location = new System.Drawing.Point(4, 22);
             this.Bultcircletab.Name = "Bultcircletab";
@@ -683,44 +531,6 @@ namespace CNCCodeShooter3_751
             this.Bultcircletab.TabIndex = 2;
             this.Bultcircletab.Text = "G74 Drill";
             this.Bultcircletab.UseVisualStyleBackColor = true;
-            // 
-            // g74diametertextBox
-            // 
-            this.g74diametertextBox.Location = new System.Drawing.Point(10, 8);
-            this.g74diametertextBox.Name = "g74diametertextBox";
-            this.g74diametertextBox.Size = new System.Drawing.Size(100, 20);
-            this.g74diametertextBox.TabIndex = 0;
-            // 
-            // pecktextBox2
-            // 
-            this.pecktextBox2.Location = new System.Drawing.Point(10, 36);
-            this.pecktextBox2.Name = "pecktextBox2";
-            this.pecktextBox2.Size = new System.Drawing.Size(100, 20);
-            this.pecktextBox2.TabIndex = 1;
-            // 
-            // drillfeedrate
-            // 
-            this.drillfeedrate.Location = new System.Drawing.Point(10, 64);
-            this.drillfeedrate.Name = "drillfeedrate";
-            this.drillfeedrate.Size = new System.Drawing.Size(100, 20);
-            this.drillfeedrate.TabIndex = 2;
-            // 
-            // Zdrilldepth
-            // 
-            this.Zdrilldepth.Location = new System.Drawing.Point(10, 92);
-            this.Zdrilldepth.Name = "Zdrilldepth";
-            this.Zdrilldepth.Size = new System.Drawing.Size(100, 20);
-            this.Zdrilldepth.TabIndex = 3;
-            // 
-            // button8
-            // 
-            this.button8.Location = new System.Drawing.Point(10, 120);
-            this.button8.Name = "button8";
-            this.button8.Size = new System.Drawing.Size(100, 23);
-            this.button8.TabIndex = 4;
-            this.button8.Text = "Send Code";
-            this.button8.UseVisualStyleBackColor = true;
-            this.button8.Click += new System.EventHandler(this.button8_Click);
             // 
             // tabPage6
             // 
@@ -1400,7 +1210,7 @@ namespace CNCCodeShooter3_751
             // 
             // savesessionbutton
             // 
-            this.savesessionbutton.Location = new System.Drawing.Point(72, 23);
+            this.savesessionbutton.Location = new System.Drawing.Point(412, 23);
             this.savesessionbutton.Name = "savesessionbutton";
             this.savesessionbutton.Size = new System.Drawing.Size(62, 23);
             this.savesessionbutton.TabIndex = 0;
@@ -1410,7 +1220,7 @@ namespace CNCCodeShooter3_751
             // 
             // loadsessionbutton
             // 
-            this.loadsessionbutton.Location = new System.Drawing.Point(10, 23);
+            this.loadsessionbutton.Location = new System.Drawing.Point(350, 23);
             this.loadsessionbutton.Name = "loadsessionbutton";
             this.loadsessionbutton.Size = new System.Drawing.Size(56, 23);
             this.loadsessionbutton.TabIndex = 1;
@@ -1479,12 +1289,12 @@ namespace CNCCodeShooter3_751
             // tabPage3
             // 
             this.tabPage3.Controls.Add(this.groupBox6);
+            this.tabPage3.Controls.Add(this.toolnumbertextBox);
+            this.tabPage3.Controls.Add(this.TooldesciptiontextBox);
             this.tabPage3.Controls.Add(this.morecommentstextBox);
             this.tabPage3.Controls.Add(this.startspindletextBox);
-            this.tabPage3.Controls.Add(this.TooldesciptiontextBox);
-            this.tabPage3.Controls.Add(this.button14);
-            this.tabPage3.Controls.Add(this.toolnumbertextBox);
             this.tabPage3.Controls.Add(this.m00textBox1);
+            this.tabPage3.Controls.Add(this.button14);
             this.tabPage3.Location = new System.Drawing.Point(4, 22);
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
@@ -1498,7 +1308,7 @@ namespace CNCCodeShooter3_751
             this.groupBox6.Controls.Add(this.spindleforwardradioButton);
             this.groupBox6.Location = new System.Drawing.Point(360, 8);
             this.groupBox6.Name = "groupBox6";
-            this.groupBox6.Size = new System.Drawing.Size(160, 72);
+            this.groupBox6.Size = new System.Drawing.Size(160, 88);
             this.groupBox6.TabIndex = 0;
             this.groupBox6.Text = "Spindle";
             // 
@@ -1510,44 +1320,6 @@ namespace CNCCodeShooter3_751
             this.spindleforwardradioButton.TabIndex = 0;
             this.spindleforwardradioButton.Text = "M03 (Spindle Forward)";
             this.spindleforwardradioButton.UseVisualStyleBackColor = true;
-            // 
-            // morecommentstextBox
-            // 
-            this.morecommentstextBox.Location = new System.Drawing.Point(10, 8);
-            this.morecommentstextBox.Name = "morecommentstextBox";
-            this.morecommentstextBox.Size = new System.Drawing.Size(100, 20);
-            this.morecommentstextBox.TabIndex = 1;
-            // 
-            // startspindletextBox
-            // 
-            this.startspindletextBox.Location = new System.Drawing.Point(10, 36);
-            this.startspindletextBox.Name = "startspindletextBox";
-            this.startspindletextBox.Size = new System.Drawing.Size(100, 20);
-            this.startspindletextBox.TabIndex = 2;
-            // 
-            // TooldesciptiontextBox
-            // 
-            this.TooldesciptiontextBox.Location = new System.Drawing.Point(10, 64);
-            this.TooldesciptiontextBox.Name = "TooldesciptiontextBox";
-            this.TooldesciptiontextBox.Size = new System.Drawing.Size(100, 20);
-            this.TooldesciptiontextBox.TabIndex = 3;
-            // 
-            // button14
-            // 
-            this.button14.Location = new System.Drawing.Point(10, 92);
-            this.button14.Name = "button14";
-            this.button14.Size = new System.Drawing.Size(100, 23);
-            this.button14.TabIndex = 4;
-            this.button14.Text = "Send Code";
-            this.button14.UseVisualStyleBackColor = true;
-            this.button14.Click += new System.EventHandler(this.button14_Click);
-            // 
-            // toolnumbertextBox
-            // 
-            this.toolnumbertextBox.Location = new System.Drawing.Point(10, 120);
-            this.toolnumbertextBox.Name = "toolnumbertextBox";
-            this.toolnumbertextBox.Size = new System.Drawing.Size(100, 20);
-            this.toolnumbertextBox.TabIndex = 5;
             // 
             // tabPage4
             // 
@@ -1751,14 +1523,14 @@ namespace CNCCodeShooter3_751
             // 
             // tabPage12
             // 
-            this.tabPage12.Controls.Add(this.mobsendbutton);
-            this.tabPage12.Controls.Add(this.mobdimensionstextBox);
             this.tabPage12.Controls.Add(this.groupBox10);
-            this.tabPage12.Controls.Add(this.mobsolvebutton);
-            this.tabPage12.Controls.Add(this.mobparttextBox);
-            this.tabPage12.Controls.Add(this.mobballtextBox);
             this.tabPage12.Controls.Add(this.mobangletextBox);
+            this.tabPage12.Controls.Add(this.mobballtextBox);
+            this.tabPage12.Controls.Add(this.mobparttextBox);
+            this.tabPage12.Controls.Add(this.mobsolvebutton);
+            this.tabPage12.Controls.Add(this.mobdimensionstextBox);
             this.tabPage12.Controls.Add(this.textBox1);
+            this.tabPage12.Controls.Add(this.mobsendbutton);
             this.tabPage12.Location = new System.Drawing.Point(4, 22);
             this.tabPage12.Name = "tabPage12";
             this.tabPage12.Padding = new System.Windows.Forms.Padding(3);
@@ -1767,31 +1539,14 @@ namespace CNCCodeShooter3_751
             this.tabPage12.Text = "MOB";
             this.tabPage12.UseVisualStyleBackColor = true;
             // 
-            // mobsendbutton
-            // 
-            this.mobsendbutton.Location = new System.Drawing.Point(10, 8);
-            this.mobsendbutton.Name = "mobsendbutton";
-            this.mobsendbutton.Size = new System.Drawing.Size(100, 23);
-            this.mobsendbutton.TabIndex = 0;
-            this.mobsendbutton.Text = "Send";
-            this.mobsendbutton.UseVisualStyleBackColor = true;
-            this.mobsendbutton.Click += new System.EventHandler(this.mobsendbutton_Click);
-            // 
-            // mobdimensionstextBox
-            // 
-            this.mobdimensionstextBox.Location = new System.Drawing.Point(10, 36);
-            this.mobdimensionstextBox.Name = "mobdimensionstextBox";
-            this.mobdimensionstextBox.Size = new System.Drawing.Size(100, 20);
-            this.mobdimensionstextBox.TabIndex = 1;
-            // 
             // groupBox10
             // 
             this.groupBox10.Controls.Add(this.mobidradioButton);
             this.groupBox10.Controls.Add(this.mobodradioButton);
             this.groupBox10.Location = new System.Drawing.Point(360, 8);
             this.groupBox10.Name = "groupBox10";
-            this.groupBox10.Size = new System.Drawing.Size(160, 72);
-            this.groupBox10.TabIndex = 2;
+            this.groupBox10.Size = new System.Drawing.Size(160, 88);
+            this.groupBox10.TabIndex = 0;
             this.groupBox10.Text = "Surface";
             // 
             // mobidradioButton
@@ -1813,47 +1568,16 @@ namespace CNCCodeShooter3_751
             this.mobodradioButton.Text = "OD";
             this.mobodradioButton.UseVisualStyleBackColor = true;
             // 
-            // mobsolvebutton
-            // 
-            this.mobsolvebutton.Location = new System.Drawing.Point(10, 64);
-            this.mobsolvebutton.Name = "mobsolvebutton";
-            this.mobsolvebutton.Size = new System.Drawing.Size(100, 23);
-            this.mobsolvebutton.TabIndex = 3;
-            this.mobsolvebutton.Text = "Solve";
-            this.mobsolvebutton.UseVisualStyleBackColor = true;
-            this.mobsolvebutton.Click += new System.EventHandler(this.mobsolvebutton_Click);
-            // 
-            // mobparttextBox
-            // 
-            this.mobparttextBox.Location = new System.Drawing.Point(10, 92);
-            this.mobparttextBox.Name = "mobparttextBox";
-            this.mobparttextBox.Size = new System.Drawing.Size(100, 20);
-            this.mobparttextBox.TabIndex = 4;
-            // 
-            // mobballtextBox
-            // 
-            this.mobballtextBox.Location = new System.Drawing.Point(10, 120);
-            this.mobballtextBox.Name = "mobballtextBox";
-            this.mobballtextBox.Size = new System.Drawing.Size(100, 20);
-            this.mobballtextBox.TabIndex = 5;
-            // 
-            // mobangletextBox
-            // 
-            this.mobangletextBox.Location = new System.Drawing.Point(10, 148);
-            this.mobangletextBox.Name = "mobangletextBox";
-            this.mobangletextBox.Size = new System.Drawing.Size(100, 20);
-            this.mobangletextBox.TabIndex = 6;
-            // 
             // tabPage15
             // 
-            this.tabPage15.Controls.Add(this.anglesendbutton);
             this.tabPage15.Controls.Add(this.facediametertextBox);
+            this.tabPage15.Controls.Add(this.anglestartztextBox);
+            this.tabPage15.Controls.Add(this.angleendxtextBox);
+            this.tabPage15.Controls.Add(this.anglelengthtextBox);
+            this.tabPage15.Controls.Add(this.angleangletextBox);
             this.tabPage15.Controls.Add(this.angletoolradiustextBox);
             this.tabPage15.Controls.Add(this.anglefeedtextBox);
-            this.tabPage15.Controls.Add(this.anglelengthtextBox);
-            this.tabPage15.Controls.Add(this.angleendxtextBox);
-            this.tabPage15.Controls.Add(this.anglestartztextBox);
-            this.tabPage15.Controls.Add(this.angleangletextBox);
+            this.tabPage15.Controls.Add(this.anglesendbutton);
             this.tabPage15.Location = new System.Drawing.Point(4, 22);
             this.tabPage15.Name = "tabPage15";
             this.tabPage15.Padding = new System.Windows.Forms.Padding(3);
@@ -1861,72 +1585,6 @@ namespace CNCCodeShooter3_751
             this.tabPage15.TabIndex = 6;
             this.tabPage15.Text = "Taper";
             this.tabPage15.UseVisualStyleBackColor = true;
-            // 
-            // anglesendbutton
-            // 
-            this.anglesendbutton.Location = new System.Drawing.Point(10, 8);
-            this.anglesendbutton.Name = "anglesendbutton";
-            this.anglesendbutton.Size = new System.Drawing.Size(100, 23);
-            this.anglesendbutton.TabIndex = 0;
-            this.anglesendbutton.Text = "Send Code";
-            this.anglesendbutton.UseVisualStyleBackColor = true;
-            this.anglesendbutton.Click += new System.EventHandler(this.anglesendbutton_Click);
-            // 
-            // facediametertextBox
-            // 
-            this.facediametertextBox.Location = new System.Drawing.Point(10, 36);
-            this.facediametertextBox.Name = "facediametertextBox";
-            this.facediametertextBox.Size = new System.Drawing.Size(100, 20);
-            this.facediametertextBox.TabIndex = 1;
-            // 
-            // angletoolradiustextBox
-            // 
-            this.angletoolradiustextBox.Location = new System.Drawing.Point(10, 64);
-            this.angletoolradiustextBox.Name = "angletoolradiustextBox";
-            this.angletoolradiustextBox.Size = new System.Drawing.Size(100, 20);
-            this.angletoolradiustextBox.TabIndex = 2;
-            // 
-            // anglefeedtextBox
-            // 
-            this.anglefeedtextBox.Location = new System.Drawing.Point(10, 92);
-            this.anglefeedtextBox.Name = "anglefeedtextBox";
-            this.anglefeedtextBox.Size = new System.Drawing.Size(100, 20);
-            this.anglefeedtextBox.TabIndex = 3;
-            // 
-            // anglelengthtextBox
-            // 
-            this.anglelengthtextBox.Location = new System.Drawing.Point(10, 120);
-            this.anglelengthtextBox.Name = "anglelengthtextBox";
-            this.anglelengthtextBox.Size = new System.Drawing.Size(100, 20);
-            this.anglelengthtextBox.TabIndex = 4;
-            // 
-            // angleendxtextBox
-            // 
-            this.angleendxtextBox.Location = new System.Drawing.Point(10, 148);
-            this.angleendxtextBox.Name = "angleendxtextBox";
-            this.angleendxtextBox.Size = new System.Drawing.Size(100, 20);
-            this.angleendxtextBox.TabIndex = 5;
-            // 
-            // anglestartztextBox
-            // 
-            this.anglestartztextBox.Location = new System.Drawing.Point(10, 176);
-            this.anglestartztextBox.Name = "anglestartztextBox";
-            this.anglestartztextBox.Size = new System.Drawing.Size(100, 20);
-            this.anglestartztextBox.TabIndex = 6;
-            // 
-            // angleangletextBox
-            // 
-            this.angleangletextBox.Location = new System.Drawing.Point(10, 204);
-            this.angleangletextBox.Name = "angleangletextBox";
-            this.angleangletextBox.Size = new System.Drawing.Size(100, 20);
-            this.angleangletextBox.TabIndex = 7;
-            // 
-            // textBox1
-            // 
-            this.textBox1.Location = new System.Drawing.Point(10, 176);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(100, 20);
-            this.textBox1.TabIndex = 7;
             // 
             // richTextBox1
             // 
@@ -1974,32 +1632,32 @@ namespace CNCCodeShooter3_751
             // 
             // rapidtabPage
             // 
-            this.rapidtabPage.Controls.Add(this.button81);
-            this.rapidtabPage.Controls.Add(this.button80);
+            this.rapidtabPage.Controls.Add(this.button104);
             this.rapidtabPage.Controls.Add(this.button79);
             this.rapidtabPage.Controls.Add(this.button78);
-            this.rapidtabPage.Controls.Add(this.button62);
-            this.rapidtabPage.Controls.Add(this.button61);
-            this.rapidtabPage.Controls.Add(this.button60);
-            this.rapidtabPage.Controls.Add(this.button59);
-            this.rapidtabPage.Controls.Add(this.button58);
-            this.rapidtabPage.Controls.Add(this.button57);
             this.rapidtabPage.Controls.Add(this.button55);
-            this.rapidtabPage.Controls.Add(this.button54);
-            this.rapidtabPage.Controls.Add(this.button53);
-            this.rapidtabPage.Controls.Add(this.button52);
-            this.rapidtabPage.Controls.Add(this.button51);
-            this.rapidtabPage.Controls.Add(this.button44);
-            this.rapidtabPage.Controls.Add(this.button39);
+            this.rapidtabPage.Controls.Add(this.button60);
             this.rapidtabPage.Controls.Add(this.button20);
+            this.rapidtabPage.Controls.Add(this.button57);
+            this.rapidtabPage.Controls.Add(this.button59);
+            this.rapidtabPage.Controls.Add(this.button61);
+            this.rapidtabPage.Controls.Add(this.button58);
+            this.rapidtabPage.Controls.Add(this.button39);
+            this.rapidtabPage.Controls.Add(this.button51);
+            this.rapidtabPage.Controls.Add(this.button53);
+            this.rapidtabPage.Controls.Add(this.button80);
             this.rapidtabPage.Controls.Add(this.button12);
+            this.rapidtabPage.Controls.Add(this.button52);
+            this.rapidtabPage.Controls.Add(this.button62);
             this.rapidtabPage.Controls.Add(this.button9);
-            this.rapidtabPage.Controls.Add(this.xrapid);
-            this.rapidtabPage.Controls.Add(this.zrapidbutton);
-            this.rapidtabPage.Controls.Add(this.YraptextBox);
+            this.rapidtabPage.Controls.Add(this.button81);
+            this.rapidtabPage.Controls.Add(this.button44);
+            this.rapidtabPage.Controls.Add(this.button54);
             this.rapidtabPage.Controls.Add(this.XraptextBox);
+            this.rapidtabPage.Controls.Add(this.xrapid);
+            this.rapidtabPage.Controls.Add(this.YraptextBox);
+            this.rapidtabPage.Controls.Add(this.zrapidbutton);
             this.rapidtabPage.Controls.Add(this.rapmakebutton);
-            this.rapidtabPage.Controls.Add(this.button104);
             this.rapidtabPage.Location = new System.Drawing.Point(4, 22);
             this.rapidtabPage.Name = "rapidtabPage";
             this.rapidtabPage.Padding = new System.Windows.Forms.Padding(3);
@@ -2007,260 +1665,6 @@ namespace CNCCodeShooter3_751
             this.rapidtabPage.TabIndex = 7;
             this.rapidtabPage.Text = "Rapid X, Z";
             this.rapidtabPage.UseVisualStyleBackColor = true;
-            // 
-            // button81
-            // 
-            this.button81.Location = new System.Drawing.Point(10, 8);
-            this.button81.Name = "button81";
-            this.button81.Size = new System.Drawing.Size(100, 23);
-            this.button81.TabIndex = 0;
-            this.button81.Text = "Z2.0";
-            this.button81.UseVisualStyleBackColor = true;
-            this.button81.Click += new System.EventHandler(this.button81_Click);
-            // 
-            // button80
-            // 
-            this.button80.Location = new System.Drawing.Point(10, 36);
-            this.button80.Name = "button80";
-            this.button80.Size = new System.Drawing.Size(100, 23);
-            this.button80.TabIndex = 1;
-            this.button80.Text = "Z0.0";
-            this.button80.UseVisualStyleBackColor = true;
-            this.button80.Click += new System.EventHandler(this.button80_Click);
-            // 
-            // button79
-            // 
-            this.button79.Location = new System.Drawing.Point(10, 64);
-            this.button79.Name = "button79";
-            this.button79.Size = new System.Drawing.Size(100, 23);
-            this.button79.TabIndex = 2;
-            this.button79.Text = "X4.0";
-            this.button79.UseVisualStyleBackColor = true;
-            this.button79.Click += new System.EventHandler(this.button79_Click);
-            // 
-            // button78
-            // 
-            this.button78.Location = new System.Drawing.Point(10, 92);
-            this.button78.Name = "button78";
-            this.button78.Size = new System.Drawing.Size(100, 23);
-            this.button78.TabIndex = 3;
-            this.button78.Text = "X6.0";
-            this.button78.UseVisualStyleBackColor = true;
-            this.button78.Click += new System.EventHandler(this.button78_Click);
-            // 
-            // button62
-            // 
-            this.button62.Location = new System.Drawing.Point(10, 120);
-            this.button62.Name = "button62";
-            this.button62.Size = new System.Drawing.Size(100, 23);
-            this.button62.TabIndex = 4;
-            this.button62.Text = "Z0.5";
-            this.button62.UseVisualStyleBackColor = true;
-            this.button62.Click += new System.EventHandler(this.button62_Click);
-            // 
-            // button61
-            // 
-            this.button61.Location = new System.Drawing.Point(10, 148);
-            this.button61.Name = "button61";
-            this.button61.Size = new System.Drawing.Size(100, 23);
-            this.button61.TabIndex = 5;
-            this.button61.Text = "X18.0";
-            this.button61.UseVisualStyleBackColor = true;
-            this.button61.Click += new System.EventHandler(this.button61_Click);
-            // 
-            // button60
-            // 
-            this.button60.Location = new System.Drawing.Point(10, 176);
-            this.button60.Name = "button60";
-            this.button60.Size = new System.Drawing.Size(100, 23);
-            this.button60.TabIndex = 6;
-            this.button60.Text = "X10.0";
-            this.button60.UseVisualStyleBackColor = true;
-            this.button60.Click += new System.EventHandler(this.button60_Click);
-            // 
-            // button59
-            // 
-            this.button59.Location = new System.Drawing.Point(10, 204);
-            this.button59.Name = "button59";
-            this.button59.Size = new System.Drawing.Size(100, 23);
-            this.button59.TabIndex = 7;
-            this.button59.Text = "X16.0";
-            this.button59.UseVisualStyleBackColor = true;
-            this.button59.Click += new System.EventHandler(this.button59_Click);
-            // 
-            // button58
-            // 
-            this.button58.Location = new System.Drawing.Point(10, 232);
-            this.button58.Name = "button58";
-            this.button58.Size = new System.Drawing.Size(100, 23);
-            this.button58.TabIndex = 8;
-            this.button58.Text = "X20.0";
-            this.button58.UseVisualStyleBackColor = true;
-            this.button58.Click += new System.EventHandler(this.button58_Click);
-            // 
-            // button57
-            // 
-            this.button57.Location = new System.Drawing.Point(10, 260);
-            this.button57.Name = "button57";
-            this.button57.Size = new System.Drawing.Size(100, 23);
-            this.button57.TabIndex = 9;
-            this.button57.Text = "X14.0";
-            this.button57.UseVisualStyleBackColor = true;
-            this.button57.Click += new System.EventHandler(this.button57_Click_1);
-            // 
-            // button55
-            // 
-            this.button55.Location = new System.Drawing.Point(10, 288);
-            this.button55.Name = "button55";
-            this.button55.Size = new System.Drawing.Size(100, 23);
-            this.button55.TabIndex = 10;
-            this.button55.Text = "X8.0";
-            this.button55.UseVisualStyleBackColor = true;
-            this.button55.Click += new System.EventHandler(this.button55_Click);
-            // 
-            // button54
-            // 
-            this.button54.Location = new System.Drawing.Point(125, 8);
-            this.button54.Name = "button54";
-            this.button54.Size = new System.Drawing.Size(100, 23);
-            this.button54.TabIndex = 11;
-            this.button54.Text = "Z20.0";
-            this.button54.UseVisualStyleBackColor = true;
-            this.button54.Click += new System.EventHandler(this.button54_Click);
-            // 
-            // button53
-            // 
-            this.button53.Location = new System.Drawing.Point(125, 36);
-            this.button53.Name = "button53";
-            this.button53.Size = new System.Drawing.Size(100, 23);
-            this.button53.TabIndex = 12;
-            this.button53.Text = "X40.0";
-            this.button53.UseVisualStyleBackColor = true;
-            this.button53.Click += new System.EventHandler(this.button53_Click);
-            // 
-            // button52
-            // 
-            this.button52.Location = new System.Drawing.Point(125, 64);
-            this.button52.Name = "button52";
-            this.button52.Size = new System.Drawing.Size(100, 23);
-            this.button52.TabIndex = 13;
-            this.button52.Text = "Z0.25";
-            this.button52.UseVisualStyleBackColor = true;
-            this.button52.Click += new System.EventHandler(this.button52_Click);
-            // 
-            // button51
-            // 
-            this.button51.Location = new System.Drawing.Point(125, 92);
-            this.button51.Name = "button51";
-            this.button51.Size = new System.Drawing.Size(100, 23);
-            this.button51.TabIndex = 14;
-            this.button51.Text = "X30.0";
-            this.button51.UseVisualStyleBackColor = true;
-            this.button51.Click += new System.EventHandler(this.button51_Click);
-            // 
-            // button44
-            // 
-            this.button44.Location = new System.Drawing.Point(125, 120);
-            this.button44.Name = "button44";
-            this.button44.Size = new System.Drawing.Size(100, 23);
-            this.button44.TabIndex = 15;
-            this.button44.Text = "Z10.0";
-            this.button44.UseVisualStyleBackColor = true;
-            this.button44.Click += new System.EventHandler(this.button44_Click);
-            // 
-            // button39
-            // 
-            this.button39.Location = new System.Drawing.Point(125, 148);
-            this.button39.Name = "button39";
-            this.button39.Size = new System.Drawing.Size(100, 23);
-            this.button39.TabIndex = 16;
-            this.button39.Text = "X24.0";
-            this.button39.UseVisualStyleBackColor = true;
-            this.button39.Click += new System.EventHandler(this.button39_Click);
-            // 
-            // button20
-            // 
-            this.button20.Location = new System.Drawing.Point(125, 176);
-            this.button20.Name = "button20";
-            this.button20.Size = new System.Drawing.Size(100, 23);
-            this.button20.TabIndex = 17;
-            this.button20.Text = "X12.0";
-            this.button20.UseVisualStyleBackColor = true;
-            this.button20.Click += new System.EventHandler(this.button20_Click);
-            // 
-            // button12
-            // 
-            this.button12.Location = new System.Drawing.Point(125, 204);
-            this.button12.Name = "button12";
-            this.button12.Size = new System.Drawing.Size(100, 23);
-            this.button12.TabIndex = 18;
-            this.button12.Text = "Z0.1";
-            this.button12.UseVisualStyleBackColor = true;
-            this.button12.Click += new System.EventHandler(this.button12_Click);
-            // 
-            // button9
-            // 
-            this.button9.Location = new System.Drawing.Point(125, 232);
-            this.button9.Name = "button9";
-            this.button9.Size = new System.Drawing.Size(100, 23);
-            this.button9.TabIndex = 19;
-            this.button9.Text = "Z1.0";
-            this.button9.UseVisualStyleBackColor = true;
-            this.button9.Click += new System.EventHandler(this.button9_Click);
-            // 
-            // xrapid
-            // 
-            this.xrapid.Location = new System.Drawing.Point(125, 260);
-            this.xrapid.Name = "xrapid";
-            this.xrapid.Size = new System.Drawing.Size(100, 23);
-            this.xrapid.TabIndex = 20;
-            this.xrapid.Text = "X Rapid";
-            this.xrapid.UseVisualStyleBackColor = true;
-            this.xrapid.Click += new System.EventHandler(this.xrapid_Click);
-            // 
-            // zrapidbutton
-            // 
-            this.zrapidbutton.Location = new System.Drawing.Point(125, 288);
-            this.zrapidbutton.Name = "zrapidbutton";
-            this.zrapidbutton.Size = new System.Drawing.Size(100, 23);
-            this.zrapidbutton.TabIndex = 21;
-            this.zrapidbutton.Text = "Z Rapid";
-            this.zrapidbutton.UseVisualStyleBackColor = true;
-            this.zrapidbutton.Click += new System.EventHandler(this.zrapidbutton_Click);
-            // 
-            // YraptextBox
-            // 
-            this.YraptextBox.Location = new System.Drawing.Point(240, 8);
-            this.YraptextBox.Name = "YraptextBox";
-            this.YraptextBox.Size = new System.Drawing.Size(100, 20);
-            this.YraptextBox.TabIndex = 22;
-            // 
-            // XraptextBox
-            // 
-            this.XraptextBox.Location = new System.Drawing.Point(240, 36);
-            this.XraptextBox.Name = "XraptextBox";
-            this.XraptextBox.Size = new System.Drawing.Size(100, 20);
-            this.XraptextBox.TabIndex = 23;
-            // 
-            // rapmakebutton
-            // 
-            this.rapmakebutton.Location = new System.Drawing.Point(240, 64);
-            this.rapmakebutton.Name = "rapmakebutton";
-            this.rapmakebutton.Size = new System.Drawing.Size(100, 23);
-            this.rapmakebutton.TabIndex = 24;
-            this.rapmakebutton.Text = "Rapid X and Z";
-            this.rapmakebutton.UseVisualStyleBackColor = true;
-            this.rapmakebutton.Click += new System.EventHandler(this.rapmakebutton_Click);
-            // 
-            // feedzbutton
-            // 
-            this.feedzbutton.Location = new System.Drawing.Point(10, 176);
-            this.feedzbutton.Name = "feedzbutton";
-            this.feedzbutton.Size = new System.Drawing.Size(100, 23);
-            this.feedzbutton.TabIndex = 6;
-            this.feedzbutton.Text = "Z Feed";
-            this.feedzbutton.UseVisualStyleBackColor = true;
-            this.feedzbutton.Click += new System.EventHandler(this.feedzbutton_Click);
             // 
             // ftextBox
             // 
@@ -2277,13 +1681,6 @@ namespace CNCCodeShooter3_751
             this.toollistlabel.TabIndex = 9;
             this.toollistlabel.Text = "Tool List";
             // 
-            // m00textBox1
-            // 
-            this.m00textBox1.Location = new System.Drawing.Point(10, 148);
-            this.m00textBox1.Name = "m00textBox1";
-            this.m00textBox1.Size = new System.Drawing.Size(100, 20);
-            this.m00textBox1.TabIndex = 6;
-            // 
             // groupBox18
             // 
             this.groupBox18.Controls.Add(this.stopradioButton);
@@ -2291,7 +1688,7 @@ namespace CNCCodeShooter3_751
             this.groupBox18.Controls.Add(this.nonestopradioButton);
             this.groupBox18.Location = new System.Drawing.Point(360, 8);
             this.groupBox18.Name = "groupBox18";
-            this.groupBox18.Size = new System.Drawing.Size(160, 72);
+            this.groupBox18.Size = new System.Drawing.Size(160, 88);
             this.groupBox18.TabIndex = 4;
             this.groupBox18.Text = "Stop";
             // 
@@ -2323,25 +1720,628 @@ namespace CNCCodeShooter3_751
             this.nonestopradioButton.Text = "No stop";
             this.nonestopradioButton.UseVisualStyleBackColor = true;
             // 
+            // XfeedtextBox
+            // 
+            this.XfeedtextBox.Location = new System.Drawing.Point(10, 8);
+            this.XfeedtextBox.Name = "XfeedtextBox";
+            this.XfeedtextBox.Size = new System.Drawing.Size(100, 20);
+            this.XfeedtextBox.TabIndex = 0;
+            // 
+            // XStartBox
+            // 
+            this.XStartBox.Location = new System.Drawing.Point(10, 8);
+            this.XStartBox.Name = "XStartBox";
+            this.XStartBox.Size = new System.Drawing.Size(100, 20);
+            this.XStartBox.TabIndex = 2;
+            // 
+            // XStartBox2
+            // 
+            this.XStartBox2.Location = new System.Drawing.Point(10, 8);
+            this.XStartBox2.Name = "XStartBox2";
+            this.XStartBox2.Size = new System.Drawing.Size(100, 20);
+            this.XStartBox2.TabIndex = 2;
+            // 
+            // g74diametertextBox
+            // 
+            this.g74diametertextBox.Location = new System.Drawing.Point(10, 8);
+            this.g74diametertextBox.Name = "g74diametertextBox";
+            this.g74diametertextBox.Size = new System.Drawing.Size(100, 20);
+            this.g74diametertextBox.TabIndex = 0;
+            // 
+            // toolnumbertextBox
+            // 
+            this.toolnumbertextBox.Location = new System.Drawing.Point(10, 8);
+            this.toolnumbertextBox.Name = "toolnumbertextBox";
+            this.toolnumbertextBox.Size = new System.Drawing.Size(100, 20);
+            this.toolnumbertextBox.TabIndex = 1;
+            // 
+            // mobangletextBox
+            // 
+            this.mobangletextBox.Location = new System.Drawing.Point(10, 8);
+            this.mobangletextBox.Name = "mobangletextBox";
+            this.mobangletextBox.Size = new System.Drawing.Size(100, 20);
+            this.mobangletextBox.TabIndex = 1;
+            // 
+            // facediametertextBox
+            // 
+            this.facediametertextBox.Location = new System.Drawing.Point(10, 8);
+            this.facediametertextBox.Name = "facediametertextBox";
+            this.facediametertextBox.Size = new System.Drawing.Size(100, 20);
+            this.facediametertextBox.TabIndex = 0;
+            // 
             // button104
             // 
-            this.button104.Location = new System.Drawing.Point(240, 92);
+            this.button104.Location = new System.Drawing.Point(10, 8);
             this.button104.Name = "button104";
             this.button104.Size = new System.Drawing.Size(100, 23);
-            this.button104.TabIndex = 25;
+            this.button104.TabIndex = 0;
             this.button104.Text = "X0.0";
             this.button104.UseVisualStyleBackColor = true;
             this.button104.Click += new System.EventHandler(this.button104_Click);
             // 
+            // xfeed
+            // 
+            this.xfeed.Location = new System.Drawing.Point(10, 36);
+            this.xfeed.Name = "xfeed";
+            this.xfeed.Size = new System.Drawing.Size(100, 23);
+            this.xfeed.TabIndex = 1;
+            this.xfeed.Text = "X Feed";
+            this.xfeed.UseVisualStyleBackColor = true;
+            this.xfeed.Click += new System.EventHandler(this.xfeed_Click);
+            // 
+            // ZStartBox
+            // 
+            this.ZStartBox.Location = new System.Drawing.Point(10, 36);
+            this.ZStartBox.Name = "ZStartBox";
+            this.ZStartBox.Size = new System.Drawing.Size(100, 20);
+            this.ZStartBox.TabIndex = 3;
+            // 
+            // ZStartBox2
+            // 
+            this.ZStartBox2.Location = new System.Drawing.Point(10, 36);
+            this.ZStartBox2.Name = "ZStartBox2";
+            this.ZStartBox2.Size = new System.Drawing.Size(100, 20);
+            this.ZStartBox2.TabIndex = 3;
+            // 
+            // Zdrilldepth
+            // 
+            this.Zdrilldepth.Location = new System.Drawing.Point(10, 36);
+            this.Zdrilldepth.Name = "Zdrilldepth";
+            this.Zdrilldepth.Size = new System.Drawing.Size(100, 20);
+            this.Zdrilldepth.TabIndex = 1;
+            // 
+            // TooldesciptiontextBox
+            // 
+            this.TooldesciptiontextBox.Location = new System.Drawing.Point(10, 36);
+            this.TooldesciptiontextBox.Name = "TooldesciptiontextBox";
+            this.TooldesciptiontextBox.Size = new System.Drawing.Size(100, 20);
+            this.TooldesciptiontextBox.TabIndex = 2;
+            // 
+            // mobballtextBox
+            // 
+            this.mobballtextBox.Location = new System.Drawing.Point(10, 36);
+            this.mobballtextBox.Name = "mobballtextBox";
+            this.mobballtextBox.Size = new System.Drawing.Size(100, 20);
+            this.mobballtextBox.TabIndex = 2;
+            // 
+            // anglestartztextBox
+            // 
+            this.anglestartztextBox.Location = new System.Drawing.Point(10, 36);
+            this.anglestartztextBox.Name = "anglestartztextBox";
+            this.anglestartztextBox.Size = new System.Drawing.Size(100, 20);
+            this.anglestartztextBox.TabIndex = 1;
+            // 
+            // button79
+            // 
+            this.button79.Location = new System.Drawing.Point(10, 36);
+            this.button79.Name = "button79";
+            this.button79.Size = new System.Drawing.Size(100, 23);
+            this.button79.TabIndex = 1;
+            this.button79.Text = "X4.0";
+            this.button79.UseVisualStyleBackColor = true;
+            this.button79.Click += new System.EventHandler(this.button79_Click);
+            // 
+            // XFinishBox
+            // 
+            this.XFinishBox.Location = new System.Drawing.Point(10, 64);
+            this.XFinishBox.Name = "XFinishBox";
+            this.XFinishBox.Size = new System.Drawing.Size(100, 20);
+            this.XFinishBox.TabIndex = 4;
+            // 
+            // RadiusOfCircleBox2
+            // 
+            this.RadiusOfCircleBox2.Location = new System.Drawing.Point(10, 64);
+            this.RadiusOfCircleBox2.Name = "RadiusOfCircleBox2";
+            this.RadiusOfCircleBox2.Size = new System.Drawing.Size(100, 20);
+            this.RadiusOfCircleBox2.TabIndex = 4;
+            // 
+            // pecktextBox2
+            // 
+            this.pecktextBox2.Location = new System.Drawing.Point(10, 64);
+            this.pecktextBox2.Name = "pecktextBox2";
+            this.pecktextBox2.Size = new System.Drawing.Size(100, 20);
+            this.pecktextBox2.TabIndex = 2;
+            // 
+            // morecommentstextBox
+            // 
+            this.morecommentstextBox.Location = new System.Drawing.Point(10, 64);
+            this.morecommentstextBox.Name = "morecommentstextBox";
+            this.morecommentstextBox.Size = new System.Drawing.Size(100, 20);
+            this.morecommentstextBox.TabIndex = 3;
+            // 
+            // mobparttextBox
+            // 
+            this.mobparttextBox.Location = new System.Drawing.Point(10, 64);
+            this.mobparttextBox.Name = "mobparttextBox";
+            this.mobparttextBox.Size = new System.Drawing.Size(100, 20);
+            this.mobparttextBox.TabIndex = 3;
+            // 
+            // angleendxtextBox
+            // 
+            this.angleendxtextBox.Location = new System.Drawing.Point(10, 64);
+            this.angleendxtextBox.Name = "angleendxtextBox";
+            this.angleendxtextBox.Size = new System.Drawing.Size(100, 20);
+            this.angleendxtextBox.TabIndex = 2;
+            // 
+            // button78
+            // 
+            this.button78.Location = new System.Drawing.Point(10, 64);
+            this.button78.Name = "button78";
+            this.button78.Size = new System.Drawing.Size(100, 23);
+            this.button78.TabIndex = 2;
+            this.button78.Text = "X6.0";
+            this.button78.UseVisualStyleBackColor = true;
+            this.button78.Click += new System.EventHandler(this.button78_Click);
+            // 
             // button105
             // 
-            this.button105.Location = new System.Drawing.Point(10, 204);
+            this.button105.Location = new System.Drawing.Point(10, 64);
             this.button105.Name = "button105";
             this.button105.Size = new System.Drawing.Size(100, 23);
-            this.button105.TabIndex = 7;
+            this.button105.TabIndex = 2;
             this.button105.Text = "Feed X";
             this.button105.UseVisualStyleBackColor = true;
             this.button105.Click += new System.EventHandler(this.button57_Click);
+            // 
+            // YfeedtextBox
+            // 
+            this.YfeedtextBox.Location = new System.Drawing.Point(10, 92);
+            this.YfeedtextBox.Name = "YfeedtextBox";
+            this.YfeedtextBox.Size = new System.Drawing.Size(100, 20);
+            this.YfeedtextBox.TabIndex = 3;
+            // 
+            // ZFinishBox
+            // 
+            this.ZFinishBox.Location = new System.Drawing.Point(10, 92);
+            this.ZFinishBox.Name = "ZFinishBox";
+            this.ZFinishBox.Size = new System.Drawing.Size(100, 20);
+            this.ZFinishBox.TabIndex = 5;
+            // 
+            // radiustoolnoseradiustextBox2
+            // 
+            this.radiustoolnoseradiustextBox2.Location = new System.Drawing.Point(10, 92);
+            this.radiustoolnoseradiustextBox2.Name = "radiustoolnoseradiustextBox2";
+            this.radiustoolnoseradiustextBox2.Size = new System.Drawing.Size(100, 20);
+            this.radiustoolnoseradiustextBox2.TabIndex = 5;
+            // 
+            // drillfeedrate
+            // 
+            this.drillfeedrate.Location = new System.Drawing.Point(10, 92);
+            this.drillfeedrate.Name = "drillfeedrate";
+            this.drillfeedrate.Size = new System.Drawing.Size(100, 20);
+            this.drillfeedrate.TabIndex = 3;
+            // 
+            // startspindletextBox
+            // 
+            this.startspindletextBox.Location = new System.Drawing.Point(10, 92);
+            this.startspindletextBox.Name = "startspindletextBox";
+            this.startspindletextBox.Size = new System.Drawing.Size(100, 20);
+            this.startspindletextBox.TabIndex = 4;
+            // 
+            // mobsolvebutton
+            // 
+            this.mobsolvebutton.Location = new System.Drawing.Point(10, 92);
+            this.mobsolvebutton.Name = "mobsolvebutton";
+            this.mobsolvebutton.Size = new System.Drawing.Size(100, 23);
+            this.mobsolvebutton.TabIndex = 4;
+            this.mobsolvebutton.Text = "Solve";
+            this.mobsolvebutton.UseVisualStyleBackColor = true;
+            this.mobsolvebutton.Click += new System.EventHandler(this.mobsolvebutton_Click);
+            // 
+            // anglelengthtextBox
+            // 
+            this.anglelengthtextBox.Location = new System.Drawing.Point(10, 92);
+            this.anglelengthtextBox.Name = "anglelengthtextBox";
+            this.anglelengthtextBox.Size = new System.Drawing.Size(100, 20);
+            this.anglelengthtextBox.TabIndex = 3;
+            // 
+            // button55
+            // 
+            this.button55.Location = new System.Drawing.Point(10, 92);
+            this.button55.Name = "button55";
+            this.button55.Size = new System.Drawing.Size(100, 23);
+            this.button55.TabIndex = 3;
+            this.button55.Text = "X8.0";
+            this.button55.UseVisualStyleBackColor = true;
+            this.button55.Click += new System.EventHandler(this.button55_Click);
+            // 
+            // RadiusOfCircleBox
+            // 
+            this.RadiusOfCircleBox.Location = new System.Drawing.Point(10, 120);
+            this.RadiusOfCircleBox.Name = "RadiusOfCircleBox";
+            this.RadiusOfCircleBox.Size = new System.Drawing.Size(100, 20);
+            this.RadiusOfCircleBox.TabIndex = 6;
+            // 
+            // FeedRateCircletextBox2
+            // 
+            this.FeedRateCircletextBox2.Location = new System.Drawing.Point(10, 120);
+            this.FeedRateCircletextBox2.Name = "FeedRateCircletextBox2";
+            this.FeedRateCircletextBox2.Size = new System.Drawing.Size(100, 20);
+            this.FeedRateCircletextBox2.TabIndex = 6;
+            // 
+            // button8
+            // 
+            this.button8.Location = new System.Drawing.Point(10, 120);
+            this.button8.Name = "button8";
+            this.button8.Size = new System.Drawing.Size(100, 23);
+            this.button8.TabIndex = 4;
+            this.button8.Text = "Send Code";
+            this.button8.UseVisualStyleBackColor = true;
+            this.button8.Click += new System.EventHandler(this.button8_Click);
+            // 
+            // mobdimensionstextBox
+            // 
+            this.mobdimensionstextBox.Location = new System.Drawing.Point(10, 120);
+            this.mobdimensionstextBox.Name = "mobdimensionstextBox";
+            this.mobdimensionstextBox.Size = new System.Drawing.Size(100, 20);
+            this.mobdimensionstextBox.TabIndex = 5;
+            // 
+            // angleangletextBox
+            // 
+            this.angleangletextBox.Location = new System.Drawing.Point(10, 120);
+            this.angleangletextBox.Name = "angleangletextBox";
+            this.angleangletextBox.Size = new System.Drawing.Size(100, 20);
+            this.angleangletextBox.TabIndex = 4;
+            // 
+            // button60
+            // 
+            this.button60.Location = new System.Drawing.Point(10, 120);
+            this.button60.Name = "button60";
+            this.button60.Size = new System.Drawing.Size(100, 23);
+            this.button60.TabIndex = 4;
+            this.button60.Text = "X10.0";
+            this.button60.UseVisualStyleBackColor = true;
+            this.button60.Click += new System.EventHandler(this.button60_Click);
+            // 
+            // feedzbutton
+            // 
+            this.feedzbutton.Location = new System.Drawing.Point(10, 120);
+            this.feedzbutton.Name = "feedzbutton";
+            this.feedzbutton.Size = new System.Drawing.Size(100, 23);
+            this.feedzbutton.TabIndex = 4;
+            this.feedzbutton.Text = "Z Feed";
+            this.feedzbutton.UseVisualStyleBackColor = true;
+            this.feedzbutton.Click += new System.EventHandler(this.feedzbutton_Click);
+            // 
+            // m00textBox1
+            // 
+            this.m00textBox1.Location = new System.Drawing.Point(10, 120);
+            this.m00textBox1.Name = "m00textBox1";
+            this.m00textBox1.Size = new System.Drawing.Size(100, 20);
+            this.m00textBox1.TabIndex = 5;
+            // 
+            // feedtextBox
+            // 
+            this.feedtextBox.Location = new System.Drawing.Point(10, 148);
+            this.feedtextBox.Name = "feedtextBox";
+            this.feedtextBox.Size = new System.Drawing.Size(100, 20);
+            this.feedtextBox.TabIndex = 5;
+            // 
+            // radiustoolnoseradiustextBox
+            // 
+            this.radiustoolnoseradiustextBox.Location = new System.Drawing.Point(10, 148);
+            this.radiustoolnoseradiustextBox.Name = "radiustoolnoseradiustextBox";
+            this.radiustoolnoseradiustextBox.Size = new System.Drawing.Size(100, 20);
+            this.radiustoolnoseradiustextBox.TabIndex = 7;
+            // 
+            // radiussendbutton2
+            // 
+            this.radiussendbutton2.Location = new System.Drawing.Point(10, 148);
+            this.radiussendbutton2.Name = "radiussendbutton2";
+            this.radiussendbutton2.Size = new System.Drawing.Size(100, 23);
+            this.radiussendbutton2.TabIndex = 7;
+            this.radiussendbutton2.Text = "Send Code";
+            this.radiussendbutton2.UseVisualStyleBackColor = true;
+            this.radiussendbutton2.Click += new System.EventHandler(this.radiussendbutton2_Click);
+            // 
+            // button14
+            // 
+            this.button14.Location = new System.Drawing.Point(10, 148);
+            this.button14.Name = "button14";
+            this.button14.Size = new System.Drawing.Size(100, 23);
+            this.button14.TabIndex = 6;
+            this.button14.Text = "Send Code";
+            this.button14.UseVisualStyleBackColor = true;
+            this.button14.Click += new System.EventHandler(this.button14_Click);
+            // 
+            // angletoolradiustextBox
+            // 
+            this.angletoolradiustextBox.Location = new System.Drawing.Point(10, 148);
+            this.angletoolradiustextBox.Name = "angletoolradiustextBox";
+            this.angletoolradiustextBox.Size = new System.Drawing.Size(100, 20);
+            this.angletoolradiustextBox.TabIndex = 5;
+            // 
+            // textBox1
+            // 
+            this.textBox1.Location = new System.Drawing.Point(10, 148);
+            this.textBox1.Name = "textBox1";
+            this.textBox1.Size = new System.Drawing.Size(100, 20);
+            this.textBox1.TabIndex = 6;
+            // 
+            // button20
+            // 
+            this.button20.Location = new System.Drawing.Point(10, 148);
+            this.button20.Name = "button20";
+            this.button20.Size = new System.Drawing.Size(100, 23);
+            this.button20.TabIndex = 5;
+            this.button20.Text = "X12.0";
+            this.button20.UseVisualStyleBackColor = true;
+            this.button20.Click += new System.EventHandler(this.button20_Click);
+            // 
+            // feedmakebutton
+            // 
+            this.feedmakebutton.Location = new System.Drawing.Point(10, 176);
+            this.feedmakebutton.Name = "feedmakebutton";
+            this.feedmakebutton.Size = new System.Drawing.Size(100, 23);
+            this.feedmakebutton.TabIndex = 6;
+            this.feedmakebutton.Text = "Feed X and Z";
+            this.feedmakebutton.UseVisualStyleBackColor = true;
+            this.feedmakebutton.Click += new System.EventHandler(this.feedmakebutton_Click);
+            // 
+            // FeedRateCircletextBox
+            // 
+            this.FeedRateCircletextBox.Location = new System.Drawing.Point(10, 176);
+            this.FeedRateCircletextBox.Name = "FeedRateCircletextBox";
+            this.FeedRateCircletextBox.Size = new System.Drawing.Size(100, 20);
+            this.FeedRateCircletextBox.TabIndex = 8;
+            // 
+            // mobsendbutton
+            // 
+            this.mobsendbutton.Location = new System.Drawing.Point(10, 176);
+            this.mobsendbutton.Name = "mobsendbutton";
+            this.mobsendbutton.Size = new System.Drawing.Size(100, 23);
+            this.mobsendbutton.TabIndex = 7;
+            this.mobsendbutton.Text = "Send";
+            this.mobsendbutton.UseVisualStyleBackColor = true;
+            this.mobsendbutton.Click += new System.EventHandler(this.mobsendbutton_Click);
+            // 
+            // anglefeedtextBox
+            // 
+            this.anglefeedtextBox.Location = new System.Drawing.Point(10, 176);
+            this.anglefeedtextBox.Name = "anglefeedtextBox";
+            this.anglefeedtextBox.Size = new System.Drawing.Size(100, 20);
+            this.anglefeedtextBox.TabIndex = 6;
+            // 
+            // button57
+            // 
+            this.button57.Location = new System.Drawing.Point(10, 176);
+            this.button57.Name = "button57";
+            this.button57.Size = new System.Drawing.Size(100, 23);
+            this.button57.TabIndex = 6;
+            this.button57.Text = "X14.0";
+            this.button57.UseVisualStyleBackColor = true;
+            this.button57.Click += new System.EventHandler(this.button57_Click_1);
+            // 
+            // richTextBox2
+            // 
+            this.richTextBox2.Location = new System.Drawing.Point(10, 204);
+            this.richTextBox2.Name = "richTextBox2";
+            this.richTextBox2.Size = new System.Drawing.Size(100, 20);
+            this.richTextBox2.TabIndex = 7;
+            // 
+            // CircleSendbutton
+            // 
+            this.CircleSendbutton.Location = new System.Drawing.Point(10, 204);
+            this.CircleSendbutton.Name = "CircleSendbutton";
+            this.CircleSendbutton.Size = new System.Drawing.Size(100, 23);
+            this.CircleSendbutton.TabIndex = 9;
+            this.CircleSendbutton.Text = "Send Code";
+            this.CircleSendbutton.UseVisualStyleBackColor = true;
+            this.CircleSendbutton.Click += new System.EventHandler(this.CircleSendbutton_Click);
+            // 
+            // anglesendbutton
+            // 
+            this.anglesendbutton.Location = new System.Drawing.Point(10, 204);
+            this.anglesendbutton.Name = "anglesendbutton";
+            this.anglesendbutton.Size = new System.Drawing.Size(100, 23);
+            this.anglesendbutton.TabIndex = 7;
+            this.anglesendbutton.Text = "Send Code";
+            this.anglesendbutton.UseVisualStyleBackColor = true;
+            this.anglesendbutton.Click += new System.EventHandler(this.anglesendbutton_Click);
+            // 
+            // button59
+            // 
+            this.button59.Location = new System.Drawing.Point(10, 204);
+            this.button59.Name = "button59";
+            this.button59.Size = new System.Drawing.Size(100, 23);
+            this.button59.TabIndex = 7;
+            this.button59.Text = "X16.0";
+            this.button59.UseVisualStyleBackColor = true;
+            this.button59.Click += new System.EventHandler(this.button59_Click);
+            // 
+            // button61
+            // 
+            this.button61.Location = new System.Drawing.Point(10, 232);
+            this.button61.Name = "button61";
+            this.button61.Size = new System.Drawing.Size(100, 23);
+            this.button61.TabIndex = 8;
+            this.button61.Text = "X18.0";
+            this.button61.UseVisualStyleBackColor = true;
+            this.button61.Click += new System.EventHandler(this.button61_Click);
+            // 
+            // button58
+            // 
+            this.button58.Location = new System.Drawing.Point(10, 260);
+            this.button58.Name = "button58";
+            this.button58.Size = new System.Drawing.Size(100, 23);
+            this.button58.TabIndex = 9;
+            this.button58.Text = "X20.0";
+            this.button58.UseVisualStyleBackColor = true;
+            this.button58.Click += new System.EventHandler(this.button58_Click);
+            // 
+            // button39
+            // 
+            this.button39.Location = new System.Drawing.Point(10, 288);
+            this.button39.Name = "button39";
+            this.button39.Size = new System.Drawing.Size(100, 23);
+            this.button39.TabIndex = 10;
+            this.button39.Text = "X24.0";
+            this.button39.UseVisualStyleBackColor = true;
+            this.button39.Click += new System.EventHandler(this.button39_Click);
+            // 
+            // button51
+            // 
+            this.button51.Location = new System.Drawing.Point(125, 8);
+            this.button51.Name = "button51";
+            this.button51.Size = new System.Drawing.Size(100, 23);
+            this.button51.TabIndex = 11;
+            this.button51.Text = "X30.0";
+            this.button51.UseVisualStyleBackColor = true;
+            this.button51.Click += new System.EventHandler(this.button51_Click);
+            // 
+            // button53
+            // 
+            this.button53.Location = new System.Drawing.Point(125, 36);
+            this.button53.Name = "button53";
+            this.button53.Size = new System.Drawing.Size(100, 23);
+            this.button53.TabIndex = 12;
+            this.button53.Text = "X40.0";
+            this.button53.UseVisualStyleBackColor = true;
+            this.button53.Click += new System.EventHandler(this.button53_Click);
+            // 
+            // button80
+            // 
+            this.button80.Location = new System.Drawing.Point(125, 64);
+            this.button80.Name = "button80";
+            this.button80.Size = new System.Drawing.Size(100, 23);
+            this.button80.TabIndex = 13;
+            this.button80.Text = "Z0.0";
+            this.button80.UseVisualStyleBackColor = true;
+            this.button80.Click += new System.EventHandler(this.button80_Click);
+            // 
+            // button12
+            // 
+            this.button12.Location = new System.Drawing.Point(125, 92);
+            this.button12.Name = "button12";
+            this.button12.Size = new System.Drawing.Size(100, 23);
+            this.button12.TabIndex = 14;
+            this.button12.Text = "Z0.1";
+            this.button12.UseVisualStyleBackColor = true;
+            this.button12.Click += new System.EventHandler(this.button12_Click);
+            // 
+            // button52
+            // 
+            this.button52.Location = new System.Drawing.Point(125, 120);
+            this.button52.Name = "button52";
+            this.button52.Size = new System.Drawing.Size(100, 23);
+            this.button52.TabIndex = 15;
+            this.button52.Text = "Z0.25";
+            this.button52.UseVisualStyleBackColor = true;
+            this.button52.Click += new System.EventHandler(this.button52_Click);
+            // 
+            // button62
+            // 
+            this.button62.Location = new System.Drawing.Point(125, 148);
+            this.button62.Name = "button62";
+            this.button62.Size = new System.Drawing.Size(100, 23);
+            this.button62.TabIndex = 16;
+            this.button62.Text = "Z0.5";
+            this.button62.UseVisualStyleBackColor = true;
+            this.button62.Click += new System.EventHandler(this.button62_Click);
+            // 
+            // button9
+            // 
+            this.button9.Location = new System.Drawing.Point(125, 176);
+            this.button9.Name = "button9";
+            this.button9.Size = new System.Drawing.Size(100, 23);
+            this.button9.TabIndex = 17;
+            this.button9.Text = "Z1.0";
+            this.button9.UseVisualStyleBackColor = true;
+            this.button9.Click += new System.EventHandler(this.button9_Click);
+            // 
+            // button81
+            // 
+            this.button81.Location = new System.Drawing.Point(125, 204);
+            this.button81.Name = "button81";
+            this.button81.Size = new System.Drawing.Size(100, 23);
+            this.button81.TabIndex = 18;
+            this.button81.Text = "Z2.0";
+            this.button81.UseVisualStyleBackColor = true;
+            this.button81.Click += new System.EventHandler(this.button81_Click);
+            // 
+            // button44
+            // 
+            this.button44.Location = new System.Drawing.Point(125, 232);
+            this.button44.Name = "button44";
+            this.button44.Size = new System.Drawing.Size(100, 23);
+            this.button44.TabIndex = 19;
+            this.button44.Text = "Z10.0";
+            this.button44.UseVisualStyleBackColor = true;
+            this.button44.Click += new System.EventHandler(this.button44_Click);
+            // 
+            // button54
+            // 
+            this.button54.Location = new System.Drawing.Point(125, 260);
+            this.button54.Name = "button54";
+            this.button54.Size = new System.Drawing.Size(100, 23);
+            this.button54.TabIndex = 20;
+            this.button54.Text = "Z20.0";
+            this.button54.UseVisualStyleBackColor = true;
+            this.button54.Click += new System.EventHandler(this.button54_Click);
+            // 
+            // XraptextBox
+            // 
+            this.XraptextBox.Location = new System.Drawing.Point(125, 288);
+            this.XraptextBox.Name = "XraptextBox";
+            this.XraptextBox.Size = new System.Drawing.Size(100, 20);
+            this.XraptextBox.TabIndex = 21;
+            // 
+            // xrapid
+            // 
+            this.xrapid.Location = new System.Drawing.Point(240, 8);
+            this.xrapid.Name = "xrapid";
+            this.xrapid.Size = new System.Drawing.Size(100, 23);
+            this.xrapid.TabIndex = 22;
+            this.xrapid.Text = "X Rapid";
+            this.xrapid.UseVisualStyleBackColor = true;
+            this.xrapid.Click += new System.EventHandler(this.xrapid_Click);
+            // 
+            // YraptextBox
+            // 
+            this.YraptextBox.Location = new System.Drawing.Point(240, 36);
+            this.YraptextBox.Name = "YraptextBox";
+            this.YraptextBox.Size = new System.Drawing.Size(100, 20);
+            this.YraptextBox.TabIndex = 23;
+            // 
+            // zrapidbutton
+            // 
+            this.zrapidbutton.Location = new System.Drawing.Point(240, 64);
+            this.zrapidbutton.Name = "zrapidbutton";
+            this.zrapidbutton.Size = new System.Drawing.Size(100, 23);
+            this.zrapidbutton.TabIndex = 24;
+            this.zrapidbutton.Text = "Z Rapid";
+            this.zrapidbutton.UseVisualStyleBackColor = true;
+            this.zrapidbutton.Click += new System.EventHandler(this.zrapidbutton_Click);
+            // 
+            // rapmakebutton
+            // 
+            this.rapmakebutton.Location = new System.Drawing.Point(240, 92);
+            this.rapmakebutton.Name = "rapmakebutton";
+            this.rapmakebutton.Size = new System.Drawing.Size(100, 23);
+            this.rapmakebutton.TabIndex = 25;
+            this.rapmakebutton.Text = "Rapid X and Z";
+            this.rapmakebutton.UseVisualStyleBackColor = true;
+            this.rapmakebutton.Click += new System.EventHandler(this.rapmakebutton_Click);
             // 
             // printDocument1
             // 
