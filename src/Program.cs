@@ -30,6 +30,7 @@ namespace CNCCodeShooter3_751
                 case "addsubtract": return new addsubtractForm();
                 case "terminal": return new StartPage();
                 case "millshooter": return new millshooter();
+                case "latheprocesser": return new latheprocesser();
                 default: return new StartPage();
             }
         }
