@@ -22,6 +22,7 @@ namespace CNCCodeShooter3_751
             {
                 case "addsubtract": return new addsubtractForm();
                 case "terminal": return new StartPage();
+                case "lathe": return new dimensionForm();
                 default: return new StartPage();
             }
         }

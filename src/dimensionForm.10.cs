@@ -145,9 +145,9 @@ namespace CNCCodeShooter3_751
                     // inches). For example, 300 SFM on a 2 inch part gives 3600 / 6.283 = 573.0
                     // RPM.
                     r = u * 12 / (p * Math.PI);
-                    calculaterpmtextBox.Text = r.ToString("0.0");
                     if (metric)
                         r = u * 325 / p;
+                    calculaterpmtextBox.Text = r.ToString("0.0");
                 }
                 if (findsurfacespeedradioButton.Checked)
                 {
@@ -157,9 +157,9 @@ namespace CNCCodeShooter3_751
                     // This is the reverse of the RPM formula, SFM = RPM x diameter x pi / 12. For
                     // example, 573 RPM on 2 inches gives about 300.0.
                     u = r * p * Math.PI / 12;
-                    calculaterpmtextBox.Text = u.ToString("0.0");
                     if (metric)
                         u = r * p / 325;
+                    calculaterpmtextBox.Text = u.ToString("0.0");
                 }
             }
             catch (System.Exception ex)

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 namespace CNCCodeShooter3_751
 {
-    [Serializable()]
     public partial class dimensionForm : Form
     {
 
@@ -330,35 +329,8 @@ namespace CNCCodeShooter3_751
                 {
                     try
                     {
-                        if (strfilename != "")
-                        {
-                            // FileMode.Truncate requires the file to already exist. If it was
-                            // deleted since it was opened, this throws into the catch below and
-                            // the exit is stopped.
-                            System.IO.StreamWriter file = new System.IO.StreamWriter(new System.IO.FileStream(strfilename, System.IO.FileMode.Truncate, System.IO.FileAccess.Write));
-                            file.Write(angleinfotextBox.Text);
-                            file.Close();
-                        }
-                        if (strfilename == "")
-                        {
-                            // A session without a file name asks for one. The flag is cleared
-                            // below even when this dialog is cancelled, so cancelling still exits.
-                            SaveFileDialog saveFileDialog1 = new SaveFileDialog();
-                            saveFileDialog1.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-                            saveFileDialog1.Filter = "Binary Files (*.bin)|*.bin|All Files (*.*)|*.*";
-                          
-
-                            if (saveFileDialog1.ShowDialog(this) == DialogResult.OK)
-                            {
-                                string lx = saveFileDialog1.FileName;
-                                strfilename = saveFileDialog1.FileName;
-                                label82.Text = strfilename;
-                                System.IO.StreamWriter file = new System.IO.StreamWriter(lx);
-                                file.Write(angleinfotextBox.Text);
-
-                                file.Close();
-                            }
-                        }
+                        // The session (.bin) is saved, not the tape file.
+                        saveToolStripMenuItem_Click(sender, e);
                         programchanged = false;
                     }
                     catch (Exception ex)
@@ -670,7 +642,7 @@ namespace CNCCodeShooter3_751
         {
             try
             {
-                double da1 = double.Parse(td1textBox.Text);
+                double da1 = double.Parse(td2textBox.Text);
                 TooldesciptiontextBox.Text = da1.ToString();
             }
             catch

@@ -53,51 +53,7 @@ namespace CNCCodeShooter3_751
                         line1endx = float.Parse(endxtextBox.Text);
                         line1endy = float.Parse(endytextBox.Text);
 
-                        // The slope is taken as X over Y, so Atan yields the angle measured from
-                        // the Y axis. The branches below turn it into a 0 to 360 heading.
-                        line1angle = (line1endx - line1startx) / (line1endy - line1starty);
-                        // 57.2957795130823209 is 180 divided by pi, which converts radians to
-                        // degrees.
-                        line1angle = Math.Atan(line1angle) * 57.2957795130823209;
-                        // When X does not change, the division above gives plus or minus infinity,
-                        // or NaN if Y does not change either. These two checks replace that result
-                        // with 90 or 270.
-                        if (line1endx == line1startx && line1endy >= line1starty)
-                        {
-                            line1angle = 90;
-                        }
-                        if (line1endx == line1startx && line1endy < line1starty)
-                        {
-                            line1angle = 270;
-                        }
-                        // Example: a start of (0,0) and an end of (-1,1) give Atan(-1), which is
-                        // -45 degrees, so the angle becomes 90 + 45 = 135.
-                        if (line1endx < line1startx && line1endy >= line1starty)
-                        {
-                            line1angle = (double)90f + Math.Abs((line1angle));
-                        }
-                        if (line1endx < line1startx && line1endy < line1starty)
-                        {
-                            line1angle = (double)270 - line1angle;
-                        }
-                        // Example: a start of (0,0) and an end of (1,1) give Atan(1), which is 45
-                        // degrees, so the angle becomes 90 - 45 = 45.
-                        if (line1endx > line1startx && line1endy > line1starty)
-                        {
-                            line1angle = (double)90f - line1angle;
-                        }
-                        if (line1endx > line1startx && line1endy < line1starty)
-                        {
-                            line1angle = (double)270 + Math.Abs((line1angle));
-
-                        }
-                        // A flat line going toward larger X is forced to 0 degrees here. Atan of
-                        // infinity would otherwise give 90, and the branch above would then turn
-                        // that into 0 anyway.
-                        if (line1endx > line1startx && line1endy == line1starty)
-                        {
-                            line1angle = 0;
-                        }
+                        line1angle = latheangle(line1startx, line1starty, line1endx, line1endy);
                         differanceline1X = (float)line1endx - line1startx;
                         differanceline1Y = (float)line1endy - line1starty;
                         incrementline1y = differanceline1Y / 100;

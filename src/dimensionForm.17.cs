@@ -581,7 +581,7 @@ namespace CNCCodeShooter3_751
 
         private void radioButton14_CheckedChanged(object sender, EventArgs e)
         {
-            string strgearchange = "M44";
+            string strgearchange = "44";
             gearchangetextBox.Text = strgearchange;
         }
 

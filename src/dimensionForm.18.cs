@@ -90,38 +90,7 @@ namespace CNCCodeShooter3_751
                             line1startx = float.Parse(line.StartPoint.Y.ToString()) * 2f;
                             line1endy = float.Parse(line.EndPoint.X.ToString());
                             line1endx = float.Parse(line.EndPoint.Y.ToString()) * 2f;
-                            //the angle of the line going counterclockwise from X+ axis
-                            line1angle = ((line1endx - line1startx) / (line1endy - line1starty));
-                            // Atan only returns -90..90 degrees. The branches below fold it into
-                            // 0..360 by which way X and Y change. Example: start (0,0), end (2,2)
-                            // gives atan(1) = 45, and the X-up, Y-up branch turns that into 90 -
-                            // 45 = 45.
-                            line1angle = Math.Atan(line1angle) * 57.29577951308232;
-                            // degrees = radians * 57.29577951308232
-                            if ((line1endx == line1startx) && (line1endy >= line1starty)) {
-                                line1angle = 90.0;
-                            }
-                            if ((line1endx == line1startx) && (line1endy < line1starty)) {
-                                line1angle = 270.0;
-                            }
-                            // The branches are checked in order and each one overwrites
-                            // line1angle. A later branch that matches takes the value, so their
-                            // order matters.
-                            if ((line1endx < line1startx) && (line1endy >= line1starty)) {
-                                line1angle = 90 + Math.Abs(line1angle);
-                            }
-                            if ((line1endx < line1startx) && (line1endy < line1starty)) {
-                                line1angle = 270 - line1angle;
-                            }
-                            if ((line1endx > line1startx) && (line1endy > line1starty)) {
-                                line1angle = 90 - line1angle;
-                            }
-                            if ((line1endx > line1startx) && (line1endy < line1starty)) {
-                                line1angle = 270 + Math.Abs(line1angle);
-                            }
-                            if ((line1endx > line1startx) && (line1endy == line1starty)) {
-                                line1angle = 0.0;
-                            }
+                            line1angle = latheangle(line1startx, line1starty, line1endx, line1endy);
 
                             // A line is kept only if at least one end has a diameter above -0.03,
                             // so profile lying wholly on the negative side of the axis is skipped.
@@ -225,10 +194,8 @@ namespace CNCCodeShooter3_751
                                 linenumber += 1;
                                 angleinfolabel.Text = "Line#" + linenumber.ToString();
                                 angleinfotextBox.Text = linesandangles;
-                                // These boxes show line1end values left over from the last
-                                // imported line, not this arc's end point.
-                                startxtextBox.Text = line1endx.ToString("0.0####");
-                                startytextBox.Text = line1endy.ToString("0.0####");
+                                startxtextBox.Text = endx.ToString("0.0####");
+                                startytextBox.Text = endy.ToString("0.0####");
                             }
                             panel8.Show();
                             angleinfotextBox.Text = linesandangles;
@@ -391,7 +358,7 @@ namespace CNCCodeShooter3_751
                     dxffilelabel.Text = filename;
 
                     netDxf.DxfDocument dxf = new netDxf.DxfDocument();
-                    dxf.DrawingVariables.AcadVer = DxfVersion.AutoCad2004;
+                    dxf.DrawingVariables.AcadVer = dxfsaveversion;
                     ArrayList dxfarray = new ArrayList();
                     cutarraylength = (cutarray.Length / 15);
                     String showraysize = cutarraylength.ToString();

@@ -1,6 +1,5 @@
 namespace CNCCodeShooter3_751
 {
-    [global::System.Serializable]
     public partial class dimensionForm : System.Windows.Forms.Form
     {
         private void InitializeComponentPart6()

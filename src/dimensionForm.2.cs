@@ -624,8 +624,7 @@ double line11endy = line1endy;
 // grows by 20, because X is a diameter.
 line1endy = (float)(Math.Cos(line11endx * (Math.PI / 180))*line11endy)+line1starty;        
 line1endx = (float)(Math.Sin(line11endx * (Math.PI / 180))*line11endy)*2+line1startx;        
-		    // Unlike the line branch, only the end X is halved here.
-		    line1angle=(line1startx -line1endx/2)/(line1starty-line1endy);
+		    line1angle=(line1startx/2 -line1endx/2)/(line1starty-line1endy);
 line1angle = Math.Atan(line1angle)*(180/Math.PI);
 if(line1endx==line1startx&&line1endy>line1starty){line1angle=0;}
 if(line1endx>line1startx&&line1endy==line1starty){line1angle=90;}

@@ -766,7 +766,7 @@ namespace CNCCodeShooter3_751
                                     {
                                         if (lineangleplusone >= 90 && lineangleplusone <= 270)
                                             perpenlineangleplusone = lineangleplusone - 90;
-                                        if (lineangle < 90 || lineangle > 270)
+                                        if (lineangleplusone < 90 || lineangleplusone > 270)
                                             perpenlineangleplusone = lineangleplusone + 90;
                                     }
                                     if (!negativetooldirectionzero)
@@ -789,8 +789,8 @@ namespace CNCCodeShooter3_751
                                     if (!negativetooldirectionzero)
                                     {
                                         if (lineangleplusone >= 90 && lineangleplusone <= 270)
-                                            perpangle = lineangleplusone + 90;
-                                        if (lineangleplusone < 90 || lineangle > 270)
+                                            perpenlineangleplusone = lineangleplusone + 90;
+                                        if (lineangleplusone < 90 || lineangleplusone > 270)
                                             perpenlineangleplusone = lineangleplusone - 90;
                                     }
                                 }

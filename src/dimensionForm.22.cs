@@ -8,7 +8,6 @@ using System.IO;
 
 namespace CNCCodeShooter3_751
 {
-    [Serializable()]
     public partial class dimensionForm : Form
     {
 
@@ -650,6 +649,7 @@ namespace CNCCodeShooter3_751
             this.button101.TabIndex = 6;
             this.button101.Text = "X";
             this.button101.UseVisualStyleBackColor = false;
+            this.button101.Click += new System.EventHandler(this.button101_Click);
             // 
             // button100
             // 

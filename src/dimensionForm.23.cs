@@ -217,7 +217,7 @@ namespace CNCCodeShooter3_751
             this.label102.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.label102.Location = new Point(0x97, 0x62);
             this.label102.Name = "label102";
-            this.label102.Size = new Size(11, this._maxNumberOfBlinks);
+            this.label102.Size = new Size(11, _maxNumberOfBlinks);
             this.label102.TabIndex = 0x37;
             this.label102.Text = ")";
             this.moptextBox.CharacterCasing = CharacterCasing.Upper;
@@ -313,7 +313,7 @@ namespace CNCCodeShooter3_751
             this.G55radioButton.UseVisualStyleBackColor = true;
             this.G55radioButton.CheckedChanged += new EventHandler(this.G55radioButton_CheckedChanged);
             this.G54radioButton.AutoSize = true;
-            this.G54radioButton.Location = new Point(0x10, this._maxNumberOfBlinks);
+            this.G54radioButton.Location = new Point(0x10, _maxNumberOfBlinks);
             this.G54radioButton.Name = "G54radioButton";
             this.G54radioButton.Size = new Size(0x2d, 0x11);
             this.G54radioButton.TabIndex = 0;
@@ -452,7 +452,7 @@ namespace CNCCodeShooter3_751
             this.textBox28.Name = "textBox28";
             this.textBox28.Size = new Size(0x30, 20);
             this.textBox28.TabIndex = 0x16;
-            this.textBox29.Location = new Point(0x5b, this._maxNumberOfBlinks);
+            this.textBox29.Location = new Point(0x5b, _maxNumberOfBlinks);
             this.textBox29.Name = "textBox29";
             this.textBox29.Size = new Size(0x30, 20);
             this.textBox29.TabIndex = 0x15;
@@ -770,7 +770,7 @@ namespace CNCCodeShooter3_751
             this.groupBox13.TabIndex = 0x39;
             this.groupBox13.TabStop = false;
             this.outsidecircleradioButton.AutoSize = true;
-            this.outsidecircleradioButton.Location = new Point(this._maxNumberOfBlinks, 0x2a);
+            this.outsidecircleradioButton.Location = new Point(_maxNumberOfBlinks, 0x2a);
             this.outsidecircleradioButton.Name = "outsidecircleradioButton";
             this.outsidecircleradioButton.Size = new Size(0x72, 0x11);
             this.outsidecircleradioButton.TabIndex = 1;
@@ -778,7 +778,7 @@ namespace CNCCodeShooter3_751
             this.outsidecircleradioButton.Text = "Cut outside Radius";
             this.outsidecircleradioButton.UseVisualStyleBackColor = true;
             this.insidecircleradioButton.AutoSize = true;
-            this.insidecircleradioButton.Location = new Point(this._maxNumberOfBlinks, 0x13);
+            this.insidecircleradioButton.Location = new Point(_maxNumberOfBlinks, 0x13);
             this.insidecircleradioButton.Name = "insidecircleradioButton";
             this.insidecircleradioButton.Size = new Size(0x6b, 0x11);
             this.insidecircleradioButton.TabIndex = 0;
@@ -802,7 +802,7 @@ namespace CNCCodeShooter3_751
             this.G03radioButton.Text = "Counter Clockwise";
             this.G03radioButton.UseVisualStyleBackColor = true;
             this.G02radioButton.AutoSize = true;
-            this.G02radioButton.Location = new Point(this._maxNumberOfBlinks, 0x13);
+            this.G02radioButton.Location = new Point(_maxNumberOfBlinks, 0x13);
             this.G02radioButton.Name = "G02radioButton";
             this.G02radioButton.Size = new Size(0x49, 0x11);
             this.G02radioButton.TabIndex = 13;
@@ -946,7 +946,7 @@ namespace CNCCodeShooter3_751
             this.label39.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
             this.label39.Location = new Point(-31, 0x6d);
             this.label39.Name = "label39";
-            this.label39.Size = new Size(this._maxNumberOfBlinks, this._maxNumberOfBlinks);
+            this.label39.Size = new Size(_maxNumberOfBlinks, _maxNumberOfBlinks);
             this.label39.TabIndex = 0x31;
             this.label39.Text = "F";
             this.label40.AutoSize = true;

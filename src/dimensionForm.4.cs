@@ -1637,12 +1637,12 @@ namespace CNCCodeShooter3_751
                             // Moves of 0.03 pixels or less are drawn as lines while zoom is below
                             // _maxNumberOfBlinks, so arcs that are too small are not passed to
                             // AddArc.
-                            if ((Math.Abs(this.x - this.oldX) <= 0.03) && (Math.Abs(this.z - this.oldZ) <= 0.03) && (this.zoom < this._maxNumberOfBlinks))
+                            if ((Math.Abs(this.x - this.oldX) <= 0.03) && (Math.Abs(this.z - this.oldZ) <= 0.03) && (this.zoom < _maxNumberOfBlinks))
                             {
                                 path.AddLine(this.oldZ, this.oldX, this.z, this.x);
                                 path2.AddLine(this.oldZ, this.OldXneg, this.z, this.negx);
                             }
-                            if (((Math.Abs(this.x - this.oldX) > 0.03) && (Math.Abs(this.z - this.oldZ) > 0.03)) || (this.zoom >= this._maxNumberOfBlinks))
+                            if (((Math.Abs(this.x - this.oldX) > 0.03) && (Math.Abs(this.z - this.oldZ) > 0.03)) || (this.zoom >= _maxNumberOfBlinks))
                             {
                                 if (chord != (2f * this.r))
                                 {
@@ -1705,12 +1705,12 @@ namespace CNCCodeShooter3_751
                             {
                                 sweepAngle = Math.Abs(sweepAngle);
                             }
-                            if ((Math.Abs(this.x - this.oldX) <= 0.03) && (Math.Abs(this.z - this.oldZ) <= 0.03) && (this.zoom < this._maxNumberOfBlinks))
+                            if ((Math.Abs(this.x - this.oldX) <= 0.03) && (Math.Abs(this.z - this.oldZ) <= 0.03) && (this.zoom < _maxNumberOfBlinks))
                             {
                                 path.AddLine(this.oldZ, this.oldX, this.z, this.x);
                                 path2.AddLine(this.oldZ, this.OldXneg, this.z, this.negx);
                             }
-                            if (((Math.Abs(this.x - this.oldX) > 0.03) && (Math.Abs(this.z - this.oldZ) > 0.03)) || (this.zoom >= this._maxNumberOfBlinks))
+                            if (((Math.Abs(this.x - this.oldX) > 0.03) && (Math.Abs(this.z - this.oldZ) > 0.03)) || (this.zoom >= _maxNumberOfBlinks))
                             {
                                 if (chord != (2f * this.r))
                                 {

@@ -700,10 +700,6 @@ namespace CNCCodeShooter3_751
                                             // Z home goes on the same line as X home, and G90
                                             // follows on the next number with no space after it.
                                             textBox9.Text = textBox9.Text + firstlineinstring + " " + Xhomecode + " " + Zhomecode + "\r\n" + secondlineinstring + secondback + "\r\n";
-                                            // This later assignment replaces the one above, so the
-                                            // next number is first + increment, one increment
-                                            // after the second number used here.
-                                            NtextBox.Text = ((increment + firstline)).ToString();
                                         }
                                     }
                                     if (radioButton18.Checked == false)
@@ -768,8 +764,7 @@ namespace CNCCodeShooter3_751
                                 }
                             }
 
-                            // Y-only home. Unlike the other home rows, the counter advances by one
-                            // increment although two numbers are printed.
+                            // Y-only home: the Y home code, then G90, on two numbers.
                             if (cutarray[currentrun, 0] == 1113)
                             {
                                 try
@@ -783,7 +778,7 @@ namespace CNCCodeShooter3_751
                                             int firstline = Int32.Parse(NtextBox.Text);
                                             string firstlineinstring = "N" + firstline.ToString();
                                             string secondlineinstring = "N" + (increment + firstline).ToString();
-                                            NtextBox.Text = ((increment + firstline)).ToString();
+                                            NtextBox.Text = ((increment + increment + firstline)).ToString();
 
                                             string secondback = "G90";
                                             textBox9.Text = textBox9.Text + firstlineinstring + " " + Yhomecode + "\r\n" + secondlineinstring + " " + secondback + "\r\n";
