@@ -397,7 +397,7 @@ namespace CNCCodeShooter3_751
 
 
                         cutarray[(linenumber) - 1, 5] = 0;
-                        cutarray[(linenumber) - 1, 5] = 0;
+                        cutarray[(linenumber) - 1, 5] = 99;
                         cutarray[(linenumber) - 1, 6] = yrapid;
                         cutarray[(linenumber) - 1, 7] = (linenumber);
                         cutarray[(linenumber) - 1, 8] = 1;

@@ -164,14 +164,16 @@ namespace CNCCodeShooter3_751
 
                                 textBox9.Text = textBox9.Text + secondlineinstring + " G70" + startfinish + endfinish + " F" + thispatternfeed.ToString("0.0##") + "\r\n";
 
-                                // The next number handed out is the P value. Unlike 2170, no
-                                // runpattern2 call follows here.
+                                // The next number handed out is the P value; the pattern lines
+                                // follow, as for 2170.
                                 NtextBox.Text = ((increment + increment + firstline)).ToString();
+                                runpattern2();
                             }
 
                             //turn
                             if (cutarray[currentrun, 0] == 72)
                             {
+                                incannedcycle = true;
                                 int linecount;
                                 linecount = 4;
 
@@ -256,6 +258,7 @@ namespace CNCCodeShooter3_751
                                     // Numbering resumes at the P value, 40 in the example.
                                     NtextBox.Text = ((increment + increment + increment + firstline)).ToString();
                                 }
+                                runpattern2();
                             }
 
                             //OP2 AUTO

@@ -90,5 +90,104 @@ namespace CNCCodeShooter3_751.Tests
             var numbers = Regex.Matches(code, @"N(\d+)").Cast<Match>().Select(m => m.Value).ToList();
             Assert.Equal(numbers.Distinct().Count(), numbers.Count);
         }
+
+        string Draw(string mode, string sx, string sz, string ex, string ez)
+        {
+            Box<RadioButton>(mode).Checked = true;
+            Set("startxtextBox", sx); Set("startytextBox", sz); Set("endxtextBox", ex); Set("endytextBox", ez);
+            var m = Click("drawbutton");
+            Assert.True(m.Count == 0, string.Join("|", m));
+            return Text("angleinfotextBox").TrimEnd().Split('\n').Last();
+        }
+
+        void Profile()
+        {
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "0", "0", "2", "0");
+            Draw("lineradioButton", "2", "0", "2", "-3");
+            Draw("angleradioButton", "2", "-3", "45", "1.414214");
+            Box<RadioButton>("plusradioButton").Checked = true;
+            Click("endpatternbutton");
+        }
+
+        [Fact]
+        public void DrawsLinesAnglesAndArcs()
+        {
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Assert.Contains("<1=90.0", Draw("lineradioButton", "0", "0", "2", "0"));
+            Assert.Contains("<1=180.0", Draw("lineradioButton", "2", "0", "2", "-3"));
+            string angle = Draw("angleradioButton", "2", "-3", "45", "1.414214");
+            Assert.Contains("endX4.0 endZ-2.0", angle);
+            Assert.Contains("<1=45.0", angle);
+            Set("textBox15", "1");
+            string arc = Draw("arcradioButton", "4", "-2", "6", "-3");
+            Assert.Contains("startX=4.0 startZ=-2.0 endX6.0 endZ-3.0  <radius=1.0", arc);
+            Assert.Equal("End X", Text("label3").Trim());
+            Assert.True(Box<TextBox>("textBox15").Visible);
+        }
+
+        // Processor, program 1, tool 1 (radius 0.03, M44) and the OD profile as pattern 1.
+        void Prepare()
+        {
+            Processor();
+            Set("starttextBox", "1");
+            Click("button4");
+            Set("TooldesciptiontextBox", "0.03"); Set("toolnumbertextBox", "1"); Set("offsettextBox", "1");
+            Set("textBox43", "1000"); Set("StextBox", "2000"); Set("spindleontextBox", "3");
+            Box<RadioButton>("zminusradioButton").Checked = true;
+            Box<RadioButton>("radioButton13").Checked = true;
+            Box<RadioButton>("radioButton14").Checked = true;
+            Assert.Empty(Click("button13"));
+            Profile();
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 0;
+            Set("anglefeedtextBox", "0.01"); Set("leavestocktextBox", "0.01"); Set("textBox26", "0.1");
+            Set("textBox22", "5"); Set("textBox23", "1"); Set("textBox24", "0.05"); Set("textBox27", "0.02");
+        }
+
+        void TurnPattern(string radio)
+        {
+            Box<RadioButton>(radio).Checked = true;
+            Assert.Empty(Click("button14"));
+        }
+
+        [Fact]
+        public void TurnsThePatternOnceAsG71AndAsG70()
+        {
+            Prepare();
+            TurnPattern("radioButton4");
+            TurnPattern("radioButton3");
+            TurnPattern("radioButton9");
+            string code = MakeCode();
+            Assert.Contains("N1 G50 S2000 M44\r\nT0101\r\n", code);
+            // The corner after the Z cut is offset along the next line's own perpendicular.
+            Assert.Contains("(TURN OD)\r\nG01 X-0.03 Z0.0 F0.01\r\nG01 X2.0 F0.01\r\nG01 Z-3.0424 F0.01\r\nG01 X4.0424 Z-2.0212", code);
+            Assert.Contains("G71 P6 Q9 U0.01 W0.1 F0.01\r\nN6 G01 X-0.03", code);
+            Assert.Contains("N9 G01 X4.0424 Z-2.0212", code);
+            Assert.Contains("G70 P13 Q16 F0.01\r\nN13 G01 X-0.03", code);
+            Assert.Contains("N16 G01 X4.0424 Z-2.0212", code);
+        }
+
+        [Fact]
+        public void FaceCyclesWriteTheProfileTheirPAndQPointTo()
+        {
+            Prepare();
+            TurnPattern("radioButton4");
+            Set("textBox40", "0.01"); Set("textBox34", "5"); Set("textBox36", "1"); Set("textBox41", "6"); Set("textBox42", "2");
+            Set("textBox37", "0.05"); Set("textBox38", "0.02"); Set("textBox39", "0.01"); Set("textBox32", "0.01");
+            Box<RadioButton>("radioButton12").Checked = true;
+            Assert.Empty(Click("button58"));
+            Box<RadioButton>("radioButton10").Checked = true;
+            Assert.Empty(Click("button58"));
+            string code = MakeCode();
+            var cycles = Regex.Matches(code, @"(G72|G70) P(\d+) Q(\d+)").Cast<Match>().ToList();
+            Assert.Equal(new[] { "G72", "G70" }, cycles.Select(c => c.Groups[1].Value));
+            foreach (Match c in cycles)
+            {
+                Assert.Contains("N" + c.Groups[2].Value + " G01 X-0.03 Z0.0", code);
+                Assert.Contains("N" + c.Groups[3].Value + " G01 X4.0424 Z-2.0212", code);
+            }
+        }
     }
 }
