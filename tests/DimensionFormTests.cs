@@ -189,5 +189,55 @@ namespace CNCCodeShooter3_751.Tests
                 Assert.Contains("N" + c.Groups[3].Value + " G01 X4.0424 Z-2.0212", code);
             }
         }
+
+        string[] Rows() { return Text("angleinfotextBox").Replace("\r", "").TrimEnd().Split('\n'); }
+
+        System.Collections.Generic.List<string> Insert(int before, string palette, Action fill)
+        {
+            Box<ComboBox>("angleeditcomboBox").SelectedIndex = before - 1;
+            Click("insertbutton");
+            Click(palette);
+            fill();
+            return Click("finishinsertbutton");
+        }
+
+        [Fact]
+        public void InsertsEditsDeletesAndCancelsProgramRows()
+        {
+            Processor();
+            Set("starttextBox", "7");
+            Click("button4");
+            Click("zhome");
+            Click("xhome");
+            Assert.Empty(Insert(2, "insertcommentsbutton", () => Set("edit1", "HELLO")));
+            Assert.Equal(new[] { "1 Program# 7 Program Comments", "2 Comments= HELLO", "3 Z Home", "4 X Home" }, Rows());
+            Box<ComboBox>("angleeditcomboBox").SelectedIndex = 1;
+            Click("angleeditbutton");
+            Assert.Equal("HELLO", Text("edit1"));
+            Set("edit1", "WORLD");
+            Click("editsetbutton");
+            Assert.Equal("2 Comments= WORLD", Rows()[1]);
+            Assert.Empty(Insert(4, "insertrapidybutton", () =>
+            {
+                Box<RadioButton>("edit3radioButton").Checked = true;
+                Set("edit1", "3"); Set("edit4", "0.5");
+            }));
+            Assert.Equal("4 Rapid  X3.0 Z0.5", Rows()[3]);
+            Assert.Empty(Insert(1, "inserthomebutton", () => Box<RadioButton>("edit3radioButton").Checked = true));
+            Assert.Equal("1 All Home", Rows()[0]);
+            Box<ComboBox>("angleeditcomboBox").SelectedIndex = 2;
+            Click("deletebutton");
+            Assert.Equal(new[] { "1 All Home", "2 Program# 7 Program Comments", "3 Z Home", "4 Rapid  X3.0 Z0.5", "5 X Home" }, Rows());
+            string code = MakeCode();
+            Assert.Contains("G00 X3.0 Z0.5", code);
+            Assert.DoesNotContain("WORLD", code);
+            Box<ComboBox>("angleeditcomboBox").SelectedIndex = 0;
+            Click("insertbutton");
+            Click("insert16button");
+            Assert.True(Box<TextBox>("edit1").Visible);
+            Click("canceleditbutton");
+            Assert.False(Box<TextBox>("edit1").Visible);
+            Assert.Contains("You must make sure everything is selected", string.Join("|", Click("finishinsertbutton")));
+        }
     }
 }
