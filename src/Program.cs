@@ -31,6 +31,7 @@ namespace CNCCodeShooter3_751
                 case "terminal": return new StartPage();
                 case "millshooter": return new millshooter();
                 case "latheprocesser": return new latheprocesser();
+                case "lathe": return new dimensionForm();
                 default: return new StartPage();
             }
         }

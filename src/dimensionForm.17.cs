@@ -397,7 +397,7 @@ namespace CNCCodeShooter3_751
 
 
                         cutarray[(linenumber) - 1, 5] = 0;
-                        cutarray[(linenumber) - 1, 5] = 0;
+                        cutarray[(linenumber) - 1, 5] = 99;
                         cutarray[(linenumber) - 1, 6] = yrapid;
                         cutarray[(linenumber) - 1, 7] = (linenumber);
                         cutarray[(linenumber) - 1, 8] = 1;
@@ -581,7 +581,7 @@ namespace CNCCodeShooter3_751
 
         private void radioButton14_CheckedChanged(object sender, EventArgs e)
         {
-            string strgearchange = "M44";
+            string strgearchange = "44";
             gearchangetextBox.Text = strgearchange;
         }
 

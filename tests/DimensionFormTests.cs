@@ -1,0 +1,243 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using Xunit;
+
+namespace CNCCodeShooter3_751.Tests
+{
+    public class DimensionFormTests : IDisposable
+    {
+        readonly string dir = Path.Combine(Path.GetTempPath(), "lathe" + Guid.NewGuid().ToString("N"));
+        readonly string before = Environment.CurrentDirectory;
+        Form form;
+
+        public DimensionFormTests()
+        {
+            // The window lists the *.lsr processor files of the working folder.
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "fanuc.lsr"), "baudrate9600\nparityNone\nstopbits1\ndatabits8\nflow controlNone\nworkshiftG54\nEndcodeM30\nXHomepositionG28 U0\noneortwo2\nZHomepositionG28 W0\nEorFF\nIorRR\npercentNo\n");
+            Environment.CurrentDirectory = dir;
+            form = Ui.Start("lathe");
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+            Environment.CurrentDirectory = before;
+            Directory.Delete(dir, true);
+        }
+
+        T Box<T>(string name) where T : Control { return Ui.Find<T>(form, name); }
+        string Text(string name) { return Ui.Find<Control>(form, name).Text; }
+        void Set(string name, string text) { Ui.Find<Control>(form, name).Text = text; }
+        // A button on a tab page that is not shown does not click: its tabs are brought forward first.
+        System.Collections.Generic.List<string> Click(string name, Func<Form, bool> answer = null)
+        {
+            for (Control c = Ui.Find<Control>(form, name); c != null; c = c.Parent)
+            {
+                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            }
+            return Ui.Modal(() => Ui.Click(form, name), answer);
+        }
+
+        void Processor()
+        {
+            Box<ComboBox>("comboBox1").SelectedItem = "fanuc.lsr";
+            var m = Click("button116"); Assert.True(m.Count == 0, string.Join("|", m));
+        }
+
+        string MakeCode()
+        {
+            Click("anglemakebutton");
+            return Text("textBox9");
+        }
+
+        [Fact]
+        public void SetsUpTheProcessorFromTheListAndSavesAndOpensIt()
+        {
+            Processor();
+            Assert.Equal("G28 U0", Text("homepositiontextBox"));
+            Assert.Equal("M30", Text("endcodetextBox"));
+            Set("homepositiontextBox", "G28 U1");
+            string saved = Path.Combine(dir, "new.lsr");
+            Click("button114", Ui.FileName(saved));
+            Assert.Contains("XHomepositionG28 U1\n", File.ReadAllText(saved));
+            Assert.Contains("new.lsr", Box<ComboBox>("comboBox1").Items.Cast<object>());
+            Set("homepositiontextBox", "");
+            Click("button113", Ui.FileName(saved));
+            Assert.Equal("G28 U1", Text("homepositiontextBox"));
+        }
+
+        [Fact]
+        public void StartsTheProgramAndNumbersTheHomeBlocks()
+        {
+            Processor();
+            Set("starttextBox", "1234");
+            Set("startcommenttextBox", "SHAFT");
+            var m4 = Click("button4"); Assert.True(m4.Count == 0, string.Join("|", m4));
+            Assert.Contains("1234", Text("programlabel"));
+            Box<RadioButton>("radioButton18").Checked = true;
+            Set("NtextBox", "10");
+            Set("incrementtextBox", "10");
+            Click("button16");
+            Click("zhome");
+            string code = MakeCode();
+            Assert.Contains(":O1234", code);
+            Assert.Contains("(SHAFT)", code);
+            Assert.Contains("N10 G28 U0 G28 W0", code);
+            var numbers = Regex.Matches(code, @"N(\d+)").Cast<Match>().Select(m => m.Value).ToList();
+            Assert.Equal(numbers.Distinct().Count(), numbers.Count);
+        }
+
+        string Draw(string mode, string sx, string sz, string ex, string ez)
+        {
+            Box<RadioButton>(mode).Checked = true;
+            Set("startxtextBox", sx); Set("startytextBox", sz); Set("endxtextBox", ex); Set("endytextBox", ez);
+            var m = Click("drawbutton");
+            Assert.True(m.Count == 0, string.Join("|", m));
+            return Text("angleinfotextBox").TrimEnd().Split('\n').Last();
+        }
+
+        void Profile()
+        {
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "0", "0", "2", "0");
+            Draw("lineradioButton", "2", "0", "2", "-3");
+            Draw("angleradioButton", "2", "-3", "45", "1.414214");
+            Box<RadioButton>("plusradioButton").Checked = true;
+            Click("endpatternbutton");
+        }
+
+        [Fact]
+        public void DrawsLinesAnglesAndArcs()
+        {
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Assert.Contains("<1=90.0", Draw("lineradioButton", "0", "0", "2", "0"));
+            Assert.Contains("<1=180.0", Draw("lineradioButton", "2", "0", "2", "-3"));
+            string angle = Draw("angleradioButton", "2", "-3", "45", "1.414214");
+            Assert.Contains("endX4.0 endZ-2.0", angle);
+            Assert.Contains("<1=45.0", angle);
+            Set("textBox15", "1");
+            string arc = Draw("arcradioButton", "4", "-2", "6", "-3");
+            Assert.Contains("startX=4.0 startZ=-2.0 endX6.0 endZ-3.0  <radius=1.0", arc);
+            Assert.Equal("End X", Text("label3").Trim());
+            Assert.True(Box<TextBox>("textBox15").Visible);
+        }
+
+        // Processor, program 1, tool 1 (radius 0.03, M44) and the OD profile as pattern 1.
+        void Prepare()
+        {
+            Processor();
+            Set("starttextBox", "1");
+            Click("button4");
+            Set("TooldesciptiontextBox", "0.03"); Set("toolnumbertextBox", "1"); Set("offsettextBox", "1");
+            Set("textBox43", "1000"); Set("StextBox", "2000"); Set("spindleontextBox", "3");
+            Box<RadioButton>("zminusradioButton").Checked = true;
+            Box<RadioButton>("radioButton13").Checked = true;
+            Box<RadioButton>("radioButton14").Checked = true;
+            Assert.Empty(Click("button13"));
+            Profile();
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 0;
+            Set("anglefeedtextBox", "0.01"); Set("leavestocktextBox", "0.01"); Set("textBox26", "0.1");
+            Set("textBox22", "5"); Set("textBox23", "1"); Set("textBox24", "0.05"); Set("textBox27", "0.02");
+        }
+
+        void TurnPattern(string radio)
+        {
+            Box<RadioButton>(radio).Checked = true;
+            Assert.Empty(Click("button14"));
+        }
+
+        [Fact]
+        public void TurnsThePatternOnceAsG71AndAsG70()
+        {
+            Prepare();
+            TurnPattern("radioButton4");
+            TurnPattern("radioButton3");
+            TurnPattern("radioButton9");
+            string code = MakeCode();
+            Assert.Contains("N1 G50 S2000 M44\r\nT0101\r\n", code);
+            // The corner after the Z cut is offset along the next line's own perpendicular.
+            Assert.Contains("(TURN OD)\r\nG01 X-0.03 Z0.0 F0.01\r\nG01 X2.0 F0.01\r\nG01 Z-3.0424 F0.01\r\nG01 X4.0424 Z-2.0212", code);
+            Assert.Contains("G71 P6 Q9 U0.01 W0.1 F0.01\r\nN6 G01 X-0.03", code);
+            Assert.Contains("N9 G01 X4.0424 Z-2.0212", code);
+            Assert.Contains("G70 P13 Q16 F0.01\r\nN13 G01 X-0.03", code);
+            Assert.Contains("N16 G01 X4.0424 Z-2.0212", code);
+        }
+
+        [Fact]
+        public void FaceCyclesWriteTheProfileTheirPAndQPointTo()
+        {
+            Prepare();
+            TurnPattern("radioButton4");
+            Set("textBox40", "0.01"); Set("textBox34", "5"); Set("textBox36", "1"); Set("textBox41", "6"); Set("textBox42", "2");
+            Set("textBox37", "0.05"); Set("textBox38", "0.02"); Set("textBox39", "0.01"); Set("textBox32", "0.01");
+            Box<RadioButton>("radioButton12").Checked = true;
+            Assert.Empty(Click("button58"));
+            Box<RadioButton>("radioButton10").Checked = true;
+            Assert.Empty(Click("button58"));
+            string code = MakeCode();
+            var cycles = Regex.Matches(code, @"(G72|G70) P(\d+) Q(\d+)").Cast<Match>().ToList();
+            Assert.Equal(new[] { "G72", "G70" }, cycles.Select(c => c.Groups[1].Value));
+            foreach (Match c in cycles)
+            {
+                Assert.Contains("N" + c.Groups[2].Value + " G01 X-0.03 Z0.0", code);
+                Assert.Contains("N" + c.Groups[3].Value + " G01 X4.0424 Z-2.0212", code);
+            }
+        }
+
+        string[] Rows() { return Text("angleinfotextBox").Replace("\r", "").TrimEnd().Split('\n'); }
+
+        System.Collections.Generic.List<string> Insert(int before, string palette, Action fill)
+        {
+            Box<ComboBox>("angleeditcomboBox").SelectedIndex = before - 1;
+            Click("insertbutton");
+            Click(palette);
+            fill();
+            return Click("finishinsertbutton");
+        }
+
+        [Fact]
+        public void InsertsEditsDeletesAndCancelsProgramRows()
+        {
+            Processor();
+            Set("starttextBox", "7");
+            Click("button4");
+            Click("zhome");
+            Click("xhome");
+            Assert.Empty(Insert(2, "insertcommentsbutton", () => Set("edit1", "HELLO")));
+            Assert.Equal(new[] { "1 Program# 7 Program Comments", "2 Comments= HELLO", "3 Z Home", "4 X Home" }, Rows());
+            Box<ComboBox>("angleeditcomboBox").SelectedIndex = 1;
+            Click("angleeditbutton");
+            Assert.Equal("HELLO", Text("edit1"));
+            Set("edit1", "WORLD");
+            Click("editsetbutton");
+            Assert.Equal("2 Comments= WORLD", Rows()[1]);
+            Assert.Empty(Insert(4, "insertrapidybutton", () =>
+            {
+                Box<RadioButton>("edit3radioButton").Checked = true;
+                Set("edit1", "3"); Set("edit4", "0.5");
+            }));
+            Assert.Equal("4 Rapid  X3.0 Z0.5", Rows()[3]);
+            Assert.Empty(Insert(1, "inserthomebutton", () => Box<RadioButton>("edit3radioButton").Checked = true));
+            Assert.Equal("1 All Home", Rows()[0]);
+            Box<ComboBox>("angleeditcomboBox").SelectedIndex = 2;
+            Click("deletebutton");
+            Assert.Equal(new[] { "1 All Home", "2 Program# 7 Program Comments", "3 Z Home", "4 Rapid  X3.0 Z0.5", "5 X Home" }, Rows());
+            string code = MakeCode();
+            Assert.Contains("G00 X3.0 Z0.5", code);
+            Assert.DoesNotContain("WORLD", code);
+            Box<ComboBox>("angleeditcomboBox").SelectedIndex = 0;
+            Click("insertbutton");
+            Click("insert16button");
+            Assert.True(Box<TextBox>("edit1").Visible);
+            Click("canceleditbutton");
+            Assert.False(Box<TextBox>("edit1").Visible);
+            Assert.Contains("You must make sure everything is selected", string.Join("|", Click("finishinsertbutton")));
+        }
+    }
+}
