@@ -321,12 +321,12 @@ namespace CNCCodeShooter3_751 {
                                     insert6 = floatedit6;
                                 }
                                 if (edit5.Text != "") {
-                                    // edit5 also writes insert5, so a filled edit5 replaces the
-                                    // value taken from edit4.
+                                    // edit5 is the fourth axis, which code 111 prints from
+                                    // column 8 as A, B or C.
                                     line1startx = float.Parse(edit5.Text);
                                     double doubleedit6 = float.Parse(edit6.Text);
                                     insert0 = 111;
-                                    insert5 = line1startx;
+                                    insert8 = line1startx;
                                     insert6 = doubleedit6;
                                     if (edit1radioButton.Checked) {
                                         insert12 = 6;

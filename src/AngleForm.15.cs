@@ -297,10 +297,10 @@ namespace CNCCodeShooter3_751
                     cutarray[(this.linenumber - 1), 3] = 0;
                     cutarray[(this.linenumber - 1), 4] = 0;
                     cutarray[(this.linenumber - 1), 5] = 0;
-                    // For feed rows, column 6 holds the degrees and column 8 the feedrate.
-                    cutarray[(this.linenumber - 1), 6] = d1;
+                    // For feed rows, column 6 holds the feedrate and column 8 the degrees.
+                    cutarray[(this.linenumber - 1), 6] = d2;
                     cutarray[(this.linenumber - 1), 7] = this.linenumber;
-                    cutarray[(this.linenumber - 1), 8] = d2;
+                    cutarray[(this.linenumber - 1), 8] = d1;
                     cutarray[(this.linenumber - 1), 9] = 0;
                     cutarray[(this.linenumber - 1), 10] = 0;
                     cutarray[(this.linenumber - 1), 11] = 0;

@@ -598,7 +598,7 @@ namespace CNCCodeShooter3_751
                 {
                     string file = dlg.FileName;
                     DxfDocument myDxf = new DxfDocument();
-                    myDxf.DrawingVariables.AcadVer = netDxf.Header.DxfVersion.AutoCad2013;
+                    myDxf.DrawingVariables.AcadVer = netDxf.Header.DxfVersion.AutoCad2010;
                     // The empty document is saved first. After that, each entity is added and the
                     // file is saved again, so if a later arc fails the entities before it are
                     // already on disk.
@@ -624,7 +624,7 @@ namespace CNCCodeShooter3_751
                             netDxf.Tables.LineType linetyp = netDxf.Tables.LineType.Continuous;
 
                             myDxf.AddEntity(line);
-                            myDxf.DrawingVariables.AcadVer = netDxf.Header.DxfVersion.AutoCad2013;
+                            myDxf.DrawingVariables.AcadVer = netDxf.Header.DxfVersion.AutoCad2010;
                             myDxf.Save(file);
 
                             DxfDocument myDxf1 = DxfDocument.Load(file);
@@ -653,8 +653,8 @@ namespace CNCCodeShooter3_751
 
                                 }
 
-                             Vector3 Nrm = new Vector3(1.0, 1.0, 1.0);
-                                Vector3 center = new Vector3(centx, centy, 1.0);
+                             Vector3 Nrm = new Vector3(0.0, 0.0, 1.0);
+                                Vector3 center = new Vector3(centx, centy, 0.0);
                                 netDxf.Entities.Arc mycirc = new netDxf.Entities.Arc(center, rad, startang, endang);
                                 mycirc.Normal = Nrm;
                                 // Arcs go on the yellow "linenumberdxf" layer, while lines stay on
@@ -666,7 +666,7 @@ namespace CNCCodeShooter3_751
                                 layerx.Color = AciColor.Yellow;
 
                                 myDxf.AddEntity(mycirc);
-                                myDxf.DrawingVariables.AcadVer = netDxf.Header.DxfVersion.AutoCad2013;
+                                myDxf.DrawingVariables.AcadVer = netDxf.Header.DxfVersion.AutoCad2010;
                                 myDxf.Save(file);
                                 DxfDocument myDxf1 = DxfDocument.Load(file);
                             }
@@ -698,7 +698,7 @@ namespace CNCCodeShooter3_751
                 {
                     string file = dlg.FileName;
                     DxfDocument myDxf = new DxfDocument();
-                    myDxf.DrawingVariables.AcadVer = netDxf.Header.DxfVersion.AutoCad2007;
+                    myDxf.DrawingVariables.AcadVer = netDxf.Header.DxfVersion.AutoCad2004;
                     myDxf.Save(file);
                     ArrayList lines_arcs = new ArrayList();
                     cutarraylength = cutarray.Length / 15;
@@ -742,7 +742,7 @@ namespace CNCCodeShooter3_751
 
                                 }
 
-                                Vector3 Nrm = new Vector3(1.0, 1.0, 1.0);
+                                Vector3 Nrm = new Vector3(0.0, 0.0, 1.0);
                                 Vector3 center = new Vector3(centx, centy, 0.0);
                                 netDxf.Entities.Arc mycirc = new netDxf.Entities.Arc(center, rad, startang, endang);
 

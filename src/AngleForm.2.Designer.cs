@@ -249,7 +249,7 @@ namespace CNCCodeShooter3_751
             this.filelabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.filelabel.Location = new System.Drawing.Point(231, 9);
             this.filelabel.Name = "filelabel";
-            this.filelabel.Size = new System.Drawing.Size(62, this._maxNumberOfBlinks);
+            this.filelabel.Size = new System.Drawing.Size(62, 15);
             this.filelabel.TabIndex = 17;
             this.filelabel.Text = "File name";
             // 
@@ -309,7 +309,7 @@ namespace CNCCodeShooter3_751
             // 
             // button55
             // 
-            this.button55.Location = new System.Drawing.Point(this._maxNumberOfBlinks, 124);
+            this.button55.Location = new System.Drawing.Point(15, 124);
             this.button55.Name = "button55";
             this.button55.Size = new System.Drawing.Size(75, 23);
             this.button55.TabIndex = 36;
@@ -329,7 +329,7 @@ namespace CNCCodeShooter3_751
             // 
             // insertrampbutton
             // 
-            this.insertrampbutton.Location = new System.Drawing.Point(this._maxNumberOfBlinks, 357);
+            this.insertrampbutton.Location = new System.Drawing.Point(15, 357);
             this.insertrampbutton.Name = "insertrampbutton";
             this.insertrampbutton.Size = new System.Drawing.Size(75, 23);
             this.insertrampbutton.TabIndex = 34;
@@ -339,7 +339,7 @@ namespace CNCCodeShooter3_751
             // 
             // insertrapidabutton
             // 
-            this.insertrapidabutton.Location = new System.Drawing.Point(this._maxNumberOfBlinks, 286);
+            this.insertrapidabutton.Location = new System.Drawing.Point(15, 286);
             this.insertrapidabutton.Name = "insertrapidabutton";
             this.insertrapidabutton.Size = new System.Drawing.Size(85, 23);
             this.insertrapidabutton.TabIndex = 33;
@@ -349,7 +349,7 @@ namespace CNCCodeShooter3_751
             // 
             // insertrapidwzbutton
             // 
-            this.insertrapidwzbutton.Location = new System.Drawing.Point(this._maxNumberOfBlinks, 257);
+            this.insertrapidwzbutton.Location = new System.Drawing.Point(15, 257);
             this.insertrapidwzbutton.Name = "insertrapidwzbutton";
             this.insertrapidwzbutton.Size = new System.Drawing.Size(75, 23);
             this.insertrapidwzbutton.TabIndex = 21;
@@ -359,7 +359,7 @@ namespace CNCCodeShooter3_751
             // 
             // insertxywbutton
             // 
-            this.insertxywbutton.Location = new System.Drawing.Point(this._maxNumberOfBlinks, 185);
+            this.insertxywbutton.Location = new System.Drawing.Point(15, 185);
             this.insertxywbutton.Name = "insertxywbutton";
             this.insertxywbutton.Size = new System.Drawing.Size(75, 23);
             this.insertxywbutton.TabIndex = 20;
@@ -369,7 +369,7 @@ namespace CNCCodeShooter3_751
             // 
             // insertrapidybutton
             // 
-            this.insertrapidybutton.Location = new System.Drawing.Point(this._maxNumberOfBlinks, 219);
+            this.insertrapidybutton.Location = new System.Drawing.Point(15, 219);
             this.insertrapidybutton.Name = "insertrapidybutton";
             this.insertrapidybutton.Size = new System.Drawing.Size(75, 23);
             this.insertrapidybutton.TabIndex = 19;
@@ -402,7 +402,7 @@ namespace CNCCodeShooter3_751
             this.insert16button.Location = new System.Drawing.Point(126, 165);
             this.insert16button.Name = "insert16button";
             this.insert16button.Size = new System.Drawing.Size(75, 23);
-            this.insert16button.TabIndex = this._maxNumberOfBlinks;
+            this.insert16button.TabIndex = 15;
             this.insert16button.Text = "MorG Code";
             this.insert16button.UseVisualStyleBackColor = true;
             this.insert16button.Click += new System.EventHandler(this.insert16button_Click);
@@ -429,7 +429,7 @@ namespace CNCCodeShooter3_751
             // 
             // button47
             // 
-            this.button47.Location = new System.Drawing.Point(this._maxNumberOfBlinks, 325);
+            this.button47.Location = new System.Drawing.Point(15, 325);
             this.button47.Name = "button47";
             this.button47.Size = new System.Drawing.Size(75, 23);
             this.button47.TabIndex = 11;
@@ -459,7 +459,7 @@ namespace CNCCodeShooter3_751
             // 
             // insertoffsetbutton
             // 
-            this.insertoffsetbutton.Location = new System.Drawing.Point(this._maxNumberOfBlinks, 89);
+            this.insertoffsetbutton.Location = new System.Drawing.Point(15, 89);
             this.insertoffsetbutton.Name = "insertoffsetbutton";
             this.insertoffsetbutton.Size = new System.Drawing.Size(75, 23);
             this.insertoffsetbutton.TabIndex = 4;
@@ -469,7 +469,7 @@ namespace CNCCodeShooter3_751
             // 
             // insertprogrambutton
             // 
-            this.insertprogrambutton.Location = new System.Drawing.Point(this._maxNumberOfBlinks, 51);
+            this.insertprogrambutton.Location = new System.Drawing.Point(15, 51);
             this.insertprogrambutton.Name = "insertprogrambutton";
             this.insertprogrambutton.Size = new System.Drawing.Size(75, 23);
             this.insertprogrambutton.TabIndex = 3;
@@ -489,7 +489,7 @@ namespace CNCCodeShooter3_751
             // 
             // insert1button
             // 
-            this.insert1button.Location = new System.Drawing.Point(this._maxNumberOfBlinks, 153);
+            this.insert1button.Location = new System.Drawing.Point(15, 153);
             this.insert1button.Name = "insert1button";
             this.insert1button.Size = new System.Drawing.Size(75, 23);
             this.insert1button.TabIndex = 0;

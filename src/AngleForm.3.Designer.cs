@@ -5,7 +5,6 @@ namespace CNCCodeShooter3_751 {
     using System.Windows.Forms;
     
     
-    [Serializable()]
     public partial class AngleForm : System.Windows.Forms.Form {
     
         private void InitializeComponentPart3() {

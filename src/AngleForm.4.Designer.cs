@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 namespace CNCCodeShooter3_751
 {
-    [Serializable()]
     public partial class AngleForm : Form
     {
         private void InitializeComponentPart4()

@@ -7,7 +7,6 @@ using OpenTK.Graphics.OpenGL;
 
 namespace CNCCodeShooter3_751
 {
-	[Serializable]
 
 	public partial class AngleForm : Form
 	{
@@ -516,8 +515,8 @@ namespace CNCCodeShooter3_751
 
 								
 							}
-							// Code 888 repeats the G-code in gcodepatterntextBox once per depth
-							// pass. Column 1 is the start Z, 2 the finish Z, 3 the step (must be
+							// Code 888 repeats the G-code stored for the row (codestrings under
+							// column 12) once per depth pass. Column 1 is the start Z, 2 the finish Z, 3 the step (must be
 							// negative) and 4 the feed.
 							if (cutarray[startingpointforblink, 0] == 888)
 							{
@@ -531,7 +530,7 @@ namespace CNCCodeShooter3_751
 									
 									double inidepth = initialdepth;
 									
-									string filyz = this.gcodepatterntextBox.Text;
+									string filyz = (string)codestrings[(int)cutarray[startingpointforblink, 12]];
 									// Splitting on '\n' gives one template piece per line. Every
 									// pass re-emits each piece followed by \r\n.
 									string[] postit1 = filyz.Split('\n');

@@ -9,72 +9,10 @@ namespace CNCCodeShooter3_751
     /// Creates a form that will be populated by a canvas that will be drawn in
     /// by the drawing function(s).
     /// </summary>
-    [Serializable()]
    
-    public class AngleForm : Form
+    public partial class AngleForm : Form
     {
         #region Field(s)
-        private const int _maxNumberOfBlinks = 15;
-        public float radius;
-        public string linecolor;
-        public string drillcode;
-        public string movement;
-        public float x, y;
-        private float differanceline1X;
-        private float differanceline1Y;
-        private float incrementline1y;
-        private float newline1y;
-        private float line1startx;
-        private float line1starty;
-        private float line1endx;
-        private float line1endy;
-        double line1angle;
-        private string debugcodex;
-        private string debugcodey;
-        private string linesandangles;
-        System.Windows.Forms.TextBox isclosedtextBox;
-        System.Windows.Forms.Button button12;
-        System.Windows.Forms.Button button6;
-        System.Windows.Forms.TextBox textBox11;
-        System.Windows.Forms.Label isclosedlabel;
-        System.Windows.Forms.Label programlabel;
-        System.Windows.Forms.TextBox edit4;
-        System.Windows.Forms.TextBox edit1;
-        System.Windows.Forms.TextBox edit3;
-        System.Windows.Forms.TextBox edit2;
-        System.Windows.Forms.TextBox angleinfotextBox;
-        System.Collections.Hashtable codestrings;
-        int refresh;
-        private string lineorcircle = "";
-        public int shifty;
-        public int screenhalfw, screenhalfh;
-        public float ztdiam;
-        string line;
-        public bool hideGrid = false;
-        public int zoom;
-        float toolDiameter;
-
-        private int arrayindex;
-        /// <summary>
-        /// Holds the blink timer.
-        /// </summary>
-        private System.Windows.Forms.Timer timer01;
-        /// <summary>
-        /// color is the red channel, gcolor green and bcolor blue, in the order passed to
-        /// Color.FromArgb. bolthole overwrites them, and they keep the last values set.
-        /// </summary>
-        public int color,  bcolor,  gcolor;
-        bool isclosed;
-        /// <summary>
-        /// Each row needs at least 15 columns, since indices 0 to 14 are read. Column 0 holds the
-        /// step code.
-        /// </summary>
-        double[,] cutarray;//the array to be cut
-        /// <summary>
-        /// This is the number of rows setlineandangles walks. It must not exceed the row count of
-        /// cutarray.
-        /// </summary>
-        int linenumber;//the lenght of that aray
         #endregion
         #region Method(s)
         private void setlineandangles()

@@ -10,7 +10,6 @@ using System.Runtime.Serialization.Formatters;
 
 namespace CNCCodeShooter3_751
 {
-    [Serializable()]
     public partial class AngleForm : Form
     {
         #region codemill

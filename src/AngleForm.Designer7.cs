@@ -19,7 +19,6 @@ using Microsoft.VisualBasic;
 
 namespace CNCCodeShooter3_751
 {
-    [Serializable()]
     public partial class AngleForm : Form
     {
         /// <summary>

@@ -32,7 +32,8 @@ namespace CNCCodeShooter3_751
                 case "millshooter": return new millshooter();
                 case "latheprocesser": return new latheprocesser();
                 case "lathe": return new dimensionForm();
-                default: return new StartPage();
+                case "mill": return new AngleForm();
+                default: return new AngleForm();
             }
         }
     }
