@@ -55,5 +55,77 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("1 ** outline", Ui.Find<ComboBox>(form, "selectpatterncomboBox").Items[0]);
             Ui.Modal(form.Close);
         }
+
+        static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "mill" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        // The processor profile: saved from the Processor tab into the working folder, then set from the list.
+        static Form StartWithProcessor(string dir)
+        {
+            Environment.CurrentDirectory = dir;
+            Form form = Ui.Start("mill");
+            Set(form, "endcodetextBox", "M30");
+            Ui.Modal(() => Click(form, "button114"), Ui.FileName(Path.Combine(dir, "haas.psr")));
+            ComboBox list = Ui.Find<ComboBox>(form, "comboBox1");
+            list.SelectedItem = "haas.psr";
+            Click(form, "button116");
+            Set(form, "starttextBox", "1234"); Set(form, "startcommenttextBox", "(TEST)");
+            Click(form, "button4");
+            return form;
+        }
+
+        // Job 2: numbered G-code from the rows once a processor is set and a program number sent.
+        [Fact]
+        public void MakesNumberedGcode()
+        {
+            Form form = StartWithProcessor(TempDir());
+            Set(form, "ZlocationtextBox1", "-0.1"); Set(form, "feedratetextBox22", "5");
+            Click(form, "button9");
+            Ui.Find<RadioButton>(form, "endnostopradioButton").Checked = true;
+            Click(form, "button51");
+            Ui.Find<RadioButton>(form, "radioButton18").Checked = true;
+            var shown = Ui.Modal(() => Click(form, "anglemakebutton"));
+            string code = Ui.Find<RichTextBox>(form, "textBox9").Text;
+            Assert.Empty(shown);
+            Assert.Equal("$\nO1234\n%\n:O1234\n(TEST)\nN10 G01 Z-0.1 F5.0\nN11 M30\n.%\n", code.Replace("\r", ""));
+            Ui.Modal(form.Close);
+        }
+
+        // Job 6: rows inserted from the insert palette (a fourth-axis feed, an M code), one deleted.
+        [Fact]
+        public void EditsInsertsAndDeletesRows()
+        {
+            Form form = StartWithProcessor(TempDir());
+            Set(form, "ZlocationtextBox1", "-0.1"); Set(form, "feedratetextBox22", "5");
+            Click(form, "button9");
+            ComboBox line = Ui.Find<ComboBox>(form, "angleeditcomboBox");
+            line.SelectedIndex = 1;
+            Click(form, "insertbutton");
+            Click(form, "insert1button");
+            Ui.Find<RadioButton>(form, "edit1radioButton").Checked = true;
+            Set(form, "edit5", "45"); Set(form, "edit6", "10");
+            Click(form, "finishinsertbutton");
+            line.SelectedIndex = 0;
+            Click(form, "insertbutton");
+            Click(form, "insert16button");
+            Set(form, "edit1", "M08");
+            Click(form, "finishinsertbutton");
+            line.SelectedIndex = 0;
+            Ui.Modal(() => Click(form, "deletebutton"));
+            line.SelectedIndex = 2;
+            Click(form, "angleeditbutton");
+            Set(form, "edit4", "-0.2");
+            Click(form, "editsetbutton");
+            string rows = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
+            var shown = Ui.Modal(() => Click(form, "anglemakebutton"));
+            string code = Ui.Find<RichTextBox>(form, "textBox9").Text;
+            Assert.Equal("1 Program# 1234 Program Comments ((TEST))\r\n2 Feed A45.0  Feedrate=10.0\r\n3 Feed Z-0.2  Feedrate=5.0\r\n", rows);
+            Assert.EndsWith("(TEST)\nG01 A45.0 F10.0\nG01 Z-0.2 F5.0\n", code.Replace("\r", ""));
+            Ui.Modal(form.Close);
+        }
     }
 }
