@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -125,6 +126,66 @@ namespace CNCCodeShooter3_751.Tests
             string code = Ui.Find<RichTextBox>(form, "textBox9").Text;
             Assert.Equal("1 Program# 1234 Program Comments ((TEST))\r\n2 Feed A45.0  Feedrate=10.0\r\n3 Feed Z-0.2  Feedrate=5.0\r\n", rows);
             Assert.EndsWith("(TEST)\nG01 A45.0 F10.0\nG01 Z-0.2 F5.0\n", code.Replace("\r", ""));
+            Ui.Modal(form.Close);
+        }
+
+        static void Menu(Form form, string name)
+        {
+            var field = typeof(AngleForm).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            ((ToolStripMenuItem)field.GetValue(form)).PerformClick();
+        }
+
+        // Job 8: a session saved as .bin and opened again in a new window keeps its rows and program number.
+        [Fact]
+        public void SavesAndOpensSessions()
+        {
+            string dir = TempDir(), bin = Path.Combine(dir, "part.bin");
+            Form form = StartWithProcessor(dir);
+            Set(form, "ZlocationtextBox1", "-0.1"); Set(form, "feedratetextBox22", "5");
+            Click(form, "button9");
+            Ui.Modal(() => Menu(form, "saveAsToolStripMenuItem"), Ui.FileName(bin));
+            Set(form, "ZlocationtextBox1", "-0.3");
+            Click(form, "button9");
+            Ui.Modal(() => Menu(form, "saveToolStripMenuItem"));
+            Ui.Modal(() => Menu(form, "newToolStripMenuItem1"));
+            Assert.True(form.IsDisposed);
+            form = Application.OpenForms[Application.OpenForms.Count - 1];
+            Assert.Equal("", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
+            Ui.Modal(() => Menu(form, "openToolStripMenuItem"), Ui.FileName(bin));
+            string rows = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
+            Assert.Equal("1 Program# 1234 Program Comments ((TEST))\r\n2 Feed Z-0.1  Feedrate=5.0\r\n3 Feed Z-0.3  Feedrate=5.0\r\n", rows);
+            Ui.Modal(form.Close);
+        }
+
+        // Job 10: the drawn line and arc saved as 2010 and 2004 DXF, then opened as rows marked 313.
+        [Fact]
+        public void SavesAndOpensDxf()
+        {
+            string dir = TempDir(), dxf10 = Path.Combine(dir, "a.dxf"), dxf04 = Path.Combine(dir, "b.dxf");
+            Form form = Ui.Start("mill");
+            Click(form, "startpatternbutton");
+            Ui.Find<RadioButton>(form, "lineradioButton").Checked = true;
+            Set(form, "startxtextBox", "0"); Set(form, "startytextBox", "0");
+            Set(form, "endxtextBox", "2"); Set(form, "endytextBox", "0");
+            Click(form, "drawbutton");
+            Ui.Find<RadioButton>(form, "arcradioButton").Checked = true;
+            Set(form, "endxtextBox", "1"); Set(form, "endytextBox", "0"); Set(form, "textBox16", "180");
+            Click(form, "drawbutton");
+            Click(form, "endpatternbutton");
+            var shown = Ui.Modal(() => Menu(form, "saveDrawingAsDxfToolStripMenuItem"), Ui.FileName(dxf10));
+            shown.AddRange(Ui.Modal(() => Menu(form, "saveDrawingAs2004DxfToolStripMenuItem"), Ui.FileName(dxf04)));
+            Ui.Modal(form.Close);
+            form = Ui.Start("mill");
+            shown.AddRange(Ui.Modal(() => Menu(form, "openDxfToolStripMenuItem"), Ui.FileName(dxf10)));
+            string rows = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
+            Assert.Contains("1 line startX=0.0 startY=0.0 endX2.0 endY0.0", rows);
+            Assert.Contains("<radius=1.0", rows);
+            string a = Regex.Replace(File.ReadAllText(dxf10), @"\s+", " "), b = Regex.Replace(File.ReadAllText(dxf04), @"\s+", " ");
+            Assert.Contains("$ACADVER 1 AC1024 ", a);
+            Assert.Contains("$ACADVER 1 AC1018 ", b);
+            Assert.Contains(" ARC ", a);
+            foreach (string dxf in new[] { a, b })
+                Assert.Contains("10 1.0 20 0.0 30 0.0 40 1.0 210 0.0 220 0.0 230 1.0", dxf);
             Ui.Modal(form.Close);
         }
     }
