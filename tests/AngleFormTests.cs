@@ -188,5 +188,41 @@ namespace CNCCodeShooter3_751.Tests
                 Assert.Contains("10 1.0 20 0.0 30 0.0 40 1.0 210 0.0 220 0.0 230 1.0", dxf);
             Ui.Modal(form.Close);
         }
+
+        // Job 12: the program box utilities.
+        [Fact]
+        public void ProgramBoxUtilities()
+        {
+            Form form = Ui.Start("mill");
+            RichTextBox code = Ui.Find<RichTextBox>(form, "textBox9");
+            code.Text = "G01 X1.5 Y2.\nG00 X-3. Z1.\n";
+            Menu(form, "addSubtractToolStripMenuItem");
+            Ui.Find<RadioButton>(form, "xradioButton").Checked = true;
+            Ui.Find<RadioButton>(form, "addradioButton").Checked = true;
+            Set(form, "textBox44", "2");
+            Click(form, "button147");
+            Assert.Equal("G01 X3.5 Y2.\r\nG00 X-1.0 Z1.\r\n", Ui.Find<TextBox>(form, "textBox45").Text);
+            Ui.Find<RadioButton>(form, "radioButton16").Checked = true;
+            Click(form, "button147");
+            Assert.Equal("G01 X-1.5 Y2.\r\nG00 X3.0 Z1.\r\n", Ui.Find<TextBox>(form, "textBox45").Text);
+            Click(form, "button53");
+            Assert.StartsWith("N10 G01 X1.5 Y2.", code.Text);
+            Set(form, "NtextBox", "100"); Set(form, "incrementtextBox", "5");
+            Click(form, "button49");
+            Assert.Contains("N105 G00 X-3. Z1.", code.Text);
+            Click(form, "button52");
+            Assert.StartsWith(" G01 X1.5 Y2.", code.Text);
+            Click(form, "spacesbutton");
+            Assert.StartsWith("G01X1.5Y2.", code.Text);
+            Menu(form, "replaceAllToolStripMenuItem");
+            Set(form, "findtextBox", "G00"); Set(form, "replacetextBox", "G0");
+            Assert.Contains("1 instances found", Ui.Modal(() => Click(form, "replacebutton"))[0]);
+            Assert.Contains("G0X-3.Z1.", code.Text);
+            Menu(form, "expandProgramToolStripMenuItem");
+            Assert.Same(form, code.Parent);
+            Menu(form, "shrinkProgramToolStripMenuItem");
+            Assert.Equal("panel5", code.Parent.Name);
+            Ui.Modal(form.Close);
+        }
     }
 }
