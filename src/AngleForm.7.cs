@@ -180,14 +180,6 @@ namespace CNCCodeShooter3_751
                     //patterns
                     if (cutarray[i, 0] == 888)
                     {
-                        // Pattern rows are overwritten with the four edit boxes, parsed in the
-                        // current culture. Non-numeric text throws, the catch below shows a
-                        // message, and the text box is left unchanged. Rows already processed
-                        // still have their new column 7.
-                        cutarray[i, 1] = double.Parse(edit1.Text);
-                        cutarray[i, 2] = double.Parse(edit2.Text);
-                        cutarray[i, 3] = double.Parse(edit3.Text);
-                        cutarray[i, 4] = double.Parse(edit4.Text);
                         int j1 = (int)cutarray[i, 12];
                         linesandangles = linesandangles + cutarray[i, 7] + " Pattern " + "\r\n";
                     }

@@ -224,5 +224,45 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("panel5", code.Parent.Name);
             Ui.Modal(form.Close);
         }
+
+        // Clicks and answers any message box the click shows; returns the texts shown.
+        static string msgs = "";
+        static void Press(Form form, string name) { msgs += string.Join("|", Ui.Modal(() => Click(form, name))); }
+
+        static void Check(Form form, string name) { Ui.Find<RadioButton>(form, name).Checked = true; }
+
+        // Job 3: blocks sent from the Programming tab reach the G-code; a G-code repeat keeps the text it was sent with.
+        [Fact]
+        public void ProgrammingBlocksReachTheGcode()
+        {
+            msgs = "";
+            Form form = StartWithProcessor(TempDir());
+            Set(form, "commenttextBox1", "(ROUGH)"); Press(form, "commentbutton1");
+            Set(form, "TooldesciptiontextBox", "0.5"); Set(form, "offsettextBox", "1"); Set(form, "toolnumbertextBox", "1");
+            Set(form, "ztotextBox", "1"); Set(form, "spindleontextBox", "3"); Set(form, "StextBox", "1000");
+            Press(form, "button13");
+            Check(form, "spindleforwardradioButton"); Set(form, "SpeedtextBox", "1200"); Press(form, "Spindlesendbutton");
+            Press(form, "zhome");
+            Set(form, "G15textBox", "M08"); Press(form, "button28");
+            Check(form, "G81radioButton"); Check(form, "singleradioButton");
+            Set(form, "textBox4", "1"); Set(form, "textBox17", "2"); Set(form, "Zdrilldepth", "-0.5");
+            Set(form, "drillfeedrate", "3"); Set(form, "rapidtotextBox5", "0.1");
+            Press(form, "button11");
+            Set(form, "gcodepatterntextBox", "G01 X1."); Set(form, "zstartpatterntextBox", "0");
+            Set(form, "zfinishpatterntextBox", "-0.3"); Set(form, "zdepthpatterntextBox", "-0.1"); Set(form, "feedpatterntextBox", "4");
+            Press(form, "sendpatternbutton");
+            Set(form, "gcodepatterntextBox", "G01 X9.");
+            Check(form, "endnostopradioButton"); Press(form, "button51");
+            var shown = Ui.Modal(() => Click(form, "anglemakebutton"));
+            string code = Ui.Find<RichTextBox>(form, "textBox9").Text;
+            Assert.Equal("", msgs + string.Join("|", shown));
+            code = code.Replace("\r", "");
+            foreach (string block in new[] { "(ROUGH)\n", "\nT1 \n", "\nG00 G43 H1  Z1.0\n", "\nM03 S1200\n", "\nG91 G28 Z0.\n", "\nM08\n",
+                "\nG00 X1.0 Y2.0\nG81 G98 Z-0.5 R0.1 F3.0\nG80\n", "(PASS NUMBER 2)\nG01 Z-0.1 F4.0\nG01 X1.\n" })
+                Assert.Contains(block, code);
+            Assert.DoesNotContain("X9.", code);
+            Assert.EndsWith("\nM30\n.%\n", code);
+            Ui.Modal(form.Close);
+        }
     }
 }
