@@ -35,11 +35,14 @@ namespace CNCCodeShooter3_751.Tests
         // A button on a tab page that is not shown does not click: its tabs are brought forward first.
         System.Collections.Generic.List<string> Click(string name, Func<Form, bool> answer = null)
         {
-            for (Control c = Ui.Find<Control>(form, name); c != null; c = c.Parent)
+            return Ui.Modal(() =>
             {
-                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
-            }
-            return Ui.Modal(() => Ui.Click(form, name), answer);
+                for (Control c = Ui.Find<Control>(form, name); c != null; c = c.Parent)
+                {
+                    if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+                }
+                Ui.Click(form, name);
+            }, answer);
         }
 
         void Processor()
@@ -129,7 +132,7 @@ namespace CNCCodeShooter3_751.Tests
         }
 
         // Processor, program 1, tool 1 (radius 0.03, M44) and the OD profile as pattern 1.
-        void Prepare()
+        void Prepare(bool profile = true)
         {
             Processor();
             Set("starttextBox", "1");
@@ -140,8 +143,8 @@ namespace CNCCodeShooter3_751.Tests
             Box<RadioButton>("radioButton13").Checked = true;
             Box<RadioButton>("radioButton14").Checked = true;
             Assert.Empty(Click("button13"));
-            Profile();
-            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 0;
+            if (profile) Profile();
+            if (profile) Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 0;
             Set("anglefeedtextBox", "0.01"); Set("leavestocktextBox", "0.01"); Set("textBox26", "0.1");
             Set("textBox22", "5"); Set("textBox23", "1"); Set("textBox24", "0.05"); Set("textBox27", "0.02");
         }
@@ -238,6 +241,92 @@ namespace CNCCodeShooter3_751.Tests
             Click("canceleditbutton");
             Assert.False(Box<TextBox>("edit1").Visible);
             Assert.Contains("You must make sure everything is selected", string.Join("|", Click("finishinsertbutton")));
+        }
+
+        System.Collections.Generic.List<string> Menu(string item, Func<Form, bool> answer = null)
+        {
+            var menu = form.MainMenuStrip.Items.Cast<ToolStripItem>().OfType<ToolStripMenuItem>()
+                .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>().SelectMany(d => new[] { d }.Concat(d.DropDownItems.OfType<ToolStripMenuItem>())))
+                .First(m => m.Name == item);
+            return Ui.Modal(() => menu.PerformClick(), answer);
+        }
+
+        [Fact]
+        public void PatternsStartCancelAndEnd()
+        {
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "0", "0", "2", "0");
+            Click("cancelpatternbutton");
+            Assert.Equal(new[] { "" }, Rows());
+            Assert.False(Box<Button>("drawbutton").Visible);
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "0", "0", "2", "0");
+            Assert.Contains("You must select OD or ID", string.Join("|", Click("endpatternbutton")));
+            Box<RadioButton>("plusradioButton").Checked = true;
+            Click("endpatternbutton");
+            Assert.Equal(new[] { "1 Start Pattern #  1  OD", "2 line startX=0.0 startZ=0.0 endX2.0 endZ0.0  <1=90.0", "3 End Pattern #  1  OD OD" }, Rows());
+            Assert.Equal("1 ** OD", Box<ComboBox>("selectpatterncomboBox").Items[0].ToString());
+        }
+
+        [Fact]
+        public void ExportsAndImportsDxfAndPicksAPatternFromIt()
+        {
+            Prepare(false);
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "0", "0", "2", "0");
+            Set("textBox15", "1");
+            Draw("arcradioButton", "2", "0", "4", "-1");
+            Draw("lineradioButton", "4", "-1", "4", "-3");
+            Box<RadioButton>("plusradioButton").Checked = true;
+            Click("endpatternbutton");
+            var versions = new[] { "saveAs2010DxfToolStripMenuItem", "saveAs2004DxfToolStripMenuItem", "saveAs2004DxfToolStripMenuItem1" };
+            var codes = new[] { "AC1024", "AC1018", "AC1015" };
+            for (int i = 0; i < 3; i++)
+            {
+                string file = Path.Combine(dir, i + ".dxf");
+                Menu(versions[i], Ui.FileName(file));
+                string dxf = File.ReadAllText(file);
+                Assert.Matches("\\$ACADVER\\s+1\\s+" + codes[i], dxf);
+                Assert.Contains("ARC", dxf);
+            }
+            Menu("openDxfToolStripMenuItem", Ui.FileName(Path.Combine(dir, "0.dxf")));
+            string[] rows = Rows();
+            Assert.Equal("10 line startX=0.0 startZ=0.0 endX2.0 endZ0.0  <1=90.0", rows[9]);
+            Assert.Equal("13 Counter startX=4.0 startZ=-1.0 endX2.0 endZ0.0  <radius=1.0  <start=180.0  end<=270.0", rows[12]);
+            // The next move starts where the imported arc ends.
+            Assert.Equal("2.0 0.0", Text("startxtextBox") + " " + Text("startytextBox"));
+            Set("textBox51", "DX");
+            Click("button98");
+            foreach (string n in new[] { "10", "11", "13", "12" })
+            {
+                Set("textBox50", n);
+                Click("button100");
+                var shown = Click("button102");
+                Assert.Equal(n == "11", string.Join("|", shown).Contains("This line does not join the last one"));
+            }
+            Set("textBox50", "12");
+            Click("button103");
+            Assert.Equal("", Text("textBox50"));
+            Click("button99");
+            Click("button101");
+            Assert.False(Box<Panel>("panel8").Visible);
+            rows = Rows();
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.Equal(rows[5 + i].Substring(1), rows[14 + i].Substring(2));
+            }
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 0;
+            TurnPattern("radioButton4");
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 1;
+            TurnPattern("radioButton4");
+            // Both patterns cut the same path.
+            string[] turned = MakeCode().Split(new[] { "G01 X-0.03 Z0.0 F0.01" }, StringSplitOptions.None);
+            Assert.Equal(3, turned.Length);
+            Assert.Equal(turned[1] + "\r\n", turned[2] + "\r\n");
+            Assert.Contains("G02", turned[2]);
         }
     }
 }
