@@ -621,7 +621,7 @@ namespace CNCCodeShooter3_751
                             FormatNumeric += " ";
                             for (k = 0; k < FormatNumeric.Length; k++)
                             {
-                                Xinput = FormatNumeric.Substring(XXBegin, 1);
+                                Xinput = FormatNumeric.Substring(XXBegin + 1, 1);
                                 hasXorY = true;
                                 if (Xinput == "1" || Xinput == "2" || Xinput == "3" || Xinput == "4" || Xinput == "5" || Xinput == "6" || Xinput == "7" || Xinput == "8" || Xinput == "9" || Xinput == "0" || Xinput == "." || Xinput == "-")
                                 {
@@ -1583,11 +1583,11 @@ namespace CNCCodeShooter3_751
                     // exists and when the origin is reset.
                     arrayindex++;
                     newPen.Dispose();
-                    // Reaching the last line stops automatic stepping.
-                    if (status == lines.Length)
-                    {
-                        timer01.Enabled = false;
-                    }
+                }
+                // Reaching the last line stops automatic stepping, an empty last line too.
+                if (status == lines.Length)
+                {
+                    timer01.Enabled = false;
                 }
             }
             catch (Exception ex)

@@ -45,11 +45,9 @@ namespace CNCCodeShooter3_751
                    // startpatternline therefore match only once i has advanced by one row.
                    int i = (int)codestrings["startpattern" + insertint]-1;
                    int endinterior = (int)codestrings["endpattern" + insertint];
-                    // len is the end line minus the starting cursor, yet it is compared against
-                    // the absolute row index i. For example, start 11 and end 20 give i = 10 and
-                    // len = 10, so the loop body never runs. The loop covers the pattern only when
-                    // the start index is small.
-                    int len = endinterior - i;
+                    // len is the end line, an absolute row number like the row index i, so the
+                    // loop covers the pattern wherever it starts.
+                    int len = endinterior;
                     double xfeed0 = 0, xfeed1 = 0, xfeed2 = 0, xfeed3 = 0, xfeed4 = 0, xfeed5 = 0, xfeed6 = 0, xfeed7 = 0, xfeed8 = 0, xfeed9 = 0;
                     double yfeed0 = 0, xfeedC8 = 0, xfeedC7 = 0, anglediameter = 0, xfeedX1 = 0, yfeedY1 = 0, xfeedrad = 0;
                     double xfeedX2 = 0, yfeedY2 = 0, xfeedX3 = 0, yfeedY3 = 0, xone1 = 0, yone1 = 0, yfinish1 = 0, xfinish1 = 0;

@@ -166,27 +166,34 @@ namespace CNCCodeShooter3_751
 				this.line1endy = global::System.Single.Parse(this.endytextBox.Text);
 				this.angletooldiameter = global::System.Single.Parse(this.angletooldiametertextBox.Text);
 				this.anglefeedrate = global::System.Double.Parse(this.anglefeedtextBox.Text);
-				// Note that this ratio is dx / dy, not dy / dx. Worked example: start (0,0), end
-				// (1,1) gives atan(1) = 45, and the branch for the right and up quadrant stores
-				// 360 - 45 = 315. When dy is 0 the float division gives an infinity, which is why
-				// the case of a horizontal line to the right is fixed to 0 below.
+				// Atan of dx / dy measures from the Y axis; the branches below turn it into the
+				// heading counterclockwise from +X, as the arc branch does. Worked example: start
+				// (0,0), end (1,1) gives 90 - 45 = 45.
 				this.line1angle = (double)((this.line1endx - this.line1startx) / (this.line1endy - this.line1starty));
 				this.line1angle = global::System.Math.Atan(this.line1angle) * 57.29577951308232;
-				if (this.line1endx <= this.line1startx && this.line1endy >= this.line1starty)
+				if (this.line1endx == this.line1startx && this.line1endy >= this.line1starty)
 				{
-					this.line1angle = 270.0 + this.line1angle;
+					this.line1angle = 90.0;
 				}
-				if (this.line1endx <= this.line1startx && this.line1endy < this.line1starty)
+				if (this.line1endx == this.line1startx && this.line1endy < this.line1starty)
 				{
-					this.line1angle = 90.0 + this.line1angle;
+					this.line1angle = 270.0;
+				}
+				if (this.line1endx < this.line1startx && this.line1endy >= this.line1starty)
+				{
+					this.line1angle = 90.0 + global::System.Math.Abs(this.line1angle);
+				}
+				if (this.line1endx < this.line1startx && this.line1endy < this.line1starty)
+				{
+					this.line1angle = 270.0 - this.line1angle;
 				}
 				if (this.line1endx > this.line1startx && this.line1endy > this.line1starty)
 				{
-					this.line1angle = 360.0 - this.line1angle;
+					this.line1angle = 90.0 - this.line1angle;
 				}
 				if (this.line1endx > this.line1startx && this.line1endy < this.line1starty)
 				{
-					this.line1angle = 90.0 + this.line1angle;
+					this.line1angle = 270.0 + global::System.Math.Abs(this.line1angle);
 				}
 				if (this.line1endx > this.line1startx && this.line1endy == this.line1starty)
 				{
@@ -767,8 +774,14 @@ namespace CNCCodeShooter3_751
 				catch (global::System.Exception ex)
 				{
 					global::System.Windows.Forms.MessageBox.Show("Failed to Open file:" + ex.Message);
+					return;
 				}
 			}
+			else
+			{
+				return;
+			}
+			// Only a file read in full replaces the pattern in the window.
 			try
 			{
 				// This turns the flat value count into a row count. For example, 39 values gives 3
@@ -812,15 +825,17 @@ namespace CNCCodeShooter3_751
 				// sizes cutarray2 as linenumber + 1 rows.
 				this.linenumber = count + 1;
 				this.setpattern();
+				this.angleeditcomboBox.Items.Clear();
+				this.selectpatterncomboBox.Items.Clear();
 				i = 1;
 				while (i < this.linenumber - 1)
 				{
 					this.angleeditcomboBox.Items.Add(i);
 					// A row whose type is 1123 is a pattern marker. The pattern number is read
-					// from column 12 of the row that follows, and 1 is added to it.
+					// from its column 12, and 1 is added to it.
 					if (this.cutarray[i - 1, 0] == 1123.0)
 					{
-						this.patternint = (int)this.cutarray[i, 12] + 1;
+						this.patternint = (int)this.cutarray[i - 1, 12] + 1;
 						this.selectpatterncomboBox.Items.Add(this.patternint);
 					}
 					i++;
