@@ -164,14 +164,16 @@ namespace CNCCodeShooter3_751
 
                                 textBox9.Text = textBox9.Text + secondlineinstring + " G70" + startfinish + endfinish + " F" + thispatternfeed.ToString("0.0##") + "\r\n";
 
-                                // The next number handed out is the P value. Unlike 2170, no
-                                // runpattern2 call follows here.
+                                // The next number handed out is the P value; the pattern lines
+                                // follow, as for 2170.
                                 NtextBox.Text = ((increment + increment + firstline)).ToString();
+                                runpattern2();
                             }
 
                             //turn
                             if (cutarray[currentrun, 0] == 72)
                             {
+                                incannedcycle = true;
                                 int linecount;
                                 linecount = 4;
 
@@ -256,6 +258,7 @@ namespace CNCCodeShooter3_751
                                     // Numbering resumes at the P value, 40 in the example.
                                     NtextBox.Text = ((increment + increment + increment + firstline)).ToString();
                                 }
+                                runpattern2();
                             }
 
                             //OP2 AUTO
@@ -700,10 +703,6 @@ namespace CNCCodeShooter3_751
                                             // Z home goes on the same line as X home, and G90
                                             // follows on the next number with no space after it.
                                             textBox9.Text = textBox9.Text + firstlineinstring + " " + Xhomecode + " " + Zhomecode + "\r\n" + secondlineinstring + secondback + "\r\n";
-                                            // This later assignment replaces the one above, so the
-                                            // next number is first + increment, one increment
-                                            // after the second number used here.
-                                            NtextBox.Text = ((increment + firstline)).ToString();
                                         }
                                     }
                                     if (radioButton18.Checked == false)
@@ -768,8 +767,7 @@ namespace CNCCodeShooter3_751
                                 }
                             }
 
-                            // Y-only home. Unlike the other home rows, the counter advances by one
-                            // increment although two numbers are printed.
+                            // Y-only home: the Y home code, then G90, on two numbers.
                             if (cutarray[currentrun, 0] == 1113)
                             {
                                 try
@@ -783,7 +781,7 @@ namespace CNCCodeShooter3_751
                                             int firstline = Int32.Parse(NtextBox.Text);
                                             string firstlineinstring = "N" + firstline.ToString();
                                             string secondlineinstring = "N" + (increment + firstline).ToString();
-                                            NtextBox.Text = ((increment + firstline)).ToString();
+                                            NtextBox.Text = ((increment + increment + firstline)).ToString();
 
                                             string secondback = "G90";
                                             textBox9.Text = textBox9.Text + firstlineinstring + " " + Yhomecode + "\r\n" + secondlineinstring + " " + secondback + "\r\n";
