@@ -232,6 +232,69 @@ namespace CNCCodeShooter3_751
             this.YraptextBox = new System.Windows.Forms.TextBox();
             this.zrapidbutton = new System.Windows.Forms.Button();
             this.rapmakebutton = new System.Windows.Forms.Button();
+            this.Xlabel = new System.Windows.Forms.Label();
+            this.Yfeedlabel = new System.Windows.Forms.Label();
+            this.Feedlabel = new System.Windows.Forms.Label();
+            this.label207 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.label5 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.label153 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label188 = new System.Windows.Forms.Label();
+            this.label189 = new System.Windows.Forms.Label();
+            this.label195 = new System.Windows.Forms.Label();
+            this.label191 = new System.Windows.Forms.Label();
+            this.label192 = new System.Windows.Forms.Label();
+            this.label170 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.label83 = new System.Windows.Forms.Label();
+            this.label101 = new System.Windows.Forms.Label();
+            this.label110 = new System.Windows.Forms.Label();
+            this.label111 = new System.Windows.Forms.Label();
+            this.label112 = new System.Windows.Forms.Label();
+            this.label102 = new System.Windows.Forms.Label();
+            this.label103 = new System.Windows.Forms.Label();
+            this.label104 = new System.Windows.Forms.Label();
+            this.label105 = new System.Windows.Forms.Label();
+            this.label106 = new System.Windows.Forms.Label();
+            this.label107 = new System.Windows.Forms.Label();
+            this.label108 = new System.Windows.Forms.Label();
+            this.label109 = new System.Windows.Forms.Label();
+            this.label161 = new System.Windows.Forms.Label();
+            this.label159 = new System.Windows.Forms.Label();
+            this.label156 = new System.Windows.Forms.Label();
+            this.label155 = new System.Windows.Forms.Label();
+            this.label154 = new System.Windows.Forms.Label();
+            this.label160 = new System.Windows.Forms.Label();
+            this.label162 = new System.Windows.Forms.Label();
+            this.Xraplabel = new System.Windows.Forms.Label();
+            this.Yraplabel = new System.Windows.Forms.Label();
+            this.sessionlabel = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.label50 = new System.Windows.Forms.Label();
+            this.label81 = new System.Windows.Forms.Label();
+            this.label120 = new System.Windows.Forms.Label();
+            this.label121 = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label96 = new System.Windows.Forms.Label();
+            this.label137 = new System.Windows.Forms.Label();
+            this.label138 = new System.Windows.Forms.Label();
             this.printDocument1 = new System.Drawing.Printing.PrintDocument();
             this.printDialog1 = new System.Windows.Forms.PrintDialog();
             this.pageSetupDialog1 = new System.Windows.Forms.PageSetupDialog();
@@ -335,6 +398,10 @@ namespace CNCCodeShooter3_751
             this.lineartabPage.Controls.Add(this.feedtextBox);
             this.lineartabPage.Controls.Add(this.feedmakebutton);
             this.lineartabPage.Controls.Add(this.richTextBox2);
+            this.lineartabPage.Controls.Add(this.Xlabel);
+            this.lineartabPage.Controls.Add(this.Yfeedlabel);
+            this.lineartabPage.Controls.Add(this.Feedlabel);
+            this.lineartabPage.Controls.Add(this.label207);
             this.lineartabPage.Location = new System.Drawing.Point(4, 22);
             this.lineartabPage.Name = "lineartabPage";
             this.lineartabPage.Padding = new System.Windows.Forms.Padding(3);
@@ -375,6 +442,13 @@ namespace CNCCodeShooter3_751
             this.tabPage17.Controls.Add(this.radiustoolnoseradiustextBox);
             this.tabPage17.Controls.Add(this.FeedRateCircletextBox);
             this.tabPage17.Controls.Add(this.CircleSendbutton);
+            this.tabPage17.Controls.Add(this.label3);
+            this.tabPage17.Controls.Add(this.label4);
+            this.tabPage17.Controls.Add(this.label5);
+            this.tabPage17.Controls.Add(this.label6);
+            this.tabPage17.Controls.Add(this.label9);
+            this.tabPage17.Controls.Add(this.label153);
+            this.tabPage17.Controls.Add(this.label53);
             this.tabPage17.Location = new System.Drawing.Point(4, 22);
             this.tabPage17.Name = "tabPage17";
             this.tabPage17.Padding = new System.Windows.Forms.Padding(3);
@@ -451,6 +525,11 @@ namespace CNCCodeShooter3_751
             this.tabPage18.Controls.Add(this.radiustoolnoseradiustextBox2);
             this.tabPage18.Controls.Add(this.FeedRateCircletextBox2);
             this.tabPage18.Controls.Add(this.radiussendbutton2);
+            this.tabPage18.Controls.Add(this.label188);
+            this.tabPage18.Controls.Add(this.label189);
+            this.tabPage18.Controls.Add(this.label195);
+            this.tabPage18.Controls.Add(this.label191);
+            this.tabPage18.Controls.Add(this.label192);
             this.tabPage18.Location = new System.Drawing.Point(4, 22);
             this.tabPage18.Name = "tabPage18";
             this.tabPage18.Padding = new System.Windows.Forms.Padding(3);
@@ -524,6 +603,10 @@ namespace CNCCodeShooter3_751
             this.Bultcircletab.Controls.Add(this.pecktextBox2);
             this.Bultcircletab.Controls.Add(this.drillfeedrate);
             this.Bultcircletab.Controls.Add(this.button8);
+            this.Bultcircletab.Controls.Add(this.label170);
+            this.Bultcircletab.Controls.Add(this.label11);
+            this.Bultcircletab.Controls.Add(this.label75);
+            this.Bultcircletab.Controls.Add(this.label12);
             this.Bultcircletab.Location = new System.Drawing.Point(4, 22);
             this.Bultcircletab.Name = "Bultcircletab";
             this.Bultcircletab.Padding = new System.Windows.Forms.Padding(3);
@@ -542,6 +625,7 @@ namespace CNCCodeShooter3_751
             this.tabPage6.Controls.Add(this.button24);
             this.tabPage6.Controls.Add(this.button23);
             this.tabPage6.Controls.Add(this.ftextBox);
+            this.tabPage6.Controls.Add(this.label8);
             this.tabPage6.Location = new System.Drawing.Point(4, 22);
             this.tabPage6.Name = "tabPage6";
             this.tabPage6.Padding = new System.Windows.Forms.Padding(3);
@@ -624,6 +708,8 @@ namespace CNCCodeShooter3_751
             // 
             this.tabPage8.Controls.Add(this.incrementtextBox);
             this.tabPage8.Controls.Add(this.NtextBox);
+            this.tabPage8.Controls.Add(this.label52);
+            this.tabPage8.Controls.Add(this.label83);
             this.tabPage8.Location = new System.Drawing.Point(4, 22);
             this.tabPage8.Name = "tabPage8";
             this.tabPage8.Padding = new System.Windows.Forms.Padding(3);
@@ -709,6 +795,18 @@ namespace CNCCodeShooter3_751
             this.tabPage14.Controls.Add(this.tapetextBox);
             this.tabPage14.Controls.Add(this.customertextBox);
             this.tabPage14.Controls.Add(this.setupsendbutton);
+            this.tabPage14.Controls.Add(this.label101);
+            this.tabPage14.Controls.Add(this.label110);
+            this.tabPage14.Controls.Add(this.label111);
+            this.tabPage14.Controls.Add(this.label112);
+            this.tabPage14.Controls.Add(this.label102);
+            this.tabPage14.Controls.Add(this.label103);
+            this.tabPage14.Controls.Add(this.label104);
+            this.tabPage14.Controls.Add(this.label105);
+            this.tabPage14.Controls.Add(this.label106);
+            this.tabPage14.Controls.Add(this.label107);
+            this.tabPage14.Controls.Add(this.label108);
+            this.tabPage14.Controls.Add(this.label109);
             this.tabPage14.Location = new System.Drawing.Point(4, 22);
             this.tabPage14.Name = "tabPage14";
             this.tabPage14.Padding = new System.Windows.Forms.Padding(3);
@@ -1200,6 +1298,10 @@ namespace CNCCodeShooter3_751
             this.StartTab.Controls.Add(this.programnumbertextBox);
             this.StartTab.Controls.Add(this.button19);
             this.StartTab.Controls.Add(this.toollistlabel);
+            this.StartTab.Controls.Add(this.sessionlabel);
+            this.StartTab.Controls.Add(this.label33);
+            this.StartTab.Controls.Add(this.label14);
+            this.StartTab.Controls.Add(this.label67);
             this.StartTab.Location = new System.Drawing.Point(4, 22);
             this.StartTab.Name = "StartTab";
             this.StartTab.Padding = new System.Windows.Forms.Padding(3);
@@ -1295,6 +1397,11 @@ namespace CNCCodeShooter3_751
             this.tabPage3.Controls.Add(this.startspindletextBox);
             this.tabPage3.Controls.Add(this.m00textBox1);
             this.tabPage3.Controls.Add(this.button14);
+            this.tabPage3.Controls.Add(this.label22);
+            this.tabPage3.Controls.Add(this.label50);
+            this.tabPage3.Controls.Add(this.label81);
+            this.tabPage3.Controls.Add(this.label120);
+            this.tabPage3.Controls.Add(this.label121);
             this.tabPage3.Location = new System.Drawing.Point(4, 22);
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
@@ -1349,6 +1456,8 @@ namespace CNCCodeShooter3_751
             this.tabPage1.Controls.Add(this.currentlinetextBox);
             this.tabPage1.Controls.Add(this.makeprogrambutton);
             this.tabPage1.Controls.Add(this.groupBox18);
+            this.tabPage1.Controls.Add(this.label62);
+            this.tabPage1.Controls.Add(this.label63);
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
@@ -1378,6 +1487,7 @@ namespace CNCCodeShooter3_751
             this.tabPage5.Controls.Add(this.M03textBox);
             this.tabPage5.Controls.Add(this.button21);
             this.tabPage5.Controls.Add(this.button17);
+            this.tabPage5.Controls.Add(this.label37);
             this.tabPage5.Location = new System.Drawing.Point(4, 22);
             this.tabPage5.Name = "tabPage5";
             this.tabPage5.Padding = new System.Windows.Forms.Padding(3);
@@ -1479,6 +1589,8 @@ namespace CNCCodeShooter3_751
             this.tabPage7.Controls.Add(this.comment1button);
             this.tabPage7.Controls.Add(this.comment2textBox);
             this.tabPage7.Controls.Add(this.comment1textBox);
+            this.tabPage7.Controls.Add(this.label23);
+            this.tabPage7.Controls.Add(this.label60);
             this.tabPage7.Location = new System.Drawing.Point(4, 22);
             this.tabPage7.Name = "tabPage7";
             this.tabPage7.Padding = new System.Windows.Forms.Padding(3);
@@ -1493,7 +1605,7 @@ namespace CNCCodeShooter3_751
             this.comment2button.Name = "comment2button";
             this.comment2button.Size = new System.Drawing.Size(100, 23);
             this.comment2button.TabIndex = 0;
-            this.comment2button.Text = "Send";
+            this.comment2button.Text = "Send Comment 2";
             this.comment2button.UseVisualStyleBackColor = true;
             this.comment2button.Click += new System.EventHandler(this.comment2button_Click);
             // 
@@ -1503,7 +1615,7 @@ namespace CNCCodeShooter3_751
             this.comment1button.Name = "comment1button";
             this.comment1button.Size = new System.Drawing.Size(100, 23);
             this.comment1button.TabIndex = 1;
-            this.comment1button.Text = "Send";
+            this.comment1button.Text = "Send Comment 1";
             this.comment1button.UseVisualStyleBackColor = true;
             this.comment1button.Click += new System.EventHandler(this.comment1button_Click);
             // 
@@ -1531,6 +1643,11 @@ namespace CNCCodeShooter3_751
             this.tabPage12.Controls.Add(this.mobdimensionstextBox);
             this.tabPage12.Controls.Add(this.textBox1);
             this.tabPage12.Controls.Add(this.mobsendbutton);
+            this.tabPage12.Controls.Add(this.label64);
+            this.tabPage12.Controls.Add(this.label51);
+            this.tabPage12.Controls.Add(this.label96);
+            this.tabPage12.Controls.Add(this.label137);
+            this.tabPage12.Controls.Add(this.label138);
             this.tabPage12.Location = new System.Drawing.Point(4, 22);
             this.tabPage12.Name = "tabPage12";
             this.tabPage12.Padding = new System.Windows.Forms.Padding(3);
@@ -1578,6 +1695,13 @@ namespace CNCCodeShooter3_751
             this.tabPage15.Controls.Add(this.angletoolradiustextBox);
             this.tabPage15.Controls.Add(this.anglefeedtextBox);
             this.tabPage15.Controls.Add(this.anglesendbutton);
+            this.tabPage15.Controls.Add(this.label161);
+            this.tabPage15.Controls.Add(this.label159);
+            this.tabPage15.Controls.Add(this.label156);
+            this.tabPage15.Controls.Add(this.label155);
+            this.tabPage15.Controls.Add(this.label154);
+            this.tabPage15.Controls.Add(this.label160);
+            this.tabPage15.Controls.Add(this.label162);
             this.tabPage15.Location = new System.Drawing.Point(4, 22);
             this.tabPage15.Name = "tabPage15";
             this.tabPage15.Padding = new System.Windows.Forms.Padding(3);
@@ -1658,6 +1782,8 @@ namespace CNCCodeShooter3_751
             this.rapidtabPage.Controls.Add(this.YraptextBox);
             this.rapidtabPage.Controls.Add(this.zrapidbutton);
             this.rapidtabPage.Controls.Add(this.rapmakebutton);
+            this.rapidtabPage.Controls.Add(this.Xraplabel);
+            this.rapidtabPage.Controls.Add(this.Yraplabel);
             this.rapidtabPage.Location = new System.Drawing.Point(4, 22);
             this.rapidtabPage.Name = "rapidtabPage";
             this.rapidtabPage.Padding = new System.Windows.Forms.Padding(3);
@@ -1783,9 +1909,9 @@ namespace CNCCodeShooter3_751
             // 
             this.xfeed.Location = new System.Drawing.Point(10, 36);
             this.xfeed.Name = "xfeed";
-            this.xfeed.Size = new System.Drawing.Size(100, 23);
+            this.xfeed.Size = new System.Drawing.Size(125, 23);
             this.xfeed.TabIndex = 1;
-            this.xfeed.Text = "X Feed";
+            this.xfeed.Text = "Feed X (feed***^X)";
             this.xfeed.UseVisualStyleBackColor = true;
             this.xfeed.Click += new System.EventHandler(this.xfeed_Click);
             // 
@@ -1897,9 +2023,9 @@ namespace CNCCodeShooter3_751
             // 
             this.button105.Location = new System.Drawing.Point(10, 64);
             this.button105.Name = "button105";
-            this.button105.Size = new System.Drawing.Size(100, 23);
+            this.button105.Size = new System.Drawing.Size(125, 23);
             this.button105.TabIndex = 2;
-            this.button105.Text = "Feed X";
+            this.button105.Text = "Feed X (feed X)";
             this.button105.UseVisualStyleBackColor = true;
             this.button105.Click += new System.EventHandler(this.button57_Click);
             // 
@@ -2342,6 +2468,573 @@ namespace CNCCodeShooter3_751
             this.rapmakebutton.Text = "Rapid X and Z";
             this.rapmakebutton.UseVisualStyleBackColor = true;
             this.rapmakebutton.Click += new System.EventHandler(this.rapmakebutton_Click);
+            // 
+            // Xlabel
+            // 
+            this.Xlabel.AutoSize = true;
+            this.Xlabel.Location = new System.Drawing.Point(116, 11);
+            this.Xlabel.Name = "Xlabel";
+            this.Xlabel.Size = new System.Drawing.Size(111, 13);
+            this.Xlabel.TabIndex = 60;
+            this.Xlabel.Text = "X position to feed to";
+            // 
+            // Yfeedlabel
+            // 
+            this.Yfeedlabel.AutoSize = true;
+            this.Yfeedlabel.Location = new System.Drawing.Point(116, 95);
+            this.Yfeedlabel.Name = "Yfeedlabel";
+            this.Yfeedlabel.Size = new System.Drawing.Size(111, 13);
+            this.Yfeedlabel.TabIndex = 61;
+            this.Yfeedlabel.Text = "Z position to feed to";
+            // 
+            // Feedlabel
+            // 
+            this.Feedlabel.AutoSize = true;
+            this.Feedlabel.Location = new System.Drawing.Point(116, 151);
+            this.Feedlabel.Name = "Feedlabel";
+            this.Feedlabel.Size = new System.Drawing.Size(51, 13);
+            this.Feedlabel.TabIndex = 62;
+            this.Feedlabel.Text = "Feed rate";
+            // 
+            // label207
+            // 
+            this.label207.AutoSize = true;
+            this.label207.Location = new System.Drawing.Point(116, 207);
+            this.label207.Name = "label207";
+            this.label207.Size = new System.Drawing.Size(131, 13);
+            this.label207.TabIndex = 63;
+            this.label207.Text = "Session file read by Load";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(116, 11);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(41, 13);
+            this.label3.TabIndex = 60;
+            this.label3.Text = "X start";
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(116, 39);
+            this.label4.Name = "label4";
+            this.label4.Size = new System.Drawing.Size(41, 13);
+            this.label4.TabIndex = 61;
+            this.label4.Text = "Z start";
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(116, 67);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(46, 13);
+            this.label5.TabIndex = 62;
+            this.label5.Text = "X finish";
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(116, 95);
+            this.label6.Name = "label6";
+            this.label6.Size = new System.Drawing.Size(46, 13);
+            this.label6.TabIndex = 63;
+            this.label6.Text = "Z finish";
+            // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Location = new System.Drawing.Point(116, 123);
+            this.label9.Name = "label9";
+            this.label9.Size = new System.Drawing.Size(36, 13);
+            this.label9.TabIndex = 64;
+            this.label9.Text = "Radius";
+            // 
+            // label153
+            // 
+            this.label153.AutoSize = true;
+            this.label153.Location = new System.Drawing.Point(116, 151);
+            this.label153.Name = "label153";
+            this.label153.Size = new System.Drawing.Size(86, 13);
+            this.label153.TabIndex = 65;
+            this.label153.Text = "Tool nose radius";
+            // 
+            // label53
+            // 
+            this.label53.AutoSize = true;
+            this.label53.Location = new System.Drawing.Point(116, 179);
+            this.label53.Name = "label53";
+            this.label53.Size = new System.Drawing.Size(51, 13);
+            this.label53.TabIndex = 66;
+            this.label53.Text = "Feed rate";
+            // 
+            // label188
+            // 
+            this.label188.AutoSize = true;
+            this.label188.Location = new System.Drawing.Point(116, 11);
+            this.label188.Name = "label188";
+            this.label188.Size = new System.Drawing.Size(96, 13);
+            this.label188.TabIndex = 60;
+            this.label188.Text = "X center of radius";
+            // 
+            // label189
+            // 
+            this.label189.AutoSize = true;
+            this.label189.Location = new System.Drawing.Point(116, 39);
+            this.label189.Name = "label189";
+            this.label189.Size = new System.Drawing.Size(96, 13);
+            this.label189.TabIndex = 61;
+            this.label189.Text = "Z center of radius";
+            // 
+            // label195
+            // 
+            this.label195.AutoSize = true;
+            this.label195.Location = new System.Drawing.Point(116, 67);
+            this.label195.Name = "label195";
+            this.label195.Size = new System.Drawing.Size(36, 13);
+            this.label195.TabIndex = 62;
+            this.label195.Text = "Radius";
+            // 
+            // label191
+            // 
+            this.label191.AutoSize = true;
+            this.label191.Location = new System.Drawing.Point(116, 95);
+            this.label191.Name = "label191";
+            this.label191.Size = new System.Drawing.Size(86, 13);
+            this.label191.TabIndex = 63;
+            this.label191.Text = "Tool nose radius";
+            // 
+            // label192
+            // 
+            this.label192.AutoSize = true;
+            this.label192.Location = new System.Drawing.Point(116, 123);
+            this.label192.Name = "label192";
+            this.label192.Size = new System.Drawing.Size(51, 13);
+            this.label192.TabIndex = 64;
+            this.label192.Text = "Feed rate";
+            // 
+            // label170
+            // 
+            this.label170.AutoSize = true;
+            this.label170.Location = new System.Drawing.Point(116, 11);
+            this.label170.Name = "label170";
+            this.label170.Size = new System.Drawing.Size(141, 13);
+            this.label170.TabIndex = 60;
+            this.label170.Text = "Drill description (comment)";
+            // 
+            // label11
+            // 
+            this.label11.AutoSize = true;
+            this.label11.Location = new System.Drawing.Point(116, 39);
+            this.label11.Name = "label11";
+            this.label11.Size = new System.Drawing.Size(101, 13);
+            this.label11.TabIndex = 61;
+            this.label11.Text = "Z depth to drill to";
+            // 
+            // label75
+            // 
+            this.label75.AutoSize = true;
+            this.label75.Location = new System.Drawing.Point(116, 67);
+            this.label75.Name = "label75";
+            this.label75.Size = new System.Drawing.Size(61, 13);
+            this.label75.TabIndex = 62;
+            this.label75.Text = "Peck amount";
+            // 
+            // label12
+            // 
+            this.label12.AutoSize = true;
+            this.label12.Location = new System.Drawing.Point(116, 95);
+            this.label12.Name = "label12";
+            this.label12.Size = new System.Drawing.Size(51, 13);
+            this.label12.TabIndex = 63;
+            this.label12.Text = "Feed rate";
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new System.Drawing.Point(116, 207);
+            this.label8.Name = "label8";
+            this.label8.Size = new System.Drawing.Size(106, 13);
+            this.label8.TabIndex = 60;
+            this.label8.Text = "Feed rate for Feed F";
+            // 
+            // label52
+            // 
+            this.label52.AutoSize = true;
+            this.label52.Location = new System.Drawing.Point(321, 148);
+            this.label52.Name = "label52";
+            this.label52.Size = new System.Drawing.Size(66, 13);
+            this.label52.TabIndex = 60;
+            this.label52.Text = "Start Number";
+            // 
+            // label83
+            // 
+            this.label83.AutoSize = true;
+            this.label83.Location = new System.Drawing.Point(297, 174);
+            this.label83.Name = "label83";
+            this.label83.Size = new System.Drawing.Size(86, 13);
+            this.label83.TabIndex = 61;
+            this.label83.Text = "Increment Amount";
+            // 
+            // label101
+            // 
+            this.label101.AutoSize = true;
+            this.label101.Location = new System.Drawing.Point(3, 23);
+            this.label101.Name = "label101";
+            this.label101.Size = new System.Drawing.Size(111, 13);
+            this.label101.TabIndex = 60;
+            this.label101.Text = "Operation Description";
+            // 
+            // label110
+            // 
+            this.label110.AutoSize = true;
+            this.label110.Location = new System.Drawing.Point(179, 23);
+            this.label110.Name = "label110";
+            this.label110.Size = new System.Drawing.Size(36, 13);
+            this.label110.TabIndex = 61;
+            this.label110.Text = "Tool #";
+            // 
+            // label111
+            // 
+            this.label111.AutoSize = true;
+            this.label111.Location = new System.Drawing.Point(306, 23);
+            this.label111.Name = "label111";
+            this.label111.Size = new System.Drawing.Size(86, 13);
+            this.label111.TabIndex = 62;
+            this.label111.Text = "Tool Description";
+            // 
+            // label112
+            // 
+            this.label112.AutoSize = true;
+            this.label112.Location = new System.Drawing.Point(404, 26);
+            this.label112.Name = "label112";
+            this.label112.Size = new System.Drawing.Size(111, 13);
+            this.label112.TabIndex = 63;
+            this.label112.Text = "Machining Description";
+            // 
+            // label102
+            // 
+            this.label102.AutoSize = true;
+            this.label102.Location = new System.Drawing.Point(12, 66);
+            this.label102.Name = "label102";
+            this.label102.Size = new System.Drawing.Size(46, 13);
+            this.label102.TabIndex = 64;
+            this.label102.Text = "Customer";
+            // 
+            // label103
+            // 
+            this.label103.AutoSize = true;
+            this.label103.Location = new System.Drawing.Point(13, 101);
+            this.label103.Name = "label103";
+            this.label103.Size = new System.Drawing.Size(36, 13);
+            this.label103.TabIndex = 65;
+            this.label103.Text = "Tape #";
+            // 
+            // label104
+            // 
+            this.label104.AutoSize = true;
+            this.label104.Location = new System.Drawing.Point(-1, 134);
+            this.label104.Name = "label104";
+            this.label104.Size = new System.Drawing.Size(61, 13);
+            this.label104.TabIndex = 66;
+            this.label104.Text = "Part number";
+            // 
+            // label105
+            // 
+            this.label105.AutoSize = true;
+            this.label105.Location = new System.Drawing.Point(7, 168);
+            this.label105.Name = "label105";
+            this.label105.Size = new System.Drawing.Size(46, 13);
+            this.label105.TabIndex = 67;
+            this.label105.Text = "Revision";
+            // 
+            // label106
+            // 
+            this.label106.AutoSize = true;
+            this.label106.Location = new System.Drawing.Point(25, 196);
+            this.label106.Name = "label106";
+            this.label106.Size = new System.Drawing.Size(26, 13);
+            this.label106.TabIndex = 68;
+            this.label106.Text = "Date";
+            // 
+            // label107
+            // 
+            this.label107.AutoSize = true;
+            this.label107.Location = new System.Drawing.Point(-1, 224);
+            this.label107.Name = "label107";
+            this.label107.Size = new System.Drawing.Size(61, 13);
+            this.label107.TabIndex = 69;
+            this.label107.Text = "Description";
+            // 
+            // label108
+            // 
+            this.label108.AutoSize = true;
+            this.label108.Location = new System.Drawing.Point(7, 255);
+            this.label108.Name = "label108";
+            this.label108.Size = new System.Drawing.Size(41, 13);
+            this.label108.TabIndex = 70;
+            this.label108.Text = "Machine";
+            // 
+            // label109
+            // 
+            this.label109.AutoSize = true;
+            this.label109.Location = new System.Drawing.Point(3, 284);
+            this.label109.Name = "label109";
+            this.label109.Size = new System.Drawing.Size(56, 13);
+            this.label109.TabIndex = 71;
+            this.label109.Text = "Operation#";
+            // 
+            // label161
+            // 
+            this.label161.AutoSize = true;
+            this.label161.Location = new System.Drawing.Point(116, 11);
+            this.label161.Name = "label161";
+            this.label161.Size = new System.Drawing.Size(121, 13);
+            this.label161.TabIndex = 60;
+            this.label161.Text = "X start (face diameter)";
+            // 
+            // label159
+            // 
+            this.label159.AutoSize = true;
+            this.label159.Location = new System.Drawing.Point(116, 39);
+            this.label159.Name = "label159";
+            this.label159.Size = new System.Drawing.Size(41, 13);
+            this.label159.TabIndex = 61;
+            this.label159.Text = "Z start";
+            // 
+            // label156
+            // 
+            this.label156.AutoSize = true;
+            this.label156.Location = new System.Drawing.Point(116, 67);
+            this.label156.Name = "label156";
+            this.label156.Size = new System.Drawing.Size(31, 13);
+            this.label156.TabIndex = 62;
+            this.label156.Text = "X end";
+            // 
+            // label155
+            // 
+            this.label155.AutoSize = true;
+            this.label155.Location = new System.Drawing.Point(116, 95);
+            this.label155.Name = "label155";
+            this.label155.Size = new System.Drawing.Size(86, 13);
+            this.label155.TabIndex = 63;
+            this.label155.Text = "Length toward -Z";
+            // 
+            // label154
+            // 
+            this.label154.AutoSize = true;
+            this.label154.Location = new System.Drawing.Point(116, 123);
+            this.label154.Name = "label154";
+            this.label154.Size = new System.Drawing.Size(31, 13);
+            this.label154.TabIndex = 64;
+            this.label154.Text = "Angle";
+            // 
+            // label160
+            // 
+            this.label160.AutoSize = true;
+            this.label160.Location = new System.Drawing.Point(116, 151);
+            this.label160.Name = "label160";
+            this.label160.Size = new System.Drawing.Size(86, 13);
+            this.label160.TabIndex = 65;
+            this.label160.Text = "Tool nose radius";
+            // 
+            // label162
+            // 
+            this.label162.AutoSize = true;
+            this.label162.Location = new System.Drawing.Point(116, 179);
+            this.label162.Name = "label162";
+            this.label162.Size = new System.Drawing.Size(51, 13);
+            this.label162.TabIndex = 66;
+            this.label162.Text = "Feed rate";
+            // 
+            // Xraplabel
+            // 
+            this.Xraplabel.AutoSize = true;
+            this.Xraplabel.Location = new System.Drawing.Point(231, 291);
+            this.Xraplabel.Name = "Xraplabel";
+            this.Xraplabel.Size = new System.Drawing.Size(116, 13);
+            this.Xraplabel.TabIndex = 60;
+            this.Xraplabel.Text = "X position to rapid to";
+            // 
+            // Yraplabel
+            // 
+            this.Yraplabel.AutoSize = true;
+            this.Yraplabel.Location = new System.Drawing.Point(346, 39);
+            this.Yraplabel.Name = "Yraplabel";
+            this.Yraplabel.Size = new System.Drawing.Size(116, 13);
+            this.Yraplabel.TabIndex = 61;
+            this.Yraplabel.Text = "Z position to rapid to";
+            // 
+            // sessionlabel
+            // 
+            this.sessionlabel.AutoSize = true;
+            this.sessionlabel.Location = new System.Drawing.Point(350, 7);
+            this.sessionlabel.Name = "sessionlabel";
+            this.sessionlabel.Size = new System.Drawing.Size(41, 13);
+            this.sessionlabel.TabIndex = 60;
+            this.sessionlabel.Text = "Session";
+            // 
+            // label33
+            // 
+            this.label33.AutoSize = true;
+            this.label33.Location = new System.Drawing.Point(27, 53);
+            this.label33.Name = "label33";
+            this.label33.Size = new System.Drawing.Size(76, 13);
+            this.label33.TabIndex = 61;
+            this.label33.Text = "Program Number";
+            // 
+            // label14
+            // 
+            this.label14.AutoSize = true;
+            this.label14.Location = new System.Drawing.Point(10, 93);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(111, 13);
+            this.label14.TabIndex = 62;
+            this.label14.Text = "Operation Description";
+            // 
+            // label67
+            // 
+            this.label67.AutoSize = true;
+            this.label67.Location = new System.Drawing.Point(6, 116);
+            this.label67.Name = "label67";
+            this.label67.Size = new System.Drawing.Size(261, 13);
+            this.label67.TabIndex = 63;
+            this.label67.Text = "Choose a processor file, then press Load Processor.";
+            // 
+            // label22
+            // 
+            this.label22.AutoSize = true;
+            this.label22.Location = new System.Drawing.Point(116, 11);
+            this.label22.Name = "label22";
+            this.label22.Size = new System.Drawing.Size(61, 13);
+            this.label22.TabIndex = 60;
+            this.label22.Text = "Tool number";
+            // 
+            // label50
+            // 
+            this.label50.AutoSize = true;
+            this.label50.Location = new System.Drawing.Point(116, 39);
+            this.label50.Name = "label50";
+            this.label50.Size = new System.Drawing.Size(86, 13);
+            this.label50.TabIndex = 61;
+            this.label50.Text = "Tool description";
+            // 
+            // label81
+            // 
+            this.label81.AutoSize = true;
+            this.label81.Location = new System.Drawing.Point(116, 67);
+            this.label81.Name = "label81";
+            this.label81.Size = new System.Drawing.Size(111, 13);
+            this.label81.TabIndex = 62;
+            this.label81.Text = "Machining description";
+            // 
+            // label120
+            // 
+            this.label120.AutoSize = true;
+            this.label120.Location = new System.Drawing.Point(116, 95);
+            this.label120.Name = "label120";
+            this.label120.Size = new System.Drawing.Size(91, 13);
+            this.label120.TabIndex = 63;
+            this.label120.Text = "Spindle speed (S)";
+            // 
+            // label121
+            // 
+            this.label121.AutoSize = true;
+            this.label121.Location = new System.Drawing.Point(116, 123);
+            this.label121.Name = "label121";
+            this.label121.Size = new System.Drawing.Size(136, 13);
+            this.label121.TabIndex = 64;
+            this.label121.Text = "Text after the tool number";
+            // 
+            // label62
+            // 
+            this.label62.AutoSize = true;
+            this.label62.Location = new System.Drawing.Point(116, 39);
+            this.label62.Name = "label62";
+            this.label62.Size = new System.Drawing.Size(141, 13);
+            this.label62.TabIndex = 60;
+            this.label62.Text = "Values read by Make Program";
+            // 
+            // label63
+            // 
+            this.label63.AutoSize = true;
+            this.label63.Location = new System.Drawing.Point(116, 67);
+            this.label63.Name = "label63";
+            this.label63.Size = new System.Drawing.Size(131, 13);
+            this.label63.TabIndex = 61;
+            this.label63.Text = "Line read by Make Program";
+            // 
+            // label37
+            // 
+            this.label37.AutoSize = true;
+            this.label37.Location = new System.Drawing.Point(116, 179);
+            this.label37.Name = "label37";
+            this.label37.Size = new System.Drawing.Size(106, 13);
+            this.label37.TabIndex = 60;
+            this.label37.Text = "Text added after M03";
+            // 
+            // label23
+            // 
+            this.label23.AutoSize = true;
+            this.label23.Location = new System.Drawing.Point(116, 95);
+            this.label23.Name = "label23";
+            this.label23.Size = new System.Drawing.Size(51, 13);
+            this.label23.TabIndex = 60;
+            this.label23.Text = "Comment 1";
+            // 
+            // label60
+            // 
+            this.label60.AutoSize = true;
+            this.label60.Location = new System.Drawing.Point(116, 67);
+            this.label60.Name = "label60";
+            this.label60.Size = new System.Drawing.Size(51, 13);
+            this.label60.TabIndex = 61;
+            this.label60.Text = "Comment 2";
+            // 
+            // label64
+            // 
+            this.label64.AutoSize = true;
+            this.label64.Location = new System.Drawing.Point(116, 11);
+            this.label64.Name = "label64";
+            this.label64.Size = new System.Drawing.Size(31, 13);
+            this.label64.TabIndex = 60;
+            this.label64.Text = "Angle";
+            // 
+            // label51
+            // 
+            this.label51.AutoSize = true;
+            this.label51.Location = new System.Drawing.Point(116, 39);
+            this.label51.Name = "label51";
+            this.label51.Size = new System.Drawing.Size(51, 13);
+            this.label51.TabIndex = 61;
+            this.label51.Text = "Ball size";
+            // 
+            // label96
+            // 
+            this.label96.AutoSize = true;
+            this.label96.Location = new System.Drawing.Point(116, 67);
+            this.label96.Name = "label96";
+            this.label96.Size = new System.Drawing.Size(56, 13);
+            this.label96.TabIndex = 62;
+            this.label96.Text = "Print size";
+            // 
+            // label137
+            // 
+            this.label137.AutoSize = true;
+            this.label137.Location = new System.Drawing.Point(116, 123);
+            this.label137.Name = "label137";
+            this.label137.Size = new System.Drawing.Size(136, 13);
+            this.label137.TabIndex = 63;
+            this.label137.Text = "Inputs (sent as a comment)";
+            // 
+            // label138
+            // 
+            this.label138.AutoSize = true;
+            this.label138.Location = new System.Drawing.Point(116, 151);
+            this.label138.Name = "label138";
+            this.label138.Size = new System.Drawing.Size(106, 13);
+            this.label138.TabIndex = 64;
+            this.label138.Text = "MOB dimension (sent)";
             // 
             // printDocument1
             // 
