@@ -561,9 +561,9 @@ namespace CNCCodeShooter3_751
                     if (G03radioButton2.Checked) rotation = "ccw";
                     if (insideradiusradioButton2.Checked) inorout = "in";
                     if (outsideradiusradioButton2.Checked) inorout = "out";
-
+                    // This panel gives only the centre and the radius: the whole circle, from 0 degrees round 360.
                     textprog = "circlecw" + rotation + "\r\ncirclein" + inorout + "\r\ncirclexc" + xloc + "\r\ncircleyc" + zloc + "\r\ncircletd"
-                        + drillloc + "\r\ncirclesa" + startangle + "\r\n\r\ncircleft" + arcfeed + "\r\ncirclepr" + rcirc + "\r\ncircleex\r\n";
+                        + drillloc + "\r\ncirclesa0.0\r\ncirclemd360.0\r\ncircleft" + arcfeed + "\r\ncirclepr" + rcirc + "\r\ncircleex\r\n";
                     textBox6.AppendText(textprog);
                     textBox6.ScrollToCaret();
                 }

@@ -193,6 +193,7 @@ namespace CNCCodeShooter3_751.Tests
                 Set(form, box, "1");
             Click(form, "radiussendbutton2");
             Assert.StartsWith("circlecwcw\r\ncircleinin\r\n", Ui.Find<TextBox>(form, "textBox6").Text);
+            Assert.Contains("circlesa0.0\r\ncirclemd360.0\r\n", Ui.Find<TextBox>(form, "textBox6").Text);
             // A bolt circle of four holes: feed on the cycle, every hole written, the counter moved past them.
             Set(form, "textBox6", "boltpn\r\nboltpngc G81\r\nboltpnhos4\r\nboltpnxc0\r\nboltpnyc0\r\nboltpnsa0\r\nboltpncd2\r\n"
                 + "boltpnFd0.01\r\nboltpndL-0.5\r\nboltpnxi\r\n\r\nMorGcode M09\r\n");
