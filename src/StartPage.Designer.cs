@@ -510,6 +510,7 @@ namespace CNCCodeShooter3_751
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "StartPage";
             this.Text = "CNC Code Shooter Mill";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.StartPage_Closing);
             this.Load += new System.EventHandler(this.StartPage_Load);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();

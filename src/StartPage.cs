@@ -135,8 +135,7 @@ namespace CNCCodeShooter3_751
 
         private void StartPage_Closing(object sender, EventArgs e)
         {
-            // Runs only if wired to the form's closing event. Close on a port that is not open is
-            // allowed.
+            // Close on a port that is not open is allowed.
             porttoport.Close();
 
         }
@@ -192,12 +191,10 @@ namespace CNCCodeShooter3_751
                     porttoport.Parity = (Parity)Enum.Parse(typeof(Parity), parityComboBox.Text);
                     baudRateLabel1.Text = "BaudRate = " + porttoport.BaudRate.ToString();
                     readTimeOutLabel.Text = "StopBits = " + porttoport.StopBits;
-                    // Later checks override earlier ones. If no radio button is checked,
-                    // statusdata stays "" and the Handshake parse throws.
+                    // If no radio button is checked, statusdata stays "" and the Handshake parse throws.
                     if (handshakeNoneradioButton.Checked) statusdata = "None";
                     if (handshakeXOnXOffradioButton.Checked) statusdata = "XOnXOff";
                     if (RTSradioButton.Checked) statusdata = "RequestToSend";
-                    if (handshakeXOnXOffradioButton.Checked) statusdata = "RequestToSendXOnXOff";
                     porttoport.Handshake = (Handshake)Enum.Parse(typeof(Handshake), statusdata);
                     if (stopBit == "One") porttoport.StopBits = StopBits.One;
                     if (stopBit == "Two") porttoport.StopBits = StopBits.Two;
@@ -224,6 +221,8 @@ namespace CNCCodeShooter3_751
                     porttoport.PortName = PortNamecombo.Text;
                     porttoport.BaudRate = baud;
                     porttoport.DataBits = databits;
+                    if (stopbits == 1) porttoport.StopBits = StopBits.One;
+                    if (stopbits == 2) porttoport.StopBits = StopBits.Two;
                     // Only the upper-case words EVEN and ODD are matched. Anything else leaves the
                     // port's parity as it was.
                     if (parity == "EVEN")
