@@ -27,7 +27,12 @@ namespace CNCCodeShooter3_751.Tests
             socat = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(root, "stubs", "serialline.sh") + "\" \"" + dir + "\"") { UseShellExecute = false });
             for (int i = 0; i < 100 && !File.Exists(Path.Combine(dir, "machine")); i++) Thread.Sleep(50);
             machine = new SerialPort(Path.Combine(dir, "machine"), 9600) { ReadTimeout = 5000 };
-            machine.Open();
+            try { machine.Open(); }
+            catch (IOException e)
+            {
+                Dispose();
+                throw new InvalidOperationException("Run the tests with LD_PRELOAD=stubs/obj/libserialline.so (README)", e);
+            }
         }
 
         public void Dispose()
