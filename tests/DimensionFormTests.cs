@@ -243,12 +243,13 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("You must make sure everything is selected", string.Join("|", Click("finishinsertbutton")));
         }
 
+        // The message boxes a menu item showed, file dialogs left out.
         System.Collections.Generic.List<string> Menu(string item, Func<Form, bool> answer = null)
         {
             var menu = form.MainMenuStrip.Items.Cast<ToolStripItem>().OfType<ToolStripMenuItem>()
                 .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>().SelectMany(d => new[] { d }.Concat(d.DropDownItems.OfType<ToolStripMenuItem>())))
                 .First(m => m.Name == item);
-            return Ui.Modal(() => menu.PerformClick(), answer);
+            return Ui.Modal(() => menu.PerformClick(), answer).Where(t => !t.Contains("File name:")).ToList();
         }
 
         [Fact]
@@ -327,6 +328,67 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal(3, turned.Length);
             Assert.Equal(turned[1] + "\r\n", turned[2] + "\r\n");
             Assert.Contains("G02", turned[2]);
+        }
+
+        [Fact]
+        public void SavesAndOpensTapeFilesAndSessions()
+        {
+            Prepare();
+            TurnPattern("radioButton4");
+            Set("tool1textBox", "T1 OD TURN");
+            Set("pitchtextBox", "0.0625");
+            Set("textBox42", "2.5");
+            string code = MakeCode();
+            string tape = Path.Combine(dir, "p.text"), session = Path.Combine(dir, "s.bin");
+            Menu("saveAsTapeFileToolStripMenuItem", Ui.FileName(tape));
+            Assert.Equal(code, File.ReadAllText(tape));
+            Set("textBox9", "G00 X1");
+            Menu("saveTapeFileToolStripMenuItem");
+            Assert.Equal("G00 X1", File.ReadAllText(tape));
+            Set("textBox9", "");
+            Menu("openTapeFileToolStripMenuItem", Ui.FileName(tape));
+            Assert.Equal("G00 X1", Text("textBox9"));
+            Assert.Empty(Menu("saveAsToolStripMenuItem", Ui.FileName(session)));
+            string[] rows = Rows();
+            Form first = form;
+            form = Ui.Start("lathe");
+            try
+            {
+                Assert.Empty(Menu("openToolStripMenuItem", Ui.FileName(session)));
+                Assert.Equal(rows, Rows());
+                Assert.Equal("T1 OD TURN", Text("tool1textBox"));
+                Assert.Equal("0.0625", Text("pitchtextBox"));
+                Assert.Equal("2.5", Text("textBox42"));
+                Processor();
+                Assert.Equal(code, MakeCode());
+                // New rows take codestrings keys after the opened ones.
+                Set("commenttextBox1", "NEXT");
+                Assert.Empty(Click("commentbutton1"));
+                Assert.Contains("Comments= NEXT", Rows().Last());
+            }
+            finally
+            {
+                form.Dispose();
+                form = first;
+            }
+        }
+
+        [Fact]
+        public void ExitSavesTheSessionAndLeavesTheTapeFile()
+        {
+            Processor();
+            Set("starttextBox", "5");
+            Click("button4");
+            string tape = Path.Combine(dir, "p.text"), session = Path.Combine(dir, "s.bin");
+            Set("textBox9", "G00 X1");
+            Menu("saveAsTapeFileToolStripMenuItem", Ui.FileName(tape));
+            Menu("saveAsToolStripMenuItem", Ui.FileName(session));
+            File.Delete(session);
+            Set("textBox9", "G00 X2");
+            var shown = Menu("exitToolStripMenuItem", Ui.Press("Yes"));
+            Assert.Contains("save changes to your Session", string.Join("|", shown));
+            Assert.Equal("G00 X1", File.ReadAllText(tape));
+            Assert.True(File.Exists(session));
         }
     }
 }
