@@ -672,8 +672,11 @@ namespace CNCCodeShooter3_751
                     
                     }
 
-                // The next free segment number is one more than the row count.
-                linenumber = index + 1;
+                // The table keeps one spare row past the last segment, so its row count is the
+                // next free segment number; cutarray2 keeps the committed copy.
+                linenumber = index;
+                cutarray2 = new double[index, _maxNumberOfBlinks];
+                Array.Copy(cutarray, cutarray2, cutarray.Length);
 
                 angleeditcomboBox.Items.Add(linenumber);
                 setlineandangles();

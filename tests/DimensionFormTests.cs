@@ -129,6 +129,15 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("startX=4.0 startZ=-2.0 endX6.0 endZ-3.0  <radius=1.0", arc);
             Assert.Equal("End X", Text("label3").Trim());
             Assert.True(Box<TextBox>("textBox15").Visible);
+            // A line put in from the Draw tab's insert keeps the same angle rule: +Z is 0.
+            Box<ComboBox>("draweditcomboBox").SelectedIndex = 2;
+            Click("drawinsertbutton");
+            Box<RadioButton>("lineradioButton").Checked = true;
+            Set("startxtextBox", "2"); Set("startytextBox", "1"); Set("endxtextBox", "2"); Set("endytextBox", "2");
+            Assert.Empty(Click("drawfinishbutton"));
+            Assert.Equal("3 line startX=2.0 startZ=1.0 endX2.0 endZ2.0  <1=0.0", Rows()[2]);
+            Assert.Contains("7 line startX=6.0", Draw("lineradioButton", "6", "-3", "6", "-4"));
+            Assert.Equal("3 line startX=2.0 startZ=1.0 endX2.0 endZ2.0  <1=0.0", Rows()[2]);
         }
 
         // Processor, program 1, tool 1 (radius 0.03, M44) and the OD profile as pattern 1.
