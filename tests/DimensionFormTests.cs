@@ -399,5 +399,62 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("G00 X1", File.ReadAllText(tape));
             Assert.True(File.Exists(session));
         }
+
+        [Fact]
+        public void SendsToolSpindleRapidsFeedsHomesCodesCommentCircleAndEnd()
+        {
+            Processor();
+            var m = new System.Collections.Generic.List<string>();
+            Set("starttextBox", "3"); m.AddRange(Click("button4"));
+            // The tool table's second row sends its own radius.
+            Set("tool2textBox", "2"); Set("td1textBox", "0.4"); Set("td2textBox", "0.015"); Set("tdes2textBox", "FINISH");
+            m.AddRange(Click("tool2sendbutton"));
+            Assert.Equal("0.015", Text("TooldesciptiontextBox"));
+            Set("textBox43", "900"); Set("StextBox", "2500"); Set("spindleontextBox", "3");
+            Box<RadioButton>("zplusradioButton").Checked = true; Box<RadioButton>("radioButton11").Checked = true;
+            m.AddRange(Click("button13"));
+            Box<RadioButton>("spindleforwardradioButton").Checked = true; Box<RadioButton>("G97radioButton").Checked = true;
+            Set("SpeedtextBox", "800"); m.AddRange(Click("Spindlesendbutton"));
+            Set("XraptextBox", "3"); m.AddRange(Click("xrapid"));
+            Set("ZraptextBox14", "0.1"); m.AddRange(Click("button5"));
+            Set("XfeedtextBox", "2.5"); Set("feedtextBox", "0.005"); m.AddRange(Click("button57"));
+            Set("ZlocationtextBox1", "-1"); Set("feedratetextBox22", "0.004"); m.AddRange(Click("button9"));
+            m.AddRange(Click("xhome")); m.AddRange(Click("zhome")); m.AddRange(Click("button16"));
+            m.AddRange(Click("button34")); m.AddRange(Click("button32"));
+            Set("commenttextBox1", "CHECK"); m.AddRange(Click("commentbutton1"));
+            Box<RadioButton>("G02radioButton").Checked = true; Box<RadioButton>("outsidecircleradioButton").Checked = true;
+            Set("startangletextBox", "0"); Set("degreestextBox", "90"); Set("XCenterBox", "1"); Set("YCenterBox", "0"); Set("ToolDiameterBox", "0.1"); Set("RadiusOfCircleBox", "1"); Set("FeedRateCircletextBox", "0.01");
+            m.AddRange(Click("button7"));
+            Box<RadioButton>("endm05radioButton").Checked = true; m.AddRange(Click("button51"));
+            Assert.Empty(m);
+            string code = MakeCode();
+            Assert.Contains("((T2  FINISH))\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 G97 S800\r\n", code);
+            Assert.Contains("G00 X3.0\r\nG00 Z0.1\r\nG01 X2.5 F.005\r\nG01 Z-1.0 F.004\r\n", code);
+            Assert.Contains("G28 U0\r\nG90\r\nG28 W0\r\nG90\r\nG28 U0 G28 W0\r\nG90\r\nG40\r\nM08\r\n(CHECK)\r\n", code);
+            Assert.Contains(" G02 X1.0 Y0.0 R1.1 F0.01", code);
+            Assert.EndsWith(" M05\r\nM30\r\n%", code.TrimEnd() );
+        }
+
+        [Fact]
+        public void ThreadsWithG76FromItsTabAndFromTheInsertPalette()
+        {
+            Processor();
+            Set("starttextBox", "4");
+            Click("button4");
+            string[] boxes = { "g76xstarttextBox", "g76zstarttextBox", "majortextBox", "textBox7", "depthtextBox", "leadintextBox",
+                "g76threadheighttextBox", "pitchtextBox", "g76finishcutstextBox", "g76pullouttextBox", "g76finishcuttextBox", "ZlocaletextBox" };
+            string[] values = { "1.1", "0.2", "1", "0.9", "0.05", "0.01", "0.061", "0.0625", "2", "10", "0.002", "-1.5" };
+            for (int i = 0; i < boxes.Length; i++) Set(boxes[i], values[i]);
+            Box<RadioButton>("A60radioButton").Checked = true;
+            Assert.Empty(Click("button38"));
+            Assert.Empty(Insert(2, "button41", () =>
+            {
+                Box<RadioButton>("edit5radioButton").Checked = true;
+                for (int i = 0; i < values.Length; i++) Set("edit" + (i + 1), values[i]);
+            }));
+            string code = MakeCode();
+            var threads = Regex.Matches(code, @"N\d+ G00 X1.1 Z0.2 M08\r\nN\d+G76 P021060 Q0050 R0.002\r\nN\d+ G76 X0.9 Z-1.5 R0.01 P0061 Q1000 F0.0625\r\n");
+            Assert.Equal(2, threads.Count);
+        }
     }
 }
