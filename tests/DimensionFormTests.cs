@@ -456,5 +456,43 @@ namespace CNCCodeShooter3_751.Tests
             var threads = Regex.Matches(code, @"N\d+ G00 X1.1 Z0.2 M08\r\nN\d+G76 P021060 Q0050 R0.002\r\nN\d+ G76 X0.9 Z-1.5 R0.01 P0061 Q1000 F0.0625\r\n");
             Assert.Equal(2, threads.Count);
         }
+
+        T Field<T>(string name)
+        {
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
+        }
+
+        [Fact]
+        public void BackplotRunsStopsResetsZoomsAndPans()
+        {
+            Processor();
+            Set("starttextBox", "2");
+            Click("button4");
+            Set("XraptextBox", "3");
+            Click("xrapid");
+            Set("ZlocationtextBox1", "-1"); Set("feedratetextBox22", "0.004");
+            Click("button9");
+            int lines = MakeCode().Split('\n').Length;
+            Ui.Find<TrackBar>(form, "trackBar1").Value = 10;
+            Timer timer = Field<Timer>("timer01");
+            Assert.Equal(10, timer.Interval);
+            Assert.Empty(Click("angleshowcutbutton"));
+            Assert.True(timer.Enabled);
+            var until = DateTime.Now.AddSeconds(20);
+            while (timer.Enabled && DateTime.Now < until) Application.DoEvents();
+            Assert.Equal(lines.ToString(), Text("textBox11"));
+            Click("button48");
+            Assert.Equal("0", Text("textBox11"));
+            Click("angleshowcutbutton");
+            Click("button50");
+            Assert.False(timer.Enabled);
+            Assert.Equal("1", Text("textBox11"));
+            Set("anglezoomtextBox", "20");
+            Assert.Equal(20, Field<int>("zoom"));
+            Assert.Contains("You must enter a value", string.Join("|", Ui.Modal(() => Set("anglezoomtextBox", "x"))));
+            int h = Field<int>("screenh");
+            Click("upbutton");
+            Assert.Equal(h - 10, Field<int>("screenh"));
+        }
     }
 }
