@@ -494,5 +494,24 @@ namespace CNCCodeShooter3_751.Tests
             Click("upbutton");
             Assert.Equal(h - 10, Field<int>("screenh"));
         }
+
+        // Mono prints and previews only through an installed printer (CUPS); where none is, each item reports that.
+        [Fact]
+        public void PrintsPreviewsAndSetsUpThePage()
+        {
+            Set("textBox9", "N10 G00 X1.0\r\nN11 M30");
+            var printed = new System.Collections.Generic.List<string>();
+            Field<System.Drawing.Printing.PrintDocument>("printDocument2").PrintPage += (s, e) => printed.Add(string.Join("|", Field<string[]>("plines")));
+            string setup = string.Join("\n", Menu("pageSetupToolStripMenuItem"));
+            if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                Assert.Contains("No printers are installed.", setup);
+                return;
+            }
+            Assert.Contains("Page Setup", setup);
+            Assert.Contains("Close", string.Join("\n", Menu("printPreviewToolStripMenuItem")));
+            Assert.Contains("Print range", string.Join("\n", Menu("printTapeToolStripMenuItem", Ui.Press("OK"))));
+            Assert.Equal(new[] { "N10 G00 X1.0|N11 M30", "N10 G00 X1.0|N11 M30" }, printed);
+        }
     }
 }
