@@ -637,7 +637,7 @@ namespace CNCCodeShooter3_751
                 {
                     line = lines[boxnumb];
                     line = line.Trim('\r');
-                    tempbox = lines[tempn];
+                    tempbox = lines[tempn].Trim('\r');
                     xindex = tempbox.IndexOf("X");
                     zindex = tempbox.IndexOf("Z");
                     tempn += 1;

@@ -255,9 +255,7 @@ namespace CNCCodeShooter3_751.Tests
         // The message boxes a menu item showed, file dialogs left out.
         System.Collections.Generic.List<string> Menu(string item, Func<Form, bool> answer = null)
         {
-            var menu = form.MainMenuStrip.Items.Cast<ToolStripItem>().OfType<ToolStripMenuItem>()
-                .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>().SelectMany(d => new[] { d }.Concat(d.DropDownItems.OfType<ToolStripMenuItem>())))
-                .First(m => m.Name == item);
+            var menu = Field<ToolStripMenuItem>(item);
             return Ui.Modal(() => menu.PerformClick(), answer).Where(t => !t.Contains("File name:")).ToList();
         }
 
@@ -512,6 +510,54 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("Close", string.Join("\n", Menu("printPreviewToolStripMenuItem")));
             Assert.Contains("Print range", string.Join("\n", Menu("printTapeToolStripMenuItem", Ui.Press("OK"))));
             Assert.Equal(new[] { "N10 G00 X1.0|N11 M30", "N10 G00 X1.0|N11 M30" }, printed);
+        }
+
+        [Fact]
+        public void NumbersReplacesShiftsConvertsAndPrintsTheSetupSheet()
+        {
+            string inch = Text("surfacetextBox");
+            string program = "G00 X1.0 Z2.0\r\nG01 X1.0 Z-1.0\r\n";
+            Set("textBox9", program);
+            Set("NtextBox", "10"); Set("incrementtextBox", "10");
+            Click("button53");
+            Assert.StartsWith("N10 G00 X1.0 Z2.0\nN20 G01 X1.0 Z-1.0\n", Text("textBox9").Replace("\r", ""));
+            Click("button52");
+            Assert.DoesNotContain("N", Text("textBox9"));
+            Set("textBox9", program);
+            Menu("replaceAllToolStripMenuItem");
+            Set("findtextBox", "Z-1.0"); Set("replacetextBox", "Z-2.0");
+            Click("replacebutton");
+            Assert.Equal("G00 X1.0 Z2.0\r\nG01 X1.0 Z-2.0\r\n", Text("textBox9"));
+            Menu("suToolStripMenuItem");
+            Set("textBox44", "0.5");
+            Box<RadioButton>("xradioButton").Checked = true;
+            Box<RadioButton>("addradioButton").Checked = true;
+            Assert.Empty(Click("button78"));
+            Assert.Equal("G00 X1.5 Z2.0\r\nG01 X1.5 Z-2.0\r\n", Text("textBox45"));
+            // Spindle speed from surface speed, in metric (m/min, mm) and in inches (SFM, inch).
+            Assert.Contains("Metric Mode", string.Join("|", Menu("metricToolStripMenuItem")));
+            Assert.EndsWith("Metric", form.Text);
+            Box<RadioButton>("findrpmradioButton").Checked = true;
+            Set("partdiamtextBox", "50"); Set("surfacespeedtextBox", "100");
+            Click("button46");
+            Assert.Equal("650.0", Text("calculaterpmtextBox"));
+            Box<RadioButton>("findsurfacespeedradioButton").Checked = true;
+            Set("partdiamtextBox", "50"); Set("surfacespeedtextBox", "650");
+            Click("button46");
+            Assert.Equal("100.0", Text("calculaterpmtextBox"));
+            Menu("inchesToolStripMenuItem");
+            Assert.Equal(inch, Text("surfacetextBox"));
+            Box<RadioButton>("findrpmradioButton").Checked = true;
+            Set("partdiamtextBox", "2"); Set("surfacespeedtextBox", "300");
+            Click("button46");
+            Assert.Equal("573.0", Text("calculaterpmtextBox"));
+            Set("textBox29", "3"); Set("textBox28", "1"); Set("tapertextBox", "0.75");
+            Click("button94");
+            Assert.Equal("0.0625", Text("textBox13"));
+            Set("customertextBox", "ACME"); Set("tool1textBox", "1"); Set("tdes1textBox", "OD TURN"); Set("mdes1textBox", "ROUGH");
+            Click("setupsendbutton");
+            Assert.Contains("Customer - ACME\r\n", Text("textBox9"));
+            Assert.Contains("\r\n1|   OD TURN|   ROUGH\r\n", Text("textBox9"));
         }
     }
 }
