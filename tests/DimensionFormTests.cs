@@ -559,5 +559,21 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("Customer - ACME\r\n", Text("textBox9"));
             Assert.Contains("\r\n1|   OD TURN|   ROUGH\r\n", Text("textBox9"));
         }
+
+        [Fact]
+        public void HelpMenuOpensItsWindows()
+        {
+            Assert.Single(Ui.Modal(() => Field<ToolStripMenuItem>("aboutToolStripMenuItem").PerformClick()));
+            var items = new[] { "helpToolStripMenuItem1", "calclatorToolStripMenuItem", "mAndGCodesToolStripMenuItem", "fractionalAndDrillChartToolStripMenuItem" };
+            var windows = new[] { "AnglesHelp", "calculator", "LatheMandGcodes", "FractionalForm" };
+            for (int i = 0; i < items.Length; i++)
+            {
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Field<ToolStripMenuItem>(items[i]).PerformClick();
+                Form opened = Application.OpenForms.Cast<Form>().Except(before).Single();
+                Assert.Equal(windows[i], opened.GetType().Name);
+                opened.Close();
+            }
+        }
     }
 }
