@@ -808,12 +808,17 @@ namespace CNCCodeShooter3_751
                     if (r3) { row[0] = 1115; row[8] = 0; row[9] = 0; row[10] = 0; row[11] = 0; }
                     createobjectonblinkandinsertintoarray = r1 || r2 || r3;
                 }
+                if (insertcode == 9999 && codestrings["programnumber"] != null)
+                {
+                    MessageBox.Show("You have already entered a program number");
+                    return;
+                }
                 if (insertcode == 9999)
                 {
                     row[1] = int.Parse(edit1.Text);
                     row[8] = 1; row[9] = 1; row[10] = 1; row[11] = 1; row[12] = 1;
-                    codestrings["programnumber"] = ((int)row[1]).ToString();
-                    codestrings["programcomment"] = edit2.Text;
+                    codestrings.Add("programnumber", ((int)row[1]).ToString());
+                    codestrings.Add("programcomment", edit2.Text);
                     programlabel.Text = "Program # " + codestrings["programnumber"];
                     createobjectonblinkandinsertintoarray = true;
                 }
@@ -892,7 +897,10 @@ namespace CNCCodeShooter3_751
                     codestrings["plusorminus" + thispattern] = (int)row[1];
                     codestrings["endpattern" + thispattern] = insertnum + 1;
                     if (edit1.Text != "") codestrings["patterncomment" + thispattern] = edit1.Text;
+                    selectpatterncomboBox.Items.Add(thispattern + " ** " + codestrings["patterncomment" + thispattern]);
                     startpatternbutton.Visible = true;
+                    endpatternbutton.Visible = false;
+                    patterntextBox.Visible = true;
                     startpattern = false;
                     patternint++;
                     createobjectonblinkandinsertintoarray = true;

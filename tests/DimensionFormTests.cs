@@ -182,6 +182,25 @@ namespace CNCCodeShooter3_751.Tests
         }
 
         [Fact]
+        public void InsertsAnEndPatternFromThePalette()
+        {
+            Processor();
+            // A pattern left open is closed by an end-pattern row put in from the palette.
+            Set("patterntextBox", "ID");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "1", "0", "1", "-2");
+            Set("starttextBox", "1");
+            Ui.Modal(() => Click("button4"));
+            Assert.Empty(Insert(3, "button8", () => Box<RadioButton>("edit2radioButton").Checked = true));
+            Assert.StartsWith("3 End Pattern #  1  ID", Rows()[2]);
+            Assert.Equal(new[] { "1 ** ID" }, Box<ComboBox>("selectpatterncomboBox").Items.Cast<object>().Select(o => o.ToString()));
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 0;
+            Set("anglefeedtextBox", "0.01"); Set("leavestocktextBox", "0"); Set("textBox26", "0.1");
+            TurnPattern("radioButton4");
+            Assert.Contains("(BORE ID)\r\nG01 X", MakeCode());
+        }
+
+        [Fact]
         public void FaceCyclesWriteTheProfileTheirPAndQPointTo()
         {
             Prepare();
@@ -574,6 +593,39 @@ namespace CNCCodeShooter3_751.Tests
                 Assert.Equal(windows[i], opened.GetType().Name);
                 opened.Close();
             }
+        }
+
+        [Fact]
+        public void InsertPaletteRowsWriteTheirCodes()
+        {
+            Processor();
+            Box<RadioButton>("endm05radioButton").Checked = true;
+            Click("button51");
+            Assert.Empty(Insert(1, "insertprogrambutton", () => { Set("edit1", "77"); Set("edit2", "NEW"); }));
+            Assert.Contains("already entered a program number", string.Join("|", Insert(1, "insertprogrambutton", () => Set("edit1", "78"))));
+            Assert.Empty(Insert(2, "insertoffsetbutton", () =>
+            {
+                Box<RadioButton>("edit3radioButton").Checked = true;
+                Set("edit2", "96"); Set("edit3", "0.015"); Set("edit4", "44"); Set("edit5", "2500");
+                Set("edit6", "2"); Set("edit7", "2"); Set("edit10", "3"); Set("edit11", "900");
+            }));
+            Assert.Empty(Insert(3, "insertspindlebutton", () => { Box<RadioButton>("edit1radioButton").Checked = true; Set("edit1", "800"); }));
+            Assert.Empty(Insert(4, "insert1button", () =>
+            {
+                Box<RadioButton>("edit3radioButton").Checked = true;
+                Set("edit1", "2.5"); Set("edit4", "-1"); Set("edit6", "0.005");
+            }));
+            Assert.Empty(Insert(5, "insert16button", () => Set("edit1", "M08")));
+            Assert.Empty(Insert(6, "button47", () =>
+            {
+                Box<RadioButton>("edit1radioButton").Checked = true;
+                Box<RadioButton>("edit7radioButton").Checked = true;
+                string[] circle = { "0", "90", "1", "0", "0.1", "1", "0.01" };
+                for (int i = 0; i < circle.Length; i++) Set("edit" + (i + 1), circle[i]);
+            }));
+            Assert.Contains("Make sure the textboxes are filled in", string.Join("|", Insert(7, "insertrapidybutton", () => { })));
+            Assert.Equal("%\r\n:O77\r\n(NEW)\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500 M44\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 S800\r\n" +
+                "G01 X2.5 Z-1.0 F.005\r\nM08\r\nG01 X0.0 Y90.0 F0.01\r\n G02 X1.0 Y0.0 R1.1 F0.01\r\n M05\r\nM30\r\n%", MakeCode().TrimEnd());
         }
     }
 }
