@@ -317,7 +317,7 @@ namespace CNCCodeShooter3_751
 			}
 
     /// <summary>
-    /// Warns while the operator types in this box outside insert mode (insertcode 0) if groupBox10
+    /// Warns while the operator types in this box when insertcode is 0 (the Rapid insert), groupBox10
     /// is showing and none of the five edit axis buttons is checked. The check runs on every text
     /// change, so each keystroke raises the message again until an axis is chosen.
     /// </summary>

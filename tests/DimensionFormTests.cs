@@ -245,8 +245,14 @@ namespace CNCCodeShooter3_751.Tests
             Box<ComboBox>("angleeditcomboBox").SelectedIndex = 1;
             Click("angleeditbutton");
             Assert.Equal("HELLO", Text("edit1"));
+            // The edit button blinks while the row is being edited.
+            var blink = Box<Button>("angleeditbutton");
+            var until = DateTime.Now.AddSeconds(5);
+            while (blink.Visible && DateTime.Now < until) Application.DoEvents();
+            Assert.False(blink.Visible);
             Set("edit1", "WORLD");
             Click("editsetbutton");
+            Assert.True(blink.Visible);
             Assert.Equal("2 Comments= WORLD", Rows()[1]);
             Assert.Empty(Insert(4, "insertrapidybutton", () =>
             {
