@@ -1174,6 +1174,7 @@ namespace CNCCodeShooter3_751
                                 {
                                     double zintercept = centerZtoolend;
                                     Tz3 = centerZtoolend;
+                                    Tz2 = centerZtoolend;
                                     Tx3 = xcenterarc + Math.Sqrt(tpR * tpR - (zintercept - zcenterarc) * (zintercept - zcenterarc));
                                     Tx2 = xcenterarc - Math.Sqrt(tpR * tpR - (zintercept - zcenterarc) * (zintercept - zcenterarc));
                                     // This exact floating-point equality with the stored radius

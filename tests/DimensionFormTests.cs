@@ -359,7 +359,8 @@ namespace CNCCodeShooter3_751.Tests
             string[] turned = MakeCode().Split(new[] { "G01 X-0.03 Z0.0 F0.01" }, StringSplitOptions.None);
             Assert.Equal(3, turned.Length);
             Assert.Equal(turned[1] + "\r\n", turned[2] + "\r\n");
-            Assert.Contains("G02", turned[2]);
+            // The face line ends where its offset meets the arc's offset, on the face's side.
+            Assert.StartsWith("\r\nG01 X2.0009 F0.01\r\nG02 ", turned[2]);
         }
 
         [Fact]
@@ -633,5 +634,6 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("%\r\n:O77\r\n(NEW)\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500 M44\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 S800\r\n" +
                 "G01 X2.5 Z-1.0 F.005\r\nM08\r\nG01 X0.0 Y90.0 F0.01\r\n G02 X1.0 Y0.0 R1.1 F0.01\r\n M05\r\nM30\r\n%", MakeCode().TrimEnd());
         }
+
     }
 }
