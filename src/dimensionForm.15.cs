@@ -87,46 +87,11 @@ namespace CNCCodeShooter3_751
                         angle2 = line1endx;
                         line1endy = float.Parse(endytextBox.Text);
                         temparcy = line1endy;
-                        // 0.017453292519943295 is pi divided by 180, which converts degrees to
-                        // radians. Example: a start of (0,0), angle 30 and length 10 give an end
-                        // of (8.660, 5.0).
-                        line1endx = (float)(Math.Cos((angle2 * 0.017453292519943295)) * temparcy) + line1startx;
-                        line1endy = (float)(Math.Sin((angle2 * 0.017453292519943295)) * temparcy) + line1starty;
-
-
-                        line1angle = (line1endx - line1startx) / (line1endy - line1starty);
-                        line1angle = Math.Atan(line1angle) * 57.2957795130823209;
-                        if (line1endx == line1startx && line1endy >= line1starty)
-                        {
-                            line1angle = 90;
-                        }
-                        if (line1endx == line1startx && line1endy < line1starty)
-                        {
-                            line1angle = 270;
-                        }
-                        if (line1endx < line1startx && line1endy >= line1starty)
-                        {
-                            line1angle = (double)90f + Math.Abs((line1angle));
-                        }
-                        if (line1endx < line1startx && line1endy < line1starty)
-                        {
-                            line1angle = (double)270 - line1angle;
-                        }
-                        if (line1endx > line1startx && line1endy > line1starty)
-                        {
-                            
-                                line1angle = (double)90f - line1angle;
-                           
-                        }
-                        if (line1endx > line1startx && line1endy < line1starty)
-                        {
-                            line1angle = (double)270 + Math.Abs((line1angle));
-
-                        }
-                        if (line1endx > line1startx && line1endy == line1starty)
-                        {
-                            line1angle = 0;
-                        }
+                        // As on the Draw button, the angle is measured from +Z and X is a diameter.
+                        // Example: a start of (0,0), angle 30 and length 10 give X 10.0, Z 8.660.
+                        line1endy = (float)(Math.Cos((angle2 * 0.017453292519943295)) * temparcy) + line1starty;
+                        line1endx = (float)(Math.Sin((angle2 * 0.017453292519943295)) * temparcy) * 2 + line1startx;
+                        line1angle = latheangle(line1startx, line1starty, line1endx, line1endy);
                         differanceline1X = (float)line1endx - line1startx;
                         differanceline1Y = (float)line1endy - line1starty;
                         incrementline1y = differanceline1Y / 100;

@@ -138,6 +138,12 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("3 line startX=2.0 startZ=1.0 endX2.0 endZ2.0  <1=0.0", Rows()[2]);
             Assert.Contains("7 line startX=6.0", Draw("lineradioButton", "6", "-3", "6", "-4"));
             Assert.Equal("3 line startX=2.0 startZ=1.0 endX2.0 endZ2.0  <1=0.0", Rows()[2]);
+            Box<ComboBox>("draweditcomboBox").SelectedIndex = 3;
+            Click("drawinsertbutton");
+            Box<RadioButton>("angleradioButton").Checked = true;
+            Set("startxtextBox", "2"); Set("startytextBox", "-3"); Set("endxtextBox", "45"); Set("endytextBox", "1.414214");
+            Assert.Empty(Click("drawfinishbutton"));
+            Assert.Equal("4 line startX=2.0 startZ=-3.0 endX4.0 endZ-2.0  <1=45.0", Rows()[3]);
         }
 
         // Processor, program 1, tool 1 (radius 0.03, M44) and the OD profile as pattern 1.
