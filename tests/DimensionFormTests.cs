@@ -35,11 +35,14 @@ namespace CNCCodeShooter3_751.Tests
         // A button on a tab page that is not shown does not click: its tabs are brought forward first.
         System.Collections.Generic.List<string> Click(string name, Func<Form, bool> answer = null)
         {
-            for (Control c = Ui.Find<Control>(form, name); c != null; c = c.Parent)
+            return Ui.Modal(() =>
             {
-                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
-            }
-            return Ui.Modal(() => Ui.Click(form, name), answer);
+                for (Control c = Ui.Find<Control>(form, name); c != null; c = c.Parent)
+                {
+                    if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+                }
+                Ui.Click(form, name);
+            }, answer);
         }
 
         void Processor()
@@ -126,10 +129,25 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("startX=4.0 startZ=-2.0 endX6.0 endZ-3.0  <radius=1.0", arc);
             Assert.Equal("End X", Text("label3").Trim());
             Assert.True(Box<TextBox>("textBox15").Visible);
+            // A line put in from the Draw tab's insert keeps the same angle rule: +Z is 0.
+            Box<ComboBox>("draweditcomboBox").SelectedIndex = 2;
+            Click("drawinsertbutton");
+            Box<RadioButton>("lineradioButton").Checked = true;
+            Set("startxtextBox", "2"); Set("startytextBox", "1"); Set("endxtextBox", "2"); Set("endytextBox", "2");
+            Assert.Empty(Click("drawfinishbutton"));
+            Assert.Equal("3 line startX=2.0 startZ=1.0 endX2.0 endZ2.0  <1=0.0", Rows()[2]);
+            Assert.Contains("7 line startX=6.0", Draw("lineradioButton", "6", "-3", "6", "-4"));
+            Assert.Equal("3 line startX=2.0 startZ=1.0 endX2.0 endZ2.0  <1=0.0", Rows()[2]);
+            Box<ComboBox>("draweditcomboBox").SelectedIndex = 3;
+            Click("drawinsertbutton");
+            Box<RadioButton>("angleradioButton").Checked = true;
+            Set("startxtextBox", "2"); Set("startytextBox", "-3"); Set("endxtextBox", "45"); Set("endytextBox", "1.414214");
+            Assert.Empty(Click("drawfinishbutton"));
+            Assert.Equal("4 line startX=2.0 startZ=-3.0 endX4.0 endZ-2.0  <1=45.0", Rows()[3]);
         }
 
         // Processor, program 1, tool 1 (radius 0.03, M44) and the OD profile as pattern 1.
-        void Prepare()
+        void Prepare(bool profile = true)
         {
             Processor();
             Set("starttextBox", "1");
@@ -140,8 +158,8 @@ namespace CNCCodeShooter3_751.Tests
             Box<RadioButton>("radioButton13").Checked = true;
             Box<RadioButton>("radioButton14").Checked = true;
             Assert.Empty(Click("button13"));
-            Profile();
-            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 0;
+            if (profile) Profile();
+            if (profile) Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 0;
             Set("anglefeedtextBox", "0.01"); Set("leavestocktextBox", "0.01"); Set("textBox26", "0.1");
             Set("textBox22", "5"); Set("textBox23", "1"); Set("textBox24", "0.05"); Set("textBox27", "0.02");
         }
@@ -167,6 +185,25 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("N9 G01 X4.0424 Z-2.0212", code);
             Assert.Contains("G70 P13 Q16 F0.01\r\nN13 G01 X-0.03", code);
             Assert.Contains("N16 G01 X4.0424 Z-2.0212", code);
+        }
+
+        [Fact]
+        public void InsertsAnEndPatternFromThePalette()
+        {
+            Processor();
+            // A pattern left open is closed by an end-pattern row put in from the palette.
+            Set("patterntextBox", "ID");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "1", "0", "1", "-2");
+            Set("starttextBox", "1");
+            Ui.Modal(() => Click("button4"));
+            Assert.Empty(Insert(3, "button8", () => Box<RadioButton>("edit2radioButton").Checked = true));
+            Assert.StartsWith("3 End Pattern #  1  ID", Rows()[2]);
+            Assert.Equal(new[] { "1 ** ID" }, Box<ComboBox>("selectpatterncomboBox").Items.Cast<object>().Select(o => o.ToString()));
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 0;
+            Set("anglefeedtextBox", "0.01"); Set("leavestocktextBox", "0"); Set("textBox26", "0.1");
+            TurnPattern("radioButton4");
+            Assert.Contains("(BORE ID)\r\nG01 X", MakeCode());
         }
 
         [Fact]
@@ -214,8 +251,14 @@ namespace CNCCodeShooter3_751.Tests
             Box<ComboBox>("angleeditcomboBox").SelectedIndex = 1;
             Click("angleeditbutton");
             Assert.Equal("HELLO", Text("edit1"));
+            // The edit button blinks while the row is being edited.
+            var blink = Box<Button>("angleeditbutton");
+            var until = DateTime.Now.AddSeconds(5);
+            while (blink.Visible && DateTime.Now < until) Application.DoEvents();
+            Assert.False(blink.Visible);
             Set("edit1", "WORLD");
             Click("editsetbutton");
+            Assert.True(blink.Visible);
             Assert.Equal("2 Comments= WORLD", Rows()[1]);
             Assert.Empty(Insert(4, "insertrapidybutton", () =>
             {
@@ -239,5 +282,364 @@ namespace CNCCodeShooter3_751.Tests
             Assert.False(Box<TextBox>("edit1").Visible);
             Assert.Contains("You must make sure everything is selected", string.Join("|", Click("finishinsertbutton")));
         }
+
+        // The message boxes a menu item showed, file dialogs left out.
+        System.Collections.Generic.List<string> Menu(string item, Func<Form, bool> answer = null)
+        {
+            var menu = Field<ToolStripMenuItem>(item);
+            return Ui.Modal(() => menu.PerformClick(), answer).Where(t => !t.Contains("File name:")).ToList();
+        }
+
+        [Fact]
+        public void PatternsStartCancelAndEnd()
+        {
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "0", "0", "2", "0");
+            Click("cancelpatternbutton");
+            Assert.Equal(new[] { "" }, Rows());
+            Assert.False(Box<Button>("drawbutton").Visible);
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "0", "0", "2", "0");
+            Assert.Contains("You must select OD or ID", string.Join("|", Click("endpatternbutton")));
+            Box<RadioButton>("plusradioButton").Checked = true;
+            Click("endpatternbutton");
+            Assert.Equal(new[] { "1 Start Pattern #  1  OD", "2 line startX=0.0 startZ=0.0 endX2.0 endZ0.0  <1=90.0", "3 End Pattern #  1  OD OD" }, Rows());
+            Assert.Equal("1 ** OD", Box<ComboBox>("selectpatterncomboBox").Items[0].ToString());
+        }
+
+        [Fact]
+        public void ExportsAndImportsDxfAndPicksAPatternFromIt()
+        {
+            Prepare(false);
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "0", "0", "2", "0");
+            Set("textBox15", "1");
+            Draw("arcradioButton", "2", "0", "4", "-1");
+            Draw("lineradioButton", "4", "-1", "4", "-3");
+            Box<RadioButton>("plusradioButton").Checked = true;
+            Click("endpatternbutton");
+            var versions = new[] { "saveAs2010DxfToolStripMenuItem", "saveAs2004DxfToolStripMenuItem", "saveAs2004DxfToolStripMenuItem1" };
+            var codes = new[] { "AC1024", "AC1018", "AC1015" };
+            for (int i = 0; i < 3; i++)
+            {
+                string file = Path.Combine(dir, i + ".dxf");
+                Menu(versions[i], Ui.FileName(file));
+                string dxf = File.ReadAllText(file);
+                Assert.Matches("\\$ACADVER\\s+1\\s+" + codes[i], dxf);
+                Assert.Contains("ARC", dxf);
+            }
+            Menu("openDxfToolStripMenuItem", Ui.FileName(Path.Combine(dir, "0.dxf")));
+            string[] rows = Rows();
+            Assert.Equal("10 line startX=0.0 startZ=0.0 endX2.0 endZ0.0  <1=90.0", rows[9]);
+            Assert.Equal("13 Counter startX=4.0 startZ=-1.0 endX2.0 endZ0.0  <radius=1.0  <start=180.0  end<=270.0", rows[12]);
+            // The next move starts where the imported arc ends.
+            Assert.Equal("2.0 0.0", Text("startxtextBox") + " " + Text("startytextBox"));
+            Set("textBox51", "DX");
+            Click("button98");
+            foreach (string n in new[] { "10", "11", "13", "12" })
+            {
+                Set("textBox50", n);
+                Click("button100");
+                var shown = Click("button102");
+                Assert.Equal(n == "11", string.Join("|", shown).Contains("This line does not join the last one"));
+            }
+            Set("textBox50", "12");
+            Click("button103");
+            Assert.Equal("", Text("textBox50"));
+            Click("button99");
+            Click("button101");
+            Assert.False(Box<Panel>("panel8").Visible);
+            rows = Rows();
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.Equal(rows[5 + i].Substring(1), rows[14 + i].Substring(2));
+            }
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 0;
+            TurnPattern("radioButton4");
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 1;
+            TurnPattern("radioButton4");
+            // Both patterns cut the same path.
+            string[] turned = MakeCode().Split(new[] { "G01 X-0.03 Z0.0 F0.01" }, StringSplitOptions.None);
+            Assert.Equal(3, turned.Length);
+            Assert.Equal(turned[1] + "\r\n", turned[2] + "\r\n");
+            // The face line ends where its offset meets the arc's offset, on the face's side.
+            Assert.StartsWith("\r\nG01 X2.0009 F0.01\r\nG02 ", turned[2]);
+        }
+
+        [Fact]
+        public void SavesAndOpensTapeFilesAndSessions()
+        {
+            Prepare();
+            TurnPattern("radioButton4");
+            Set("tool1textBox", "T1 OD TURN");
+            Set("pitchtextBox", "0.0625");
+            Set("textBox42", "2.5");
+            string code = MakeCode();
+            string tape = Path.Combine(dir, "p.text"), session = Path.Combine(dir, "s.bin");
+            Menu("saveAsTapeFileToolStripMenuItem", Ui.FileName(tape));
+            Assert.Equal(code, File.ReadAllText(tape));
+            Set("textBox9", "G00 X1");
+            Menu("saveTapeFileToolStripMenuItem");
+            Assert.Equal("G00 X1", File.ReadAllText(tape));
+            Set("textBox9", "");
+            Menu("openTapeFileToolStripMenuItem", Ui.FileName(tape));
+            Assert.Equal("G00 X1", Text("textBox9"));
+            Assert.Empty(Menu("saveAsToolStripMenuItem", Ui.FileName(session)));
+            string[] rows = Rows();
+            Form first = form;
+            form = Ui.Start("lathe");
+            try
+            {
+                Assert.Empty(Menu("openToolStripMenuItem", Ui.FileName(session)));
+                Assert.Equal(rows, Rows());
+                Assert.Equal("T1 OD TURN", Text("tool1textBox"));
+                Assert.Equal("0.0625", Text("pitchtextBox"));
+                Assert.Equal("2.5", Text("textBox42"));
+                Processor();
+                Assert.Equal(code, MakeCode());
+                // New rows take codestrings keys after the opened ones.
+                Set("commenttextBox1", "NEXT");
+                Assert.Empty(Click("commentbutton1"));
+                Assert.Contains("Comments= NEXT", Rows().Last());
+            }
+            finally
+            {
+                form.Dispose();
+                form = first;
+            }
+        }
+
+        [Fact]
+        public void ExitSavesTheSessionAndLeavesTheTapeFile()
+        {
+            Processor();
+            Set("starttextBox", "5");
+            Click("button4");
+            string tape = Path.Combine(dir, "p.text"), session = Path.Combine(dir, "s.bin");
+            Set("textBox9", "G00 X1");
+            Menu("saveAsTapeFileToolStripMenuItem", Ui.FileName(tape));
+            Menu("saveAsToolStripMenuItem", Ui.FileName(session));
+            File.Delete(session);
+            Set("textBox9", "G00 X2");
+            var shown = Menu("exitToolStripMenuItem", Ui.Press("Yes"));
+            Assert.Contains("save changes to your Session", string.Join("|", shown));
+            Assert.Equal("G00 X1", File.ReadAllText(tape));
+            Assert.True(File.Exists(session));
+        }
+
+        [Fact]
+        public void SendsToolSpindleRapidsFeedsHomesCodesCommentCircleAndEnd()
+        {
+            Processor();
+            var m = new System.Collections.Generic.List<string>();
+            Set("starttextBox", "3"); m.AddRange(Click("button4"));
+            // The tool table's second row sends its own radius.
+            Set("tool2textBox", "2"); Set("td1textBox", "0.4"); Set("td2textBox", "0.015"); Set("tdes2textBox", "FINISH");
+            m.AddRange(Click("tool2sendbutton"));
+            Assert.Equal("0.015", Text("TooldesciptiontextBox"));
+            Set("textBox43", "900"); Set("StextBox", "2500"); Set("spindleontextBox", "3");
+            Box<RadioButton>("zplusradioButton").Checked = true; Box<RadioButton>("radioButton11").Checked = true;
+            m.AddRange(Click("button13"));
+            Box<RadioButton>("spindleforwardradioButton").Checked = true; Box<RadioButton>("G97radioButton").Checked = true;
+            Set("SpeedtextBox", "800"); m.AddRange(Click("Spindlesendbutton"));
+            Set("XraptextBox", "3"); m.AddRange(Click("xrapid"));
+            Set("ZraptextBox14", "0.1"); m.AddRange(Click("button5"));
+            Set("XfeedtextBox", "2.5"); Set("feedtextBox", "0.005"); m.AddRange(Click("button57"));
+            Set("ZlocationtextBox1", "-1"); Set("feedratetextBox22", "0.004"); m.AddRange(Click("button9"));
+            m.AddRange(Click("xhome")); m.AddRange(Click("zhome")); m.AddRange(Click("button16"));
+            m.AddRange(Click("button34")); m.AddRange(Click("button32"));
+            Set("commenttextBox1", "CHECK"); m.AddRange(Click("commentbutton1"));
+            Box<RadioButton>("G02radioButton").Checked = true; Box<RadioButton>("outsidecircleradioButton").Checked = true;
+            Set("startangletextBox", "0"); Set("degreestextBox", "90"); Set("XCenterBox", "1"); Set("YCenterBox", "0"); Set("ToolDiameterBox", "0.1"); Set("RadiusOfCircleBox", "1"); Set("FeedRateCircletextBox", "0.01");
+            m.AddRange(Click("button7"));
+            Box<RadioButton>("endm05radioButton").Checked = true; m.AddRange(Click("button51"));
+            Assert.Empty(m);
+            string code = MakeCode();
+            Assert.Contains("((T2  FINISH))\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 G97 S800\r\n", code);
+            Assert.Contains("G00 X3.0\r\nG00 Z0.1\r\nG01 X2.5 F.005\r\nG01 Z-1.0 F.004\r\n", code);
+            Assert.Contains("G28 U0\r\nG90\r\nG28 W0\r\nG90\r\nG28 U0 G28 W0\r\nG90\r\nG40\r\nM08\r\n(CHECK)\r\n", code);
+            Assert.Contains(" G02 X1.0 Y0.0 R1.1 F0.01", code);
+            Assert.EndsWith(" M05\r\nM30\r\n%", code.TrimEnd() );
+        }
+
+        [Fact]
+        public void ThreadsWithG76FromItsTabAndFromTheInsertPalette()
+        {
+            Processor();
+            Set("starttextBox", "4");
+            Click("button4");
+            string[] boxes = { "g76xstarttextBox", "g76zstarttextBox", "majortextBox", "textBox7", "depthtextBox", "leadintextBox",
+                "g76threadheighttextBox", "pitchtextBox", "g76finishcutstextBox", "g76pullouttextBox", "g76finishcuttextBox", "ZlocaletextBox" };
+            string[] values = { "1.1", "0.2", "1", "0.9", "0.05", "0.01", "0.061", "0.0625", "2", "10", "0.002", "-1.5" };
+            for (int i = 0; i < boxes.Length; i++) Set(boxes[i], values[i]);
+            Box<RadioButton>("A60radioButton").Checked = true;
+            Assert.Empty(Click("button38"));
+            Assert.Empty(Insert(2, "button41", () =>
+            {
+                Box<RadioButton>("edit5radioButton").Checked = true;
+                for (int i = 0; i < values.Length; i++) Set("edit" + (i + 1), values[i]);
+            }));
+            string code = MakeCode();
+            var threads = Regex.Matches(code, @"N\d+ G00 X1.1 Z0.2 M08\r\nN\d+G76 P021060 Q0050 R0.002\r\nN\d+ G76 X0.9 Z-1.5 R0.01 P0061 Q1000 F0.0625\r\n");
+            Assert.Equal(2, threads.Count);
+        }
+
+        T Field<T>(string name)
+        {
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
+        }
+
+        [Fact]
+        public void BackplotRunsStopsResetsZoomsAndPans()
+        {
+            Processor();
+            Set("starttextBox", "2");
+            Click("button4");
+            Set("XraptextBox", "3");
+            Click("xrapid");
+            Set("ZlocationtextBox1", "-1"); Set("feedratetextBox22", "0.004");
+            Click("button9");
+            int lines = MakeCode().Split('\n').Length;
+            Ui.Find<TrackBar>(form, "trackBar1").Value = 10;
+            Timer timer = Field<Timer>("timer01");
+            Assert.Equal(10, timer.Interval);
+            Assert.Empty(Click("angleshowcutbutton"));
+            Assert.True(timer.Enabled);
+            var until = DateTime.Now.AddSeconds(20);
+            while (timer.Enabled && DateTime.Now < until) Application.DoEvents();
+            Assert.Equal(lines.ToString(), Text("textBox11"));
+            Click("button48");
+            Assert.Equal("0", Text("textBox11"));
+            Click("angleshowcutbutton");
+            Click("button50");
+            Assert.False(timer.Enabled);
+            Assert.Equal("1", Text("textBox11"));
+            Set("anglezoomtextBox", "20");
+            Assert.Equal(20, Field<int>("zoom"));
+            Assert.Contains("You must enter a value", string.Join("|", Ui.Modal(() => Set("anglezoomtextBox", "x"))));
+            int h = Field<int>("screenh");
+            Click("upbutton");
+            Assert.Equal(h - 10, Field<int>("screenh"));
+        }
+
+        // Mono prints and previews only through an installed printer (CUPS); where none is, each item reports that.
+        [Fact]
+        public void PrintsPreviewsAndSetsUpThePage()
+        {
+            Set("textBox9", "N10 G00 X1.0\r\nN11 M30");
+            var printed = new System.Collections.Generic.List<string>();
+            Field<System.Drawing.Printing.PrintDocument>("printDocument2").PrintPage += (s, e) => printed.Add(string.Join("|", Field<string[]>("plines")));
+            string setup = string.Join("\n", Menu("pageSetupToolStripMenuItem"));
+            if (System.Drawing.Printing.PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                Assert.Contains("No printers are installed.", setup);
+                return;
+            }
+            Assert.Contains("Page Setup", setup);
+            Assert.Contains("Close", string.Join("\n", Menu("printPreviewToolStripMenuItem")));
+            Assert.Contains("Print range", string.Join("\n", Menu("printTapeToolStripMenuItem", Ui.Press("OK"))));
+            Assert.Equal(new[] { "N10 G00 X1.0|N11 M30", "N10 G00 X1.0|N11 M30" }, printed);
+        }
+
+        [Fact]
+        public void NumbersReplacesShiftsConvertsAndPrintsTheSetupSheet()
+        {
+            string inch = Text("surfacetextBox");
+            string program = "G00 X1.0 Z2.0\r\nG01 X1.0 Z-1.0\r\n";
+            Set("textBox9", program);
+            Set("NtextBox", "10"); Set("incrementtextBox", "10");
+            Click("button53");
+            Assert.StartsWith("N10 G00 X1.0 Z2.0\nN20 G01 X1.0 Z-1.0\n", Text("textBox9").Replace("\r", ""));
+            Click("button52");
+            Assert.DoesNotContain("N", Text("textBox9"));
+            Set("textBox9", program);
+            Menu("replaceAllToolStripMenuItem");
+            Set("findtextBox", "Z-1.0"); Set("replacetextBox", "Z-2.0");
+            Click("replacebutton");
+            Assert.Equal("G00 X1.0 Z2.0\r\nG01 X1.0 Z-2.0\r\n", Text("textBox9"));
+            Menu("suToolStripMenuItem");
+            Set("textBox44", "0.5");
+            Box<RadioButton>("xradioButton").Checked = true;
+            Box<RadioButton>("addradioButton").Checked = true;
+            Assert.Empty(Click("button78"));
+            Assert.Equal("G00 X1.5 Z2.0\r\nG01 X1.5 Z-2.0\r\n", Text("textBox45"));
+            // Spindle speed from surface speed, in metric (m/min, mm) and in inches (SFM, inch).
+            Assert.Contains("Metric Mode", string.Join("|", Menu("metricToolStripMenuItem")));
+            Assert.EndsWith("Metric", form.Text);
+            Box<RadioButton>("findrpmradioButton").Checked = true;
+            Set("partdiamtextBox", "50"); Set("surfacespeedtextBox", "100");
+            Click("button46");
+            Assert.Equal("650.0", Text("calculaterpmtextBox"));
+            Box<RadioButton>("findsurfacespeedradioButton").Checked = true;
+            Set("partdiamtextBox", "50"); Set("surfacespeedtextBox", "650");
+            Click("button46");
+            Assert.Equal("100.0", Text("calculaterpmtextBox"));
+            Menu("inchesToolStripMenuItem");
+            Assert.Equal(inch, Text("surfacetextBox"));
+            Box<RadioButton>("findrpmradioButton").Checked = true;
+            Set("partdiamtextBox", "2"); Set("surfacespeedtextBox", "300");
+            Click("button46");
+            Assert.Equal("573.0", Text("calculaterpmtextBox"));
+            Set("textBox29", "3"); Set("textBox28", "1"); Set("tapertextBox", "0.75");
+            Click("button94");
+            Assert.Equal("0.0625", Text("textBox13"));
+            Set("customertextBox", "ACME"); Set("tool1textBox", "1"); Set("tdes1textBox", "OD TURN"); Set("mdes1textBox", "ROUGH");
+            Click("setupsendbutton");
+            Assert.Contains("Customer - ACME\r\n", Text("textBox9"));
+            Assert.Contains("\r\n1|   OD TURN|   ROUGH\r\n", Text("textBox9"));
+        }
+
+        [Fact]
+        public void HelpMenuOpensItsWindows()
+        {
+            Assert.Single(Ui.Modal(() => Field<ToolStripMenuItem>("aboutToolStripMenuItem").PerformClick()));
+            var items = new[] { "helpToolStripMenuItem1", "calclatorToolStripMenuItem", "mAndGCodesToolStripMenuItem", "fractionalAndDrillChartToolStripMenuItem" };
+            var windows = new[] { "AnglesHelp", "calculator", "LatheMandGcodes", "FractionalForm" };
+            for (int i = 0; i < items.Length; i++)
+            {
+                var before = Application.OpenForms.Cast<Form>().ToList();
+                Field<ToolStripMenuItem>(items[i]).PerformClick();
+                Form opened = Application.OpenForms.Cast<Form>().Except(before).Single();
+                Assert.Equal(windows[i], opened.GetType().Name);
+                opened.Close();
+            }
+        }
+
+        [Fact]
+        public void InsertPaletteRowsWriteTheirCodes()
+        {
+            Processor();
+            Box<RadioButton>("endm05radioButton").Checked = true;
+            Click("button51");
+            Assert.Empty(Insert(1, "insertprogrambutton", () => { Set("edit1", "77"); Set("edit2", "NEW"); }));
+            Assert.Contains("already entered a program number", string.Join("|", Insert(1, "insertprogrambutton", () => Set("edit1", "78"))));
+            Assert.Empty(Insert(2, "insertoffsetbutton", () =>
+            {
+                Box<RadioButton>("edit3radioButton").Checked = true;
+                Set("edit2", "96"); Set("edit3", "0.015"); Set("edit4", "44"); Set("edit5", "2500");
+                Set("edit6", "2"); Set("edit7", "2"); Set("edit10", "3"); Set("edit11", "900");
+            }));
+            Assert.Empty(Insert(3, "insertspindlebutton", () => { Box<RadioButton>("edit1radioButton").Checked = true; Set("edit1", "800"); }));
+            Assert.Empty(Insert(4, "insert1button", () =>
+            {
+                Box<RadioButton>("edit3radioButton").Checked = true;
+                Set("edit1", "2.5"); Set("edit4", "-1"); Set("edit6", "0.005");
+            }));
+            Assert.Empty(Insert(5, "insert16button", () => Set("edit1", "M08")));
+            Assert.Empty(Insert(6, "button47", () =>
+            {
+                Box<RadioButton>("edit1radioButton").Checked = true;
+                Box<RadioButton>("edit7radioButton").Checked = true;
+                string[] circle = { "0", "90", "1", "0", "0.1", "1", "0.01" };
+                for (int i = 0; i < circle.Length; i++) Set("edit" + (i + 1), circle[i]);
+            }));
+            Assert.Contains("Make sure the textboxes are filled in", string.Join("|", Insert(7, "insertrapidybutton", () => { })));
+            Assert.Equal("%\r\n:O77\r\n(NEW)\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500 M44\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 S800\r\n" +
+                "G01 X2.5 Z-1.0 F.005\r\nM08\r\nG01 X0.0 Y90.0 F0.01\r\n G02 X1.0 Y0.0 R1.1 F0.01\r\n M05\r\nM30\r\n%", MakeCode().TrimEnd());
+        }
+
     }
 }
