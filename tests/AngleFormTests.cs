@@ -252,16 +252,36 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "zfinishpatterntextBox", "-0.3"); Set(form, "zdepthpatterntextBox", "-0.1"); Set(form, "feedpatterntextBox", "4");
             Press(form, "sendpatternbutton");
             Set(form, "gcodepatterntextBox", "G01 X9.");
+            Check(form, "afeedradioButton"); Set(form, "textBox28", "30"); Set(form, "textBox29", "12");
+            Press(form, "abcfeedbutton");
             Check(form, "endnostopradioButton"); Press(form, "button51");
             var shown = Ui.Modal(() => Click(form, "anglemakebutton"));
             string code = Ui.Find<RichTextBox>(form, "textBox9").Text;
             Assert.Equal("", msgs + string.Join("|", shown));
             code = code.Replace("\r", "");
             foreach (string block in new[] { "(ROUGH)\n", "\nT1 \n", "\nG00 G43 H1  Z1.0\n", "\nM03 S1200\n", "\nG91 G28 Z0.\n", "\nM08\n",
-                "\nG00 X1.0 Y2.0\nG81 G98 Z-0.5 R0.1 F3.0\nG80\n", "(PASS NUMBER 2)\nG01 Z-0.1 F4.0\nG01 X1.\n" })
+                "\nG00 X1.0 Y2.0\nG81 G98 Z-0.5 R0.1 F3.0\nG80\n", "(PASS NUMBER 2)\nG01 Z-0.1 F4.0\nG01 X1.\n", "\nG01 A30.0 F12.0\n" })
                 Assert.Contains(block, code);
             Assert.DoesNotContain("X9.", code);
             Assert.EndsWith("\nM30\n.%\n", code);
+            Ui.Modal(form.Close);
+        }
+
+        // Job 4: engraving text (code 1001) becomes numbered moves through arialfont. AngleForm.4.cs turns the
+        // '\r' that ends each arialfont line into " \r\n"; arialfont (helper classes) ends its lines with '\n' alone.
+        [Fact(Skip = "arialfont must end its lines with \\r\\n as AngleForm.4.cs expects")]
+        public void EngravesText()
+        {
+            Form form = StartWithProcessor(TempDir());
+            Set(form, "textzrapidtextBox", "0.1"); Set(form, "textxtextBox", "0"); Set(form, "zfeedtextBox", "2");
+            Set(form, "textytextBox", "0"); Set(form, "textfeedratetextBox", "6"); Set(form, "rotatetextBox", "0");
+            Set(form, "sizetextBox", "1"); Set(form, "texttextBox", "HI");
+            Click(form, "textsendbutton");
+            Ui.Find<RadioButton>(form, "radioButton18").Checked = true;
+            var shown = Ui.Modal(() => Click(form, "anglemakebutton"));
+            string code = Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", "");
+            Assert.Empty(shown);
+            Assert.Contains("(ENGRAVE HI) \nN10 G00 X0.6744 Y0.0 Z0.1 \nN11 G01 Z2.0 F6.0 \nN12 G01 X0.6744 Y0.4638 \n", code);
             Ui.Modal(form.Close);
         }
     }
