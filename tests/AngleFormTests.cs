@@ -284,5 +284,46 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("(ENGRAVE HI) \nN10 G00 X0.6744 Y0.0 Z0.1 \nN11 G01 Z2.0 F6.0 \nN12 G01 X0.6744 Y0.4638 \n", code);
             Ui.Modal(form.Close);
         }
+
+        // Job 9: the program box saved as a tape file, saved again, and opened.
+        [Fact]
+        public void SavesAndOpensTapeFiles()
+        {
+            string tape = Path.Combine(TempDir(), "o1234.NC");
+            Form form = Ui.Start("mill");
+            RichTextBox code = Ui.Find<RichTextBox>(form, "textBox9");
+            code.Text = "G00 X1.";
+            Ui.Modal(() => Menu(form, "saveAsTapeFileToolStripMenuItem"), Ui.FileName(tape));
+            Assert.Equal("G00 X1.", File.ReadAllText(tape));
+            code.Text = "G00 X2.";
+            Ui.Modal(() => Menu(form, "saveTapeFileToolStripMenuItem"));
+            Assert.Equal("G00 X2.", File.ReadAllText(tape));
+            code.Text = "";
+            Ui.Modal(() => Menu(form, "openTapeFileToolStripMenuItem"), Ui.FileName(tape));
+            Assert.Equal("G00 X2.", code.Text);
+            Assert.Equal(tape, Ui.Find<Label>(form, "tapefilelabel").Text);
+            Ui.Modal(form.Close);
+        }
+
+        // Job 15: the Help menu and the feed rate buttons open their windows.
+        [Fact]
+        public void HelpWindowsOpen()
+        {
+            Form form = Ui.Start("mill");
+            var opened = new System.Collections.Generic.List<string>();
+            Action<Action> open = act =>
+            {
+                int before = Application.OpenForms.Count;
+                var dialogs = Ui.Modal(act);
+                Form shown = Application.OpenForms[Application.OpenForms.Count - 1];
+                opened.Add(Application.OpenForms.Count > before ? shown.GetType().Name : dialogs.Count + " dialog");
+                if (shown != form) shown.Close();
+            };
+            foreach (string menu in new[] { "calclatorToolStripMenuItem", "aboutToolStripMenuItem", "mAndGCodesToolStripMenuItem", "helpToolStripMenuItem1", "fractToolStripMenuItem" })
+                open(() => Menu(form, menu));
+            open(() => Click(form, "button90"));
+            Assert.Equal("calculator 1 dialog MillMandGcodes AnglesHelp FractionalForm Feedrate", string.Join(" ", opened));
+            Ui.Modal(form.Close);
+        }
     }
 }
