@@ -325,5 +325,28 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("calculator 1 dialog MillMandGcodes AnglesHelp FractionalForm Feedrate", string.Join(" ", opened));
             Ui.Modal(form.Close);
         }
+
+        // Job 14: RPM and surface speed, in inches and after the switch to metric (which also rewrites the table).
+        [Fact]
+        public void FeedsAndSpeeds()
+        {
+            Form form = Ui.Start("mill");
+            TextBox result = Ui.Find<TextBox>(form, "calculaterpmtextBox"), table = Ui.Find<TextBox>(form, "textBox19");
+            string inch = table.Text;
+            Set(form, "textBox20", "0.5"); Set(form, "surfacespeedtextBox", "300");
+            Click(form, "button46");
+            Assert.Equal("2291.8", result.Text);
+            Check(form, "findsurfacespeedradioButton"); Set(form, "surfacespeedtextBox", "2291.8");
+            Click(form, "button46");
+            Assert.Equal("300.0", result.Text);
+            Assert.Contains("Metric Mode", Ui.Modal(() => Menu(form, "metricToolStripMenuItem"))[0]);
+            Assert.NotEqual(inch, table.Text);
+            Check(form, "findrpmradioButton"); Set(form, "textBox20", "10"); Set(form, "surfacespeedtextBox", "100");
+            Click(form, "button46");
+            Assert.Equal("3250.0", result.Text);
+            Ui.Modal(() => Menu(form, "inchesToolStripMenuItem"));
+            Assert.Equal(inch, table.Text);
+            Ui.Modal(form.Close);
+        }
     }
 }
