@@ -348,5 +348,34 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal(inch, table.Text);
             Ui.Modal(form.Close);
         }
+
+        // Job 5: a pattern drawn between Start and End Pattern, put into the program, is expanded into moves.
+        [Fact]
+        public void PatternsGoIntoTheProgram()
+        {
+            msgs = "";
+            Form form = StartWithProcessor(TempDir());
+            Set(form, "TooldesciptiontextBox", "0.5"); Set(form, "offsettextBox", "1"); Set(form, "toolnumbertextBox", "1");
+            Set(form, "ztotextBox", "1"); Set(form, "spindleontextBox", "3"); Set(form, "StextBox", "1000");
+            Press(form, "button13");
+            Set(form, "patterntextBox", "outline");
+            Press(form, "startpatternbutton");
+            Check(form, "lineradioButton");
+            Set(form, "startxtextBox", "0"); Set(form, "startytextBox", "0");
+            Set(form, "endxtextBox", "2"); Set(form, "endytextBox", "0");
+            Press(form, "drawbutton");
+            Set(form, "endxtextBox", "2"); Set(form, "endytextBox", "1");
+            Press(form, "drawbutton");
+            Press(form, "endpatternbutton");
+            Ui.Find<ComboBox>(form, "selectpatterncomboBox").SelectedIndex = 0;
+            Check(form, "radioButton4"); Check(form, "plusButton9"); Set(form, "anglefeedtextBox", "8");
+            Press(form, "button14");
+            var shown = Ui.Modal(() => Click(form, "anglemakebutton"));
+            string code = Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", "");
+            Assert.Equal("", msgs + string.Join("|", shown));
+            Assert.Contains("7 Run Pattern1   + or - = Plus   Tool Diameter 0.5", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
+            Assert.EndsWith("\nG01 X0.0 Y0.25 F8.0\nG01 X1.75 F8.0\nG01 X1.75 Y1.0 F8.0\n", code);
+            Ui.Modal(form.Close);
+        }
     }
 }
