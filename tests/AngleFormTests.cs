@@ -377,5 +377,38 @@ namespace CNCCodeShooter3_751.Tests
             Assert.EndsWith("\nG01 X0.0 Y0.25 F8.0\nG01 X1.75 F8.0\nG01 X1.75 Y1.0 F8.0\n", code);
             Ui.Modal(form.Close);
         }
+
+        static object Field(Form form, string name)
+        {
+            return typeof(AngleForm).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
+        }
+
+        // Job 7: the backplot steps through the program on its timer; Stop, the speed slider, Reset, zoom and pan.
+        [Fact]
+        public void Backplot()
+        {
+            msgs = "";
+            Form form = Ui.Start("mill");
+            string zoom = Ui.Find<TextBox>(form, "anglezoomtextBox").Text;
+            Press(form, "button10");
+            Assert.Equal(int.Parse(zoom) + 1, int.Parse(Ui.Find<TextBox>(form, "anglezoomtextBox").Text));
+            int h = (int)Field(form, "screenhalfh");
+            Press(form, "upbutton");
+            Assert.Equal(h - 5, (int)Field(form, "screenhalfh"));
+            Ui.Find<RichTextBox>(form, "textBox9").Text = "G00 X1. Y1.\nG01 X2. F5.\nM30\n";
+            Timer timer = (Timer)Field(form, "timer01");
+            Ui.Find<TrackBar>(form, "trackBar1").Value = 20;
+            Assert.Equal(20, timer.Interval);
+            Press(form, "angleshowcutbutton");
+            Assert.Equal("G00 X1. Y1.", Ui.Find<TextBox>(form, "textBox10").Text);
+            for (int i = 0; i < 50 && Ui.Find<TextBox>(form, "textBox11").Text != "3"; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); }
+            Assert.Equal("M30", Ui.Find<TextBox>(form, "textBox10").Text);
+            Press(form, "button50");
+            Assert.False(timer.Enabled);
+            Press(form, "button48");
+            Assert.Equal("0", Ui.Find<TextBox>(form, "textBox11").Text);
+            Assert.Equal("", msgs);
+            Ui.Modal(form.Close);
+        }
     }
 }
