@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
@@ -408,6 +409,23 @@ namespace CNCCodeShooter3_751.Tests
             Press(form, "button48");
             Assert.Equal("0", Ui.Find<TextBox>(form, "textBox11").Text);
             Assert.Equal("", msgs);
+            Ui.Modal(form.Close);
+        }
+
+        // Job 13: the Set Up tab fills the tool boxes from the tool list and writes the setup sheet.
+        [Fact]
+        public void SetupSheetAndToolList()
+        {
+            Form form = Ui.Start("mill");
+            Set(form, "customertextBox", "ACME"); Set(form, "tool1textBox", "3");
+            Set(form, "tdes1textBox", "DRILL"); Set(form, "mdes1textBox", "SPOT"); Set(form, "td1textBox", "0.25");
+            Assert.Empty(Ui.Modal(() => Click(form, "tool1sendbutton")));
+            Assert.Equal("0.25 3 3 (T3  DRILL) (SPOT)", string.Join(" ", new[] { "TooldesciptiontextBox", "toolnumbertextBox", "offsettextBox", "mdtextBox", "moptextBox" }
+                .Select(n => Ui.Find<TextBox>(form, n).Text)));
+            Click(form, "setupsendbutton");
+            string sheet = Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", "");
+            Assert.StartsWith("Customer - ACME\n", sheet);
+            Assert.Contains("\n3|   DRILL|   SPOT\n", sheet);
             Ui.Modal(form.Close);
         }
     }
