@@ -1863,9 +1863,9 @@ namespace CNCCodeShooter3_751
 
 												}
 
-												// Each '\r' becomes " \r\n", so every emitted line
-												// ends with a space and a line break.
-												line = line.Replace("\r", " \r\n");
+												// Every emitted line ends with a space and a line break,
+												// whether the engraving's line ended in '\n' or "\r\n".
+												line = line.TrimEnd('\r') + " \r\n";
 
 												sander += line;
 
@@ -1920,7 +1920,7 @@ namespace CNCCodeShooter3_751
 
 												x = line.IndexOf('(');
 
-												line = line.Replace("\r", " \r\n");
+												line = line.TrimEnd('\r') + " \r\n";
 
 												sander += line;
 											}
