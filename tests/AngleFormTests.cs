@@ -268,9 +268,8 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(form.Close);
         }
 
-        // Job 4: engraving text (code 1001) becomes numbered moves through arialfont. AngleForm.4.cs turns the
-        // '\r' that ends each arialfont line into " \r\n"; arialfont (helper classes) ends its lines with '\n' alone.
-        [Fact(Skip = "arialfont must end its lines with \\r\\n as AngleForm.4.cs expects")]
+        // Job 4: engraving text (code 1001) becomes numbered moves through arialfont.
+        [Fact]
         public void EngravesText()
         {
             Form form = StartWithProcessor(TempDir());
