@@ -427,5 +427,21 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("\n3|   DRILL|   SPOT\n", sheet);
             Ui.Modal(form.Close);
         }
+
+        // Job 11: print preview, page setup and print of the program box (to the CUPS printer under Mono).
+        [Fact]
+        public void PrintsTheProgram()
+        {
+            Form form = Ui.Start("mill");
+            Ui.Find<RichTextBox>(form, "textBox9").Text = "N1 G00 X1.\nN2 G01 Y2.";
+            var shown = Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"));
+            Assert.Equal(new[] { "N1 G00 X1.", "N2 G01 Y2." }, (string[])Field(form, "plines"));
+            shown.AddRange(Ui.Modal(() => Menu(form, "pageSetupToolStripMenuItem")));
+            shown.AddRange(Ui.Modal(() => Menu(form, "printTapeToolStripMenuItem"), Ui.Press("OK")));
+            Assert.Equal(3, shown.Count);
+            Assert.StartsWith("Page Setup", shown[1]);
+            Assert.StartsWith("Print\n", shown[2]);
+            Ui.Modal(form.Close);
+        }
     }
 }
