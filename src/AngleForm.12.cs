@@ -27,6 +27,10 @@ namespace CNCCodeShooter3_751 {
                     // throws here and lands in the outermost catch, before anything is changed.
                     insertnum = int.Parse(angleeditcomboBox.Text) - 1;
                     editnumber = int.Parse(angleeditcomboBox.Text);
+                    // Each row starts from zeros, as the Programming tab builds its rows, so values
+                    // left from the previous insert do not leak into this one.
+                    insert1 = insert2 = insert3 = insert4 = insert5 = insert6 = insert8 = insert9 = insert10 = insert11 = insert12 = insert13 = insert14 = 0;
+                    insert7 = insertnum;
 
                     string direction = "";
                     string insideorout = "";
@@ -530,6 +534,9 @@ namespace CNCCodeShooter3_751 {
                                 insert9 = double.Parse(edit7.Text);
                                 insert10 = double.Parse(edit8.Text);
                                 insert11 = double.Parse(edit9.Text);
+                                // Column 6 is the spacing mode the code generator needs; the
+                                // palette has no last-angle field, so the holes are equally spaced.
+                                insert6 = 2;
                             }
 
                         }

@@ -443,5 +443,46 @@ namespace CNCCodeShooter3_751.Tests
             Assert.StartsWith("Print\n", shown[2]);
             Ui.Modal(form.Close);
         }
+
+        // Job 6, the rest of the insert palette: each button labels the fields its row needs and Finish Insert adds the row.
+        [Fact]
+        public void InsertPaletteAddsEachKindOfRow()
+        {
+            msgs = "";
+            Form form = StartWithProcessor(TempDir());
+            ComboBox line = Ui.Find<ComboBox>(form, "angleeditcomboBox");
+            var inserts = new[] {
+                "insertrapidybutton|edit3radioButton|edit1=1|edit2=2",
+                "insertrapidwzbutton|edit5radioButton|edit2=-1",
+                "insertxywbutton|edit2radioButton|edit3=0.5|edit6=7",
+                "insertcommentsbutton||edit1=(FACE)",
+                "inserthomebutton|edit5radioButton",
+                "insertspindlebutton|edit2radioButton|edit1=900",
+                "insertoffsetbutton||edit1=T2 MILL|edit2=SLOT|edit3=0.375|edit4=G90|edit5=G90|edit6=2|edit7=M06|edit8=2|edit9=1|edit10=3|edit11=1500",
+                "button47|edit1radioButton|edit6radioButton|edit1=0|edit2=90|edit3=1|edit4=1|edit5=0.25|edit6=1|edit7=6",
+                "insert14button|edit2radioButton|edit6radioButton|edit1=1|edit2=1|edit3=-0.3|edit4=4|edit5=0.1|edit6=0",
+                "insert13button|edit2radioButton|edit1=4|edit2=0|edit3=2|edit4=4|edit5=0.1|edit6=0|edit7=-0.3|edit8=0|edit9=0" };
+            foreach (string insert in inserts)
+            {
+                string[] parts = insert.Split('|');
+                line.SelectedIndex = line.Items.Count - 1;
+                Press(form, "insertbutton");
+                Press(form, parts[0]);
+                var fields = parts.Skip(1).Where(p => p != "").Select(p => p.Split('=')).ToList();
+                foreach (string[] kv in fields)
+                    Assert.True(Ui.Find<Control>(form, kv[0]).Visible, parts[0] + " " + kv[0]);
+                foreach (string[] kv in fields)
+                    if (kv.Length == 1) Check(form, kv[0]); else Set(form, kv[0], kv[1]);
+                Press(form, "finishinsertbutton");
+            }
+            var shown = Ui.Modal(() => Click(form, "anglemakebutton"));
+            string code = Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", "");
+            Assert.Equal("", msgs + string.Join("|", shown));
+            foreach (string block in new[] { "\nG00 X1.0 Y2.0\nG00 Z-1.0\nG01 W0.5 F7.0\n(FACE)\nG91 G28 Z0.\n", "\nM04 S900\n(T2 MILL)\n", "\nT2 M06\n",
+                "\nG00 G43 H2  Z1.0\n", " G02 X1.0 Y0.125  I-0.875  J0.0 F6.0\n", "\nG81 G98 Z-0.3 R0.1 F4.0\nG80\n",
+                "\nX1.0  Y0.0\nG81 G98 F4.0 Z-0.3 R0.1 Q0.0\nX0.0  Y1.0\nX-1.0  Y0.0\nX0.0  Y-1.0\nG80" })
+                Assert.Contains(block, code);
+            Ui.Modal(form.Close);
+        }
     }
 }
