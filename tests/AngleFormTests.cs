@@ -7,8 +7,12 @@ using Xunit;
 
 namespace CNCCodeShooter3_751.Tests
 {
-    public class AngleFormTests
+    public class AngleFormTests : IDisposable
     {
+        // The processor list is read from the working folder, which some tests change.
+        readonly string before = Environment.CurrentDirectory;
+        public void Dispose() { Environment.CurrentDirectory = before; }
+
         [Fact]
         public void MillStartsAsTheDefaultWindow()
         {
