@@ -76,6 +76,9 @@ namespace CNCCodeShooter3_751.Tests
             Form form = Ui.Start("mill");
             Set(form, "endcodetextBox", "M30");
             Ui.Modal(() => Click(form, "button114"), Ui.FileName(Path.Combine(dir, "haas.psr")));
+            Set(form, "endcodetextBox", "");
+            Ui.Modal(() => Click(form, "button113"), Ui.FileName(Path.Combine(dir, "haas.psr")));
+            Assert.Equal("M30", Ui.Find<TextBox>(form, "endcodetextBox").Text);
             ComboBox list = Ui.Find<ComboBox>(form, "comboBox1");
             list.SelectedItem = "haas.psr";
             Click(form, "button116");
