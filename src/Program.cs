@@ -20,7 +20,11 @@ namespace CNCCodeShooter3_751
             }
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(CreateForm(args.Length > 0 ? args[0] : ""));
+            // The program runs while any of its windows is open: File > New closes the mill window and opens another.
+            ApplicationContext context = new ApplicationContext();
+            CreateForm(args.Length > 0 ? args[0] : "").Show();
+            Application.Idle += (s, e) => { if (Application.OpenForms.Count == 0) context.ExitThread(); };
+            Application.Run(context);
         }
 
         public static Form CreateForm(string name)
