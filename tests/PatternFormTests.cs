@@ -21,11 +21,16 @@ namespace CNCCodeShooter3_751.Tests
             return Path.Combine(dir, name);
         }
 
-        // As AngleForm's Patterns menu does (new patternForm(), Show()), then File > Open.
+        static Form mill;
+
+        // Opened as the program opens it, by the Patterns button of the mill window's Pattern tab, then File > Open.
         static Form Open(string file)
         {
-            Form form = new patternForm();
-            form.Show();
+            if (mill == null || mill.IsDisposed) mill = Ui.Start("mill");
+            for (Control c = Ui.Find<Button>(mill, "button142"); c != null; c = c.Parent)
+                if (c is TabPage) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+            Ui.Click(mill, "button142");
+            Form form = Application.OpenForms.OfType<patternForm>().Last();
             Application.DoEvents();
             // Only the file dialog shows.
             Assert.Single(Ui.Modal(() => Menu(form, "openToolStripMenuItem"), Ui.FileName(file)));
