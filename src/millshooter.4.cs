@@ -190,8 +190,7 @@ namespace CNCCodeShooter3_751
                     str10 = "";
                 }
                 // Only the peck cycles G83 and G73 read the peck box, so it may hold anything for
-                // G81 or G84. The peck text ends in its own line break because it is placed
-                // between the depth line and the feed line.
+                // G81 or G84.
                 if (this.G83radioButton3.Checked)
                 {
                     this.peck = double.Parse(this.pecktextBox.Text).ToString("0.0###");
@@ -213,9 +212,10 @@ namespace CNCCodeShooter3_751
                 // are parsed but nothing is emitted.
                 if (((this.G83radioButton3.Checked || this.G73radioButton.Checked) || this.G81radioButton2.Checked) || this.tapradioButton1.Checked)
                 {
+                    // The bolt-circle line in the form Make Program reads (as button1 writes it).
                     this.textprog = string.Concat(new object[]
                     {
-                        "drillmgc ", str9, "\r\nboltpnhls ", str8, "\r\nboltpnxc", str, "\r\nboltpnyc", str2, "\r\nboltpncd", str3, "\r\nboltpnsa", str5, "\r\nboltpnr2", str6, "\r\nboltpndL", str7, "\r\n", str10, "boltpnFd", str4, "\r\nboltpnxit\r\nMorGcode G80\r\n"
+                        "boltpattern ", str9, " hole#", str8, " X", str, " Y", str2, " diam", str3, " start<", str5, " rapidz", str6, " drillZ", str7, " peck", str10 == "" ? "" : this.peck, " feedrateF", str4, "\r\nMorGcode G80\r\n"
                     });
                     this.textBox6.AppendText(this.textprog);
                     this.textBox6.ScrollToCaret();

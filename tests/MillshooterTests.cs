@@ -136,8 +136,10 @@ namespace CNCCodeShooter3_751.Tests
                 Assert.Contains("G80\nN25 G00 X2.0 Y1.0\nN26 G81 G98 Z-1.0 R1.0 F0.01\nN27 G80\n", code);
                 Assert.Contains("N28 G00 X2.0 Y1.0\nN29 G81 G98 Z-1.0 R1.0 F0.01\nN30 X3.5\nN31 X5.0\nN32 G80\n", code);
                 Assert.EndsWith("N33 G00 A30\nN34 M08\nN35 G00 G28 G91 Z0.0\nN36 G00 G28 G91 Y0.0\nN37 G00 G28 G91 X0.0\nN38 G00 G90 \nN39 M30\n", code);
+                // "Send Code" writes the bolt circle as Make Program reads it.
+                Set(form, "textBox6", "");
                 Press(form, "button6");
-                Assert.EndsWith("drillmgc G81\r\nboltpnhls 8\r\nboltpnxc1.0\r\nboltpnyc2.0\r\nboltpncd12.0\r\nboltpnsa0.0\r\nboltpnr21.0\r\nboltpndL-1.0\r\nboltpnFd0.01\r\nboltpnxit\r\nMorGcode G80\r\n", Script(form));
+                Assert.StartsWith("N10 X7.0  Y2.0\nN11 G81 G98 F0.01 Z-1.0 R1.0\nN12 X5.2426  Y6.2426\n", Make(form, Script(form)));
             });
         }
 
