@@ -693,9 +693,8 @@ namespace CNCCodeShooter3_751 {
                     }
 
                     try {
-                        // insert0 to insert14 are not cleared between inserts, so any slot a
-                        // branch does not assign carries the value left from the previous insert
-                        // into the new row.
+                        // Slots the branch does not assign keep what was set above: zero, and
+                        // insertnum in slot 7.
                         if (createobjectonblinkandinsertintoarray) {
                             // cutarray.Length counts every cell, so dividing by the column count
                             // gives the row count.

@@ -533,6 +533,7 @@ namespace CNCCodeShooter3_751
                     }
                     if (searchhits == 0)
                     {
+                        lastposition = 0;
                         target = textBox9.Text;
                         findit = target.IndexOf(findtext);
                         if (findit > -1)
@@ -586,6 +587,7 @@ namespace CNCCodeShooter3_751
                     }
                     if (searchhits == 0)
                     {
+                        lastposition = 0;
                         target = textBox9.Text;
                         findit = target.IndexOf(findtext);
                         if (findit > -1)
@@ -700,6 +702,7 @@ namespace CNCCodeShooter3_751
                         }
                         if (searchhits == 0)
                         {
+                            lastposition = 0;
                             target = textBox9.Text;
                             findit = target.IndexOf(findtext);
                             if (findit > -1)

@@ -188,6 +188,15 @@ namespace CNCCodeShooter3_751.Tests
             string rows = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
             Assert.Contains("1 line startX=0.0 startY=0.0 endX2.0 endY0.0", rows);
             Assert.Contains("<radius=1.0", rows);
+            // The imported rows, picked one by one on panel8, make a pattern.
+            Set(form, "textBox51", "dxf");
+            Action<string> press = name => shown.AddRange(Ui.Modal(() => Click(form, name)));
+            press("button98");
+            foreach (string row in new[] { "1", "2" }) { Set(form, "textBox50", row); press("button100"); press("button102"); }
+            press("button99");
+            Assert.Contains("3 Start Pattern #  1  dxf\r\n4 line startX=0.0 startY=0.0 endX2.0 endY0.0  line<0.0\r\n5 Clock startX=2.0 startY=0.0 endX0.0 endY0.0",
+                Ui.Find<TextBox>(form, "angleinfotextBox").Text);
+            Assert.Equal("1 ** dxf", Ui.Find<ComboBox>(form, "selectpatterncomboBox").Items[0]);
             string a = Regex.Replace(File.ReadAllText(dxf10), @"\s+", " "), b = Regex.Replace(File.ReadAllText(dxf04), @"\s+", " ");
             Assert.Contains("$ACADVER 1 AC1024 ", a);
             Assert.Contains("$ACADVER 1 AC1018 ", b);
@@ -222,10 +231,20 @@ namespace CNCCodeShooter3_751.Tests
             Assert.StartsWith(" G01 X1.5 Y2.", code.Text);
             Click(form, "spacesbutton");
             Assert.StartsWith("G01X1.5Y2.", code.Text);
+            // A second search starts from the top again: find twice, close, then find and replace.
+            Menu(form, "findToolStripMenuItem");
+            Set(form, "findtextBox", "G0");
+            Click(form, "Findbutton"); Click(form, "Findbutton");
+            Assert.Equal(code.Text.IndexOf("G00"), code.SelectionStart);
+            Click(form, "button143");
+            Menu(form, "findAndReplaceToolStripMenuItem1");
+            Set(form, "findtextBox", "Z1."); Set(form, "replacetextBox", "Z2.");
+            Click(form, "Findbutton"); Click(form, "replacebutton");
+            Click(form, "button143");
             Menu(form, "replaceAllToolStripMenuItem");
             Set(form, "findtextBox", "G00"); Set(form, "replacetextBox", "G0");
             Assert.Contains("1 instances found", Ui.Modal(() => Click(form, "replacebutton"))[0]);
-            Assert.Contains("G0X-3.Z1.", code.Text);
+            Assert.Contains("G0X-3.Z2.", code.Text);
             Menu(form, "expandProgramToolStripMenuItem");
             Assert.Same(form, code.Parent);
             Menu(form, "shrinkProgramToolStripMenuItem");
