@@ -481,10 +481,12 @@ namespace CNCCodeShooter3_751
                     line1angle = (Math.Atan(line1angle)) * 57.29577951308232;
 
 
-                    if (line1endx <= line1startx && line1endy >= line1starty) { line1angle = 270 + line1angle; }
-                    if (line1endx <= line1startx && line1endy < line1starty) { line1angle = 90 + line1angle; }
-                    if (line1endx > line1startx && line1endy > line1starty) { line1angle = 360 - line1angle; }
-                    if (line1endx > line1startx && line1endy < line1starty) { line1angle = 90 + line1angle; }
+                    if (line1endx == line1startx && line1endy >= line1starty) { line1angle = 90; }
+                    if (line1endx == line1startx && line1endy < line1starty) { line1angle = 270; }
+                    if (line1endx < line1startx && line1endy >= line1starty) { line1angle = 90 + Math.Abs(line1angle); }
+                    if (line1endx < line1startx && line1endy < line1starty) { line1angle = 270 - line1angle; }
+                    if (line1endx > line1startx && line1endy > line1starty) { line1angle = 90 - line1angle; }
+                    if (line1endx > line1startx && line1endy < line1starty) { line1angle = 270 + Math.Abs(line1angle); }
                     if (line1endx > line1startx && line1endy == line1starty) { line1angle = 0; }
 
                     differanceline1X = line1endx - line1startx;
@@ -925,7 +927,10 @@ namespace CNCCodeShooter3_751
                     cutarray[lastquotient, remainder] = value;
                     anglecodetextBox.Text += "\r\n" + substitutearraycounter + " " + lastquotient + " cuts " + remainder + "=" + value;
                 }
-                linenumber = substitutearraycounter + 1;
+                linenumber = substitutearraycounter;
+                // The snapshot the next drawn row is copied from takes the inserted row too.
+                cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
+                System.Array.Copy(cutarray, cutarray2, cutarray.Length);
                 angleeditcomboBox.Items.Add(linenumber);
                 setlineandangles();
 

@@ -62,6 +62,35 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(form.Close);
         }
 
+        // Job 1, the Draw tab's own edit: Save Edit keeps a line's direction, Finish Insert lists the
+        // new row before the chosen one, and the rows drawn next keep it.
+        [Fact]
+        public void DrawTabEditsRows()
+        {
+            msgs = "";
+            Form form = Ui.Start("mill");
+            Press(form, "startpatternbutton");
+            Check(form, "lineradioButton");
+            Set(form, "startxtextBox", "0"); Set(form, "startytextBox", "0");
+            Set(form, "endxtextBox", "2"); Set(form, "endytextBox", "0");
+            Press(form, "drawbutton");
+            Set(form, "endxtextBox", "2"); Set(form, "endytextBox", "1");
+            Press(form, "drawbutton");
+            ComboBox line = Ui.Find<ComboBox>(form, "draweditcomboBox");
+            line.SelectedIndex = 2;
+            Press(form, "drawstartbutton"); Press(form, "drawsavebutton");
+            line.SelectedIndex = 2;
+            Press(form, "drawinsertbutton");
+            Check(form, "lineradioButton");
+            Set(form, "endxtextBox", "2.5"); Set(form, "endytextBox", "0.5");
+            Press(form, "drawfinishbutton");
+            Press(form, "endpatternbutton");
+            Assert.Equal("", msgs);
+            Assert.EndsWith("\r\n3 line startX=2.0 startY=0.0 endX2.5 endY0.5  line<45.0\r\n4 line startX=2.0 startY=0.0 endX2.0 endY1.0  line<90.0\r\n5 End Pattern #  1\r\n",
+                Ui.Find<TextBox>(form, "angleinfotextBox").Text);
+            Ui.Modal(form.Close);
+        }
+
         static string TempDir()
         {
             string dir = Path.Combine(Path.GetTempPath(), "mill" + Guid.NewGuid().ToString("N"));
