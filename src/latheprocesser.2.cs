@@ -1577,7 +1577,7 @@ namespace CNCCodeShooter3_751
                                     N = "N" + num.ToString();
 
 
-                                    txt = N + " G00 X" + xstart.ToString("0.0###") + " Y" + ystart.ToString("0.0###") + "\r\nN" + (num + increment).ToString() + " " + gcodes + " " + mor + " Z" + zdep.ToString("0.0###") + " R" + zrapid.ToString("0.0###") + peckstring + " F" + feedo + "\r\n";
+                                    txt = N + " G00 X" + xstart.ToString("0.0###") + " Z" + ystart.ToString("0.0###") + "\r\nN" + (num + increment).ToString() + " " + gcodes + " " + mor + " Z" + zdep.ToString("0.0###") + " R" + zrapid.ToString("0.0###") + peckstring + " F" + feedo + "\r\n";
                                     NtextBox.Text = (num + increment + increment).ToString();
                                     richTextBox1.AppendText(txt);
                                     richTextBox1.ScrollToCaret();

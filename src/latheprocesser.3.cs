@@ -587,7 +587,7 @@ namespace CNCCodeShooter3_751
                 string g74zdepth = (double.Parse(Zdrilldepth.Text)).ToString("0.0###");
                 string peckdepth = (double.Parse(pecktextBox2.Text)).ToString("0.0###");
                 string feedrate = (double.Parse(drillfeedrate.Text)).ToString("0.0###");
-                textprog = "description" + description + "\r\ndrillmgc G74" + "\r\ndrillmhs1\r\ndrillmxs0.0\r\ndrillmz2" + g74zdepth
+                textprog = "description" + description + "\r\ndrillmgc G74" + "\r\ndrillmhs1\r\ndrillmxs0.0\r\ndrillmys0.0\r\ndrillmz2" + g74zdepth
                     + "\r\ndrillmpk" + peckdepth + "\r\ndrillmFd" + feedrate + "\r\ndrillmet\r\n";
                 textBox6.AppendText(textprog);
                 textBox6.ScrollToCaret();

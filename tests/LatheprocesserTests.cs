@@ -114,7 +114,7 @@ namespace CNCCodeShooter3_751.Tests
             string g = Make(form);
             Assert.Contains("N10 G00 X2.0Z0.1\r\nN11 G00 X0.0\r\nN12 G00 X14.0\r\nN13 G01 X1.5 F0.01\r\n", g);
             Assert.Contains("N14 G01 X1.0 Z0.0 F0.01\r\nN15 G03 X0.0 Z1.0  I-1.0  K0.0 F0.01\r\n", g);
-            Assert.Contains("(DRILL .5)\r\nN16 G00 X0.0 Y0.0\r\nN17 G74 G98 Z-2.0 R0.0 Q0.25 F0.005\r\nN18 G00 X2.0Z0.0\r\nN19 G01 X2.5Z-1.0 F0.01\r\n", g);
+            Assert.Contains("(DRILL .5)\r\nN16 G00 X0.0 Z0.0\r\nN17 G74 G98 Z-2.0 R0.0 Q0.25 F0.005\r\nN18 G00 X2.0Z0.0\r\nN19 G01 X2.5Z-1.0 F0.01\r\n", g);
             Assert.Contains("(MOB dimension=2.683)\r\nN20 G00 G28 G91 X0.0\r\nN21 G00 G28 G91 Z0.0\r\n", g);
             form.Close();
         }
