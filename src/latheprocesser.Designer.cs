@@ -122,6 +122,7 @@ namespace CNCCodeShooter3_751
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.spindleforwardradioButton = new System.Windows.Forms.RadioButton();
+            this.spindlereverseradioButton = new System.Windows.Forms.RadioButton();
             this.tabPage4 = new System.Windows.Forms.TabPage();
             this.button16 = new System.Windows.Forms.Button();
             this.tabPage1 = new System.Windows.Forms.TabPage();
@@ -461,7 +462,7 @@ namespace CNCCodeShooter3_751
             // 
             this.groupBox12.Controls.Add(this.insideradiusradioButton);
             this.groupBox12.Controls.Add(this.outsideradiusradioButton);
-            this.groupBox12.Location = new System.Drawing.Point(360, 8);
+            this.groupBox12.Location = new System.Drawing.Point(280, 8);
             this.groupBox12.Name = "groupBox12";
             this.groupBox12.Size = new System.Drawing.Size(160, 88);
             this.groupBox12.TabIndex = 0;
@@ -490,7 +491,7 @@ namespace CNCCodeShooter3_751
             // 
             this.groupBox1.Controls.Add(this.G03radioButton);
             this.groupBox1.Controls.Add(this.G02radioButton);
-            this.groupBox1.Location = new System.Drawing.Point(360, 102);
+            this.groupBox1.Location = new System.Drawing.Point(280, 102);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(160, 88);
             this.groupBox1.TabIndex = 1;
@@ -542,7 +543,7 @@ namespace CNCCodeShooter3_751
             // 
             this.groupBox26.Controls.Add(this.insideradiusradioButton2);
             this.groupBox26.Controls.Add(this.outsideradiusradioButton2);
-            this.groupBox26.Location = new System.Drawing.Point(360, 8);
+            this.groupBox26.Location = new System.Drawing.Point(280, 8);
             this.groupBox26.Name = "groupBox26";
             this.groupBox26.Size = new System.Drawing.Size(160, 88);
             this.groupBox26.TabIndex = 0;
@@ -571,7 +572,7 @@ namespace CNCCodeShooter3_751
             // 
             this.groupBox27.Controls.Add(this.G03radioButton2);
             this.groupBox27.Controls.Add(this.G02radioButton2);
-            this.groupBox27.Location = new System.Drawing.Point(360, 102);
+            this.groupBox27.Location = new System.Drawing.Point(280, 102);
             this.groupBox27.Name = "groupBox27";
             this.groupBox27.Size = new System.Drawing.Size(160, 88);
             this.groupBox27.TabIndex = 1;
@@ -720,7 +721,7 @@ namespace CNCCodeShooter3_751
             // 
             // incrementtextBox
             // 
-            this.incrementtextBox.Location = new System.Drawing.Point(396, 171);
+            this.incrementtextBox.Location = new System.Drawing.Point(386, 171);
             this.incrementtextBox.Name = "incrementtextBox";
             this.incrementtextBox.Size = new System.Drawing.Size(58, 20);
             this.incrementtextBox.TabIndex = 0;
@@ -728,7 +729,7 @@ namespace CNCCodeShooter3_751
             // 
             // NtextBox
             // 
-            this.NtextBox.Location = new System.Drawing.Point(396, 145);
+            this.NtextBox.Location = new System.Drawing.Point(386, 145);
             this.NtextBox.Name = "NtextBox";
             this.NtextBox.Size = new System.Drawing.Size(58, 20);
             this.NtextBox.TabIndex = 1;
@@ -947,100 +948,100 @@ namespace CNCCodeShooter3_751
             // 
             // mdes12textBox
             // 
-            this.mdes12textBox.Location = new System.Drawing.Point(413, 327);
+            this.mdes12textBox.Location = new System.Drawing.Point(377, 327);
             this.mdes12textBox.Name = "mdes12textBox";
-            this.mdes12textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes12textBox.Size = new System.Drawing.Size(68, 20);
             this.mdes12textBox.TabIndex = 13;
             // 
             // tdes12textBox
             // 
             this.tdes12textBox.Location = new System.Drawing.Point(307, 327);
             this.tdes12textBox.Name = "tdes12textBox";
-            this.tdes12textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes12textBox.Size = new System.Drawing.Size(66, 20);
             this.tdes12textBox.TabIndex = 14;
             // 
             // mdes11textBox
             // 
-            this.mdes11textBox.Location = new System.Drawing.Point(413, 301);
+            this.mdes11textBox.Location = new System.Drawing.Point(377, 301);
             this.mdes11textBox.Name = "mdes11textBox";
-            this.mdes11textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes11textBox.Size = new System.Drawing.Size(68, 20);
             this.mdes11textBox.TabIndex = 15;
             // 
             // tdes11textBox
             // 
             this.tdes11textBox.Location = new System.Drawing.Point(307, 301);
             this.tdes11textBox.Name = "tdes11textBox";
-            this.tdes11textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes11textBox.Size = new System.Drawing.Size(66, 20);
             this.tdes11textBox.TabIndex = 16;
             // 
             // mdes10textBox
             // 
-            this.mdes10textBox.Location = new System.Drawing.Point(413, 275);
+            this.mdes10textBox.Location = new System.Drawing.Point(377, 275);
             this.mdes10textBox.Name = "mdes10textBox";
-            this.mdes10textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes10textBox.Size = new System.Drawing.Size(68, 20);
             this.mdes10textBox.TabIndex = 17;
             // 
             // tdes10textBox
             // 
             this.tdes10textBox.Location = new System.Drawing.Point(307, 275);
             this.tdes10textBox.Name = "tdes10textBox";
-            this.tdes10textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes10textBox.Size = new System.Drawing.Size(66, 20);
             this.tdes10textBox.TabIndex = 18;
             // 
             // mdes9textBox
             // 
-            this.mdes9textBox.Location = new System.Drawing.Point(413, 249);
+            this.mdes9textBox.Location = new System.Drawing.Point(377, 249);
             this.mdes9textBox.Name = "mdes9textBox";
-            this.mdes9textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes9textBox.Size = new System.Drawing.Size(68, 20);
             this.mdes9textBox.TabIndex = 19;
             // 
             // tdes9textBox
             // 
             this.tdes9textBox.Location = new System.Drawing.Point(307, 249);
             this.tdes9textBox.Name = "tdes9textBox";
-            this.tdes9textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes9textBox.Size = new System.Drawing.Size(66, 20);
             this.tdes9textBox.TabIndex = 20;
             // 
             // mdes8textBox
             // 
-            this.mdes8textBox.Location = new System.Drawing.Point(413, 224);
+            this.mdes8textBox.Location = new System.Drawing.Point(377, 224);
             this.mdes8textBox.Name = "mdes8textBox";
-            this.mdes8textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes8textBox.Size = new System.Drawing.Size(68, 20);
             this.mdes8textBox.TabIndex = 21;
             // 
             // tdes8textBox
             // 
             this.tdes8textBox.Location = new System.Drawing.Point(307, 224);
             this.tdes8textBox.Name = "tdes8textBox";
-            this.tdes8textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes8textBox.Size = new System.Drawing.Size(66, 20);
             this.tdes8textBox.TabIndex = 22;
             // 
             // mdes7textBox
             // 
-            this.mdes7textBox.Location = new System.Drawing.Point(413, 198);
+            this.mdes7textBox.Location = new System.Drawing.Point(377, 198);
             this.mdes7textBox.Name = "mdes7textBox";
-            this.mdes7textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes7textBox.Size = new System.Drawing.Size(68, 20);
             this.mdes7textBox.TabIndex = 23;
             // 
             // mdes6textBox
             // 
-            this.mdes6textBox.Location = new System.Drawing.Point(413, 172);
+            this.mdes6textBox.Location = new System.Drawing.Point(377, 172);
             this.mdes6textBox.Name = "mdes6textBox";
-            this.mdes6textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes6textBox.Size = new System.Drawing.Size(68, 20);
             this.mdes6textBox.TabIndex = 24;
             // 
             // mdes5textBox
             // 
-            this.mdes5textBox.Location = new System.Drawing.Point(413, 146);
+            this.mdes5textBox.Location = new System.Drawing.Point(377, 146);
             this.mdes5textBox.Name = "mdes5textBox";
-            this.mdes5textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes5textBox.Size = new System.Drawing.Size(68, 20);
             this.mdes5textBox.TabIndex = 25;
             // 
             // tdes7textBox
             // 
             this.tdes7textBox.Location = new System.Drawing.Point(307, 198);
             this.tdes7textBox.Name = "tdes7textBox";
-            this.tdes7textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes7textBox.Size = new System.Drawing.Size(66, 20);
             this.tdes7textBox.TabIndex = 26;
             // 
             // tool12textBox
@@ -1089,14 +1090,14 @@ namespace CNCCodeShooter3_751
             // 
             this.tdes6textBox.Location = new System.Drawing.Point(307, 172);
             this.tdes6textBox.Name = "tdes6textBox";
-            this.tdes6textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes6textBox.Size = new System.Drawing.Size(66, 20);
             this.tdes6textBox.TabIndex = 33;
             // 
             // tdes5textBox
             // 
             this.tdes5textBox.Location = new System.Drawing.Point(307, 146);
             this.tdes5textBox.Name = "tdes5textBox";
-            this.tdes5textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes5textBox.Size = new System.Drawing.Size(66, 20);
             this.tdes5textBox.TabIndex = 34;
             // 
             // tool6textBox
@@ -1115,30 +1116,30 @@ namespace CNCCodeShooter3_751
             // 
             // mdes4textBox
             // 
-            this.mdes4textBox.Location = new System.Drawing.Point(413, 120);
+            this.mdes4textBox.Location = new System.Drawing.Point(377, 120);
             this.mdes4textBox.Name = "mdes4textBox";
-            this.mdes4textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes4textBox.Size = new System.Drawing.Size(68, 20);
             this.mdes4textBox.TabIndex = 37;
             // 
             // tdes4textBox
             // 
             this.tdes4textBox.Location = new System.Drawing.Point(307, 120);
             this.tdes4textBox.Name = "tdes4textBox";
-            this.tdes4textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes4textBox.Size = new System.Drawing.Size(66, 20);
             this.tdes4textBox.TabIndex = 38;
             // 
             // mdes3textBox
             // 
-            this.mdes3textBox.Location = new System.Drawing.Point(413, 94);
+            this.mdes3textBox.Location = new System.Drawing.Point(377, 94);
             this.mdes3textBox.Name = "mdes3textBox";
-            this.mdes3textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes3textBox.Size = new System.Drawing.Size(68, 20);
             this.mdes3textBox.TabIndex = 39;
             // 
             // tdes3textBox
             // 
             this.tdes3textBox.Location = new System.Drawing.Point(307, 94);
             this.tdes3textBox.Name = "tdes3textBox";
-            this.tdes3textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes3textBox.Size = new System.Drawing.Size(66, 20);
             this.tdes3textBox.TabIndex = 40;
             // 
             // tool4textBox
@@ -1157,30 +1158,30 @@ namespace CNCCodeShooter3_751
             // 
             // mdes2textBox
             // 
-            this.mdes2textBox.Location = new System.Drawing.Point(413, 68);
+            this.mdes2textBox.Location = new System.Drawing.Point(377, 68);
             this.mdes2textBox.Name = "mdes2textBox";
-            this.mdes2textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes2textBox.Size = new System.Drawing.Size(68, 20);
             this.mdes2textBox.TabIndex = 43;
             // 
             // mdes1textBox
             // 
-            this.mdes1textBox.Location = new System.Drawing.Point(413, 42);
+            this.mdes1textBox.Location = new System.Drawing.Point(377, 42);
             this.mdes1textBox.Name = "mdes1textBox";
-            this.mdes1textBox.Size = new System.Drawing.Size(100, 20);
+            this.mdes1textBox.Size = new System.Drawing.Size(68, 20);
             this.mdes1textBox.TabIndex = 44;
             // 
             // tdes2textBox
             // 
             this.tdes2textBox.Location = new System.Drawing.Point(307, 68);
             this.tdes2textBox.Name = "tdes2textBox";
-            this.tdes2textBox.Size = new System.Drawing.Size(100, 20);
+            this.tdes2textBox.Size = new System.Drawing.Size(66, 20);
             this.tdes2textBox.TabIndex = 45;
             // 
             // tdes1textBox
             // 
             this.tdes1textBox.Location = new System.Drawing.Point(307, 42);
             this.tdes1textBox.Name = "tdes1textBox";
-            this.tdes1textBox.Size = new System.Drawing.Size(98, 20);
+            this.tdes1textBox.Size = new System.Drawing.Size(66, 20);
             this.tdes1textBox.TabIndex = 46;
             // 
             // tool2textBox
@@ -1312,7 +1313,7 @@ namespace CNCCodeShooter3_751
             // 
             // savesessionbutton
             // 
-            this.savesessionbutton.Location = new System.Drawing.Point(412, 23);
+            this.savesessionbutton.Location = new System.Drawing.Point(384, 23);
             this.savesessionbutton.Name = "savesessionbutton";
             this.savesessionbutton.Size = new System.Drawing.Size(62, 23);
             this.savesessionbutton.TabIndex = 0;
@@ -1322,7 +1323,7 @@ namespace CNCCodeShooter3_751
             // 
             // loadsessionbutton
             // 
-            this.loadsessionbutton.Location = new System.Drawing.Point(350, 23);
+            this.loadsessionbutton.Location = new System.Drawing.Point(322, 23);
             this.loadsessionbutton.Name = "loadsessionbutton";
             this.loadsessionbutton.Size = new System.Drawing.Size(56, 23);
             this.loadsessionbutton.TabIndex = 1;
@@ -1380,7 +1381,7 @@ namespace CNCCodeShooter3_751
             // 
             // button19
             // 
-            this.button19.Location = new System.Drawing.Point(378, 208);
+            this.button19.Location = new System.Drawing.Point(370, 208);
             this.button19.Name = "button19";
             this.button19.Size = new System.Drawing.Size(75, 23);
             this.button19.TabIndex = 8;
@@ -1413,7 +1414,8 @@ namespace CNCCodeShooter3_751
             // groupBox6
             // 
             this.groupBox6.Controls.Add(this.spindleforwardradioButton);
-            this.groupBox6.Location = new System.Drawing.Point(360, 8);
+            this.groupBox6.Controls.Add(this.spindlereverseradioButton);
+            this.groupBox6.Location = new System.Drawing.Point(280, 8);
             this.groupBox6.Name = "groupBox6";
             this.groupBox6.Size = new System.Drawing.Size(160, 88);
             this.groupBox6.TabIndex = 0;
@@ -1427,6 +1429,15 @@ namespace CNCCodeShooter3_751
             this.spindleforwardradioButton.TabIndex = 0;
             this.spindleforwardradioButton.Text = "M03 (Spindle Forward)";
             this.spindleforwardradioButton.UseVisualStyleBackColor = true;
+            // 
+            // spindlereverseradioButton
+            // 
+            this.spindlereverseradioButton.AutoSize = true;
+            this.spindlereverseradioButton.Location = new System.Drawing.Point(10, 41);
+            this.spindlereverseradioButton.Name = "spindlereverseradioButton";
+            this.spindlereverseradioButton.TabIndex = 1;
+            this.spindlereverseradioButton.Text = "M04 (Spindle Reverse)";
+            this.spindlereverseradioButton.UseVisualStyleBackColor = true;
             // 
             // tabPage4
             // 
@@ -1660,7 +1671,7 @@ namespace CNCCodeShooter3_751
             // 
             this.groupBox10.Controls.Add(this.mobidradioButton);
             this.groupBox10.Controls.Add(this.mobodradioButton);
-            this.groupBox10.Location = new System.Drawing.Point(360, 8);
+            this.groupBox10.Location = new System.Drawing.Point(280, 8);
             this.groupBox10.Name = "groupBox10";
             this.groupBox10.Size = new System.Drawing.Size(160, 88);
             this.groupBox10.TabIndex = 0;
@@ -1743,6 +1754,7 @@ namespace CNCCodeShooter3_751
             this.currentlinetextBox.Name = "currentlinetextBox";
             this.currentlinetextBox.Size = new System.Drawing.Size(100, 20);
             this.currentlinetextBox.TabIndex = 2;
+            this.currentlinetextBox.TextChanged += new System.EventHandler(this.currentlinetextBox_TextChanged);
             // 
             // makeprogrambutton
             // 
@@ -1812,7 +1824,7 @@ namespace CNCCodeShooter3_751
             this.groupBox18.Controls.Add(this.stopradioButton);
             this.groupBox18.Controls.Add(this.optionalstopradioButton);
             this.groupBox18.Controls.Add(this.nonestopradioButton);
-            this.groupBox18.Location = new System.Drawing.Point(360, 8);
+            this.groupBox18.Location = new System.Drawing.Point(280, 8);
             this.groupBox18.Name = "groupBox18";
             this.groupBox18.Size = new System.Drawing.Size(160, 88);
             this.groupBox18.TabIndex = 4;
@@ -2661,7 +2673,7 @@ namespace CNCCodeShooter3_751
             // label52
             // 
             this.label52.AutoSize = true;
-            this.label52.Location = new System.Drawing.Point(321, 148);
+            this.label52.Location = new System.Drawing.Point(311, 148);
             this.label52.Name = "label52";
             this.label52.Size = new System.Drawing.Size(66, 13);
             this.label52.TabIndex = 60;
@@ -2670,7 +2682,7 @@ namespace CNCCodeShooter3_751
             // label83
             // 
             this.label83.AutoSize = true;
-            this.label83.Location = new System.Drawing.Point(297, 174);
+            this.label83.Location = new System.Drawing.Point(287, 174);
             this.label83.Name = "label83";
             this.label83.Size = new System.Drawing.Size(86, 13);
             this.label83.TabIndex = 61;
@@ -2697,7 +2709,7 @@ namespace CNCCodeShooter3_751
             // label111
             // 
             this.label111.AutoSize = true;
-            this.label111.Location = new System.Drawing.Point(306, 23);
+            this.label111.Location = new System.Drawing.Point(290, 23);
             this.label111.Name = "label111";
             this.label111.Size = new System.Drawing.Size(86, 13);
             this.label111.TabIndex = 62;
@@ -2706,7 +2718,7 @@ namespace CNCCodeShooter3_751
             // label112
             // 
             this.label112.AutoSize = true;
-            this.label112.Location = new System.Drawing.Point(404, 26);
+            this.label112.Location = new System.Drawing.Point(377, 26);
             this.label112.Name = "label112";
             this.label112.Size = new System.Drawing.Size(111, 13);
             this.label112.TabIndex = 63;
@@ -2868,7 +2880,7 @@ namespace CNCCodeShooter3_751
             // sessionlabel
             // 
             this.sessionlabel.AutoSize = true;
-            this.sessionlabel.Location = new System.Drawing.Point(350, 7);
+            this.sessionlabel.Location = new System.Drawing.Point(322, 7);
             this.sessionlabel.Name = "sessionlabel";
             this.sessionlabel.Size = new System.Drawing.Size(41, 13);
             this.sessionlabel.TabIndex = 60;

@@ -183,7 +183,7 @@ namespace CNCCodeShooter3_751.Tests
         }
 
         [Fact]
-        public void MendedSlipsSecondRadiusPanelAndBoltCircle()
+        public void MendedSlipsSecondRadiusPanelSpindleReverseAndBoltCircle()
         {
             Form form = StartWithProcessor();
             // The second radius panel reads its own direction and side, not the first panel's.
@@ -194,6 +194,11 @@ namespace CNCCodeShooter3_751.Tests
             Click(form, "radiussendbutton2");
             Assert.StartsWith("circlecwcw\r\ncircleinin\r\n", Ui.Find<TextBox>(form, "textBox6").Text);
             Assert.Contains("circlesa0.0\r\ncirclemd360.0\r\n", Ui.Find<TextBox>(form, "textBox6").Text);
+            // The tool change can start the spindle in reverse.
+            Ui.Find<RadioButton>(form, "spindlereverseradioButton").Checked = true;
+            Set(form, "startspindletextBox", "800");
+            Click(form, "button14");
+            Assert.Contains("\r\nMorGcode M04 S800\r\n", Ui.Find<TextBox>(form, "textBox6").Text);
             // A bolt circle of four holes: feed on the cycle, every hole written, the counter moved past them.
             Set(form, "textBox6", "boltpn\r\nboltpngc G81\r\nboltpnhos4\r\nboltpnxc0\r\nboltpnyc0\r\nboltpnsa0\r\nboltpncd2\r\n"
                 + "boltpnFd0.01\r\nboltpndL-0.5\r\nboltpnxi\r\n\r\nMorGcode M09\r\n");
