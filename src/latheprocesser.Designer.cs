@@ -386,7 +386,7 @@ namespace CNCCodeShooter3_751
             this.tabControl1.Location = new System.Drawing.Point(806, 39);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.Size = new System.Drawing.Size(534, 385);
+            this.tabControl1.Size = new System.Drawing.Size(454, 385);
             this.tabControl1.TabIndex = 0;
             // 
             // lineartabPage
@@ -462,7 +462,7 @@ namespace CNCCodeShooter3_751
             // 
             this.groupBox12.Controls.Add(this.insideradiusradioButton);
             this.groupBox12.Controls.Add(this.outsideradiusradioButton);
-            this.groupBox12.Location = new System.Drawing.Point(280, 8);
+            this.groupBox12.Location = new System.Drawing.Point(272, 8);
             this.groupBox12.Name = "groupBox12";
             this.groupBox12.Size = new System.Drawing.Size(160, 88);
             this.groupBox12.TabIndex = 0;
@@ -491,7 +491,7 @@ namespace CNCCodeShooter3_751
             // 
             this.groupBox1.Controls.Add(this.G03radioButton);
             this.groupBox1.Controls.Add(this.G02radioButton);
-            this.groupBox1.Location = new System.Drawing.Point(280, 102);
+            this.groupBox1.Location = new System.Drawing.Point(272, 102);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(160, 88);
             this.groupBox1.TabIndex = 1;
@@ -543,7 +543,7 @@ namespace CNCCodeShooter3_751
             // 
             this.groupBox26.Controls.Add(this.insideradiusradioButton2);
             this.groupBox26.Controls.Add(this.outsideradiusradioButton2);
-            this.groupBox26.Location = new System.Drawing.Point(280, 8);
+            this.groupBox26.Location = new System.Drawing.Point(272, 8);
             this.groupBox26.Name = "groupBox26";
             this.groupBox26.Size = new System.Drawing.Size(160, 88);
             this.groupBox26.TabIndex = 0;
@@ -572,7 +572,7 @@ namespace CNCCodeShooter3_751
             // 
             this.groupBox27.Controls.Add(this.G03radioButton2);
             this.groupBox27.Controls.Add(this.G02radioButton2);
-            this.groupBox27.Location = new System.Drawing.Point(280, 102);
+            this.groupBox27.Location = new System.Drawing.Point(272, 102);
             this.groupBox27.Name = "groupBox27";
             this.groupBox27.Size = new System.Drawing.Size(160, 88);
             this.groupBox27.TabIndex = 1;
@@ -1284,7 +1284,7 @@ namespace CNCCodeShooter3_751
             this.Tab2.Location = new System.Drawing.Point(804, 441);
             this.Tab2.Name = "Tab2";
             this.Tab2.SelectedIndex = 0;
-            this.Tab2.Size = new System.Drawing.Size(532, 263);
+            this.Tab2.Size = new System.Drawing.Size(454, 263);
             this.Tab2.TabIndex = 1;
             // 
             // StartTab
