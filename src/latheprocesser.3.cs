@@ -499,7 +499,8 @@ namespace CNCCodeShooter3_751
             {
                 string xloc = (double.Parse(XStartBox.Text)).ToString("0.0###");
                 string zloc = (double.Parse(ZStartBox.Text)).ToString("0.0###");
-                string drillloc = (double.Parse(radiustoolnoseradiustextBox.Text)).ToString("0.0###");
+                // circletd is a tool diameter (the parser halves it): the nose radius goes in doubled.
+                string drillloc = (2 * double.Parse(radiustoolnoseradiustextBox.Text)).ToString("0.0###");
                 string rcirc = (double.Parse(RadiusOfCircleBox.Text)).ToString("0.0###");
                 string arcfeed = (double.Parse(FeedRateCircletextBox.Text)).ToString("0.0###");
                 string inorout = "";
@@ -551,7 +552,8 @@ namespace CNCCodeShooter3_751
             {
                 string xloc = (double.Parse(XStartBox2.Text)).ToString("0.0###");
                 string zloc = (double.Parse(ZStartBox2.Text)).ToString("0.0###");
-                string drillloc = (double.Parse(radiustoolnoseradiustextBox2.Text)).ToString("0.0###");
+                // circletd is a tool diameter (the parser halves it): the nose radius goes in doubled.
+                string drillloc = (2 * double.Parse(radiustoolnoseradiustextBox2.Text)).ToString("0.0###");
                 string rcirc = (double.Parse(RadiusOfCircleBox2.Text)).ToString("0.0###");
                 string arcfeed = (double.Parse(FeedRateCircletextBox2.Text)).ToString("0.0###");
                 string inorout = "";

@@ -92,10 +92,10 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "XfeedtextBox", "1.5");
             Set(form, "feedtextBox", ".01");
             Click(form, "button105");
-            // A quarter arc from (1, 0) to (0, 1) about the origin, counter-clockwise.
+            // A quarter arc from (1, 0) to (0, 1) about the origin, counter-clockwise, outside it by the nose radius.
             Set(form, "XStartBox", "1"); Set(form, "ZStartBox", "0");
             Set(form, "XFinishBox", "0"); Set(form, "ZFinishBox", "1");
-            Set(form, "RadiusOfCircleBox", "1"); Set(form, "radiustoolnoseradiustextBox", "0");
+            Set(form, "RadiusOfCircleBox", "1"); Set(form, "radiustoolnoseradiustextBox", "0.1");
             Set(form, "FeedRateCircletextBox", ".01");
             Ui.Find<RadioButton>(form, "G03radioButton").Checked = true;
             Click(form, "CircleSendbutton");
@@ -113,7 +113,7 @@ namespace CNCCodeShooter3_751.Tests
             Click(form, "button16");
             string g = Make(form);
             Assert.Contains("N10 G00 X2.0Z0.1\r\nN11 G00 X0.0\r\nN12 G00 X14.0\r\nN13 G01 X1.5 F0.01\r\n", g);
-            Assert.Contains("N14 G01 X1.0 Z0.0 F0.01\r\nN15 G03 X0.0 Z1.0  I-1.0  K0.0 F0.01\r\n", g);
+            Assert.Contains("N14 G01 X1.1 Z0.0 F0.01\r\nN15 G03 X0.0 Z1.1  I-1.1  K0.0 F0.01\r\n", g);
             Assert.Contains("(DRILL .5)\r\nN16 G00 X0.0 Z0.0\r\nN17 G74 G98 Z-2.0 R0.0 Q0.25 F0.005\r\nN18 G00 X2.0Z0.0\r\nN19 G01 X2.5Z-1.0 F0.01\r\n", g);
             Assert.Contains("(MOB dimension=2.683)\r\nN20 G00 G28 G91 X0.0\r\nN21 G00 G28 G91 Z0.0\r\n", g);
             form.Close();
