@@ -582,7 +582,7 @@ namespace CNCCodeShooter3_751
                             }
                             if (y3 < x3)
                             {
-                                angle1 = y3;
+                                angle1 = -x3;
                             }
                         }
 
@@ -650,7 +650,7 @@ namespace CNCCodeShooter3_751
                             }
                             if (anglety < angletx)
                             {
-                                anglet = anglety - 90;
+                                anglet = -angletx;
                             }
                         }
                         // Brings a negative result into 0 to 360.
@@ -733,11 +733,12 @@ namespace CNCCodeShooter3_751
                         }
                         if (y3 < x3)
                         {
-                            angle1 = y3;
+                            angle1 = -x3;
                         }
                     }
-                    // Turns a negative angle into 0 to 360. Example: direction (1,-1) gives Asin
-                    // -45 and Acos 45; -45 is kept and becomes 315.
+                    // Below the X axis the heading is minus the Acos reading; a negative angle
+                    // is turned into 0 to 360. Example: direction (1,-1) gives -45, which becomes
+                    // 315, and (-1,-1) gives -135, which becomes 225.
                     if (angle1 < 0)
                     {
                         angle1 = 360 + angle1;
@@ -791,8 +792,7 @@ namespace CNCCodeShooter3_751
                                 angle2 = y4;
                             }
                         }
-                        // When one component is negative but the other is positive, the smaller
-                        // reading wins. When both are negative, 90 is added instead (caseA3).
+                        // Below the X axis the heading is minus the Acos reading, as for angle1.
                         if (x4 < 0 || y4 < 0)
                         {
                             results = results + "caseA2";
@@ -804,7 +804,7 @@ namespace CNCCodeShooter3_751
                                 }
                                 if (y4 < x4)
                                 {
-                                    angle2 = y4;
+                                    angle2 = -x4;
                                 }
                             }
                         }
@@ -890,7 +890,7 @@ namespace CNCCodeShooter3_751
                                 {
 
                                     results += "caseT32";
-                                    anglet = angletx + 90;
+                                    anglet = 360 - angletx;
                                 }
                             }
                             if (anglet < 0)

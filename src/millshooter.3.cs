@@ -38,6 +38,8 @@ namespace CNCCodeShooter3_751
 
                         try
                         {
+                            // Every block steps N by the increment box.
+                            this.increment = int.Parse(this.incrementtextBox.Text);
 
                             string heightOffset = "";
                             string charHash = "";
@@ -1262,10 +1264,6 @@ namespace CNCCodeShooter3_751
 
 
 
-                                    // Most branches use the increment field as it already stands.
-                                    // Only the engrave, bolt-pattern, hole-pattern and circle
-                                    // branches reload it from incrementtextBox, so a changed box
-                                    // value takes effect only when one of those branches runs.
                                     change = int.Parse(this.NtextBox.Text);
 
                                     String N = "N" + this.NtextBox.Text;

@@ -711,8 +711,9 @@ namespace CNCCodeShooter3_751
         }
 
         /// <summary>
-        /// The speed is written with the default double format, not "0.0###", so 1200 appears as
-        /// "1200". With neither direction checked only the number is written.
+        /// Writes the spindle start as an M03/M04 line with its S word, which Make Program passes
+        /// on. The speed is written with the default double format, not "0.0###", so 1200 appears
+        /// as "1200". With neither direction checked only the number is written.
         /// </summary>
         private void Spindlesendbutton_Click(object sender, EventArgs e)
         {
@@ -721,11 +722,11 @@ namespace CNCCodeShooter3_751
             {
                 if (this.spindlereverseradioButton.Checked)
                 {
-                    str = "spindlereverse";
+                    str = "MorGcode M04 S";
                 }
                 if (this.spindleforwardradioButton.Checked)
                 {
-                    str = "spindleforward";
+                    str = "MorGcode M03 S";
                 }
                 this.textprog = str + double.Parse(this.SpeedtextBox.Text).ToString() + "\r\n";
                 this.textBox6.AppendText(this.textprog);

@@ -140,6 +140,10 @@ namespace CNCCodeShooter3_751.Tests
                 Set(form, "textBox6", "");
                 Press(form, "button6");
                 Assert.StartsWith("N10 X7.0  Y2.0\nN11 G81 G98 F0.01 Z-1.0 R1.0\nN12 X5.2426  Y6.2426\n", Make(form, Script(form)));
+                // The Spindle tab's Send writes the spindle start as Make Program reads it.
+                Set(form, "textBox6", "");
+                Press(form, "Spindlesendbutton");
+                Assert.Equal("N10 M03 S400\n", Make(form, Script(form)));
             });
         }
 
@@ -163,8 +167,9 @@ namespace CNCCodeShooter3_751.Tests
         {
             Run((form, dir) =>
             {
+                Set(form, "incrementtextBox", "5");
                 string code = Make(form, "rapid***^X1.0\r\nfeed X2.0 Y3.0 F4.0\r\n\r\nendcode\r\n");
-                Assert.Equal("N10 G00 X1.0\nN11 G01 X2.0 Y3.0 F4.0\nN12 M30\n", code);
+                Assert.Equal("N10 G00 X1.0\nN15 G01 X2.0 Y3.0 F4.0\nN20 M30\n", code);
             });
         }
 
@@ -290,10 +295,14 @@ namespace CNCCodeShooter3_751.Tests
         public void MillpathPrintsTheToolPathOffsetByTheToolRadius()
         {
             string drawing = Path.GetTempFileName();
+            string diamond = Path.GetTempFileName();
             File.WriteAllText(drawing, "L X0 @0 Y0 ~2\nC X1 Y2 A180 S180 R1\nL X2 @2 Y2 ~0\nL X2 @0 Y0 ~0\n");
+            // Its sides head up-right, down-right, down-left and up-left.
+            File.WriteAllText(diamond, "L X0 @1 Y0 ~1\nL X1 @2 Y1 ~0\nL X2 @1 Y0 ~-1\nL X1 @0 Y-1 ~0\n");
             TextWriter old = Console.Out;
             var outside = new StringWriter();
             var inside = new StringWriter();
+            var slanted = new StringWriter();
             MethodInfo main = typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
             try
             {
@@ -301,12 +310,15 @@ namespace CNCCodeShooter3_751.Tests
                 main.Invoke(null, new object[] { new[] { "millpath", drawing, "10", ".5", ".1", "up", "smaller" } });
                 Console.SetOut(inside);
                 main.Invoke(null, new object[] { new[] { "millpath", drawing, "10", ".5", ".1", "up", "bigger" } });
+                Console.SetOut(slanted);
+                main.Invoke(null, new object[] { new[] { "millpath", diamond, "10", ".5", ".1", "up", "bigger" } });
             }
             finally { Console.SetOut(old); }
             Assert.Equal("feed X-0.35 Y-0.35 F10\r\nfeed X0 Y0 F10\r\nfeed X-0.25 Y2.0 F10\r\ncircleG02 X2.25 Y2.0 I1.25 J0.0 F10\r\n"
                 + "feed X2.25 Y-0.25 F10\r\nfeed X-0.25 Y-0.25 F10\r\n", outside.ToString());
             Assert.Equal("feed X0.35 Y-0.35 F10\r\nfeed X0 Y0 F10\r\nfeed X0.25 Y2.0 F10\r\ncircleG02 X1.75 Y2.0 I0.75 J0.0 F10\r\n"
                 + "feed X1.75 Y0.25 F10\r\nfeed X0.25 Y0.25 F10\r\n", inside.ToString());
+            Assert.EndsWith("feed X1.0 Y0.6464 F10\r\nfeed X1.6464 Y0.0 F10\r\nfeed X1.0 Y-0.6464 F10\r\nfeed X0.3536 Y0.0 F10\r\n", slanted.ToString());
         }
     }
 }
