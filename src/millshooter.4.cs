@@ -803,6 +803,24 @@ namespace CNCCodeShooter3_751
         {
         }
 
+        /// <summary>
+        /// The Custom tab: each Send button sends its box, and Send All every box filled in, as a
+        /// line Make Program passes on as it stands. "Send 5" has no box.
+        /// </summary>
+        private void customsendbutton_Click(object sender, EventArgs e)
+        {
+            TextBox[] boxes = { this.custom1textBox, this.custom2textBox, this.custom3textBox, this.custom4textBox, null, this.custom6textBox, this.custom7textBox, this.custom8textBox, this.custom9textBox, this.custom10textBox, this.custom11textBox, this.custom12textBox };
+            Button[] buttons = { this.button78, this.button79, this.button80, this.button81, this.button82, this.button83, this.button84, this.button85, this.button86, this.button87, this.button88, this.button89 };
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                if ((sender == this.button90 || sender == buttons[i]) && boxes[i] != null && boxes[i].Text != "")
+                {
+                    this.textBox6.AppendText("MorGcode " + boxes[i].Text + "\r\n");
+                }
+            }
+            this.textBox6.ScrollToCaret();
+        }
+
         private void button28_Click(object sender, EventArgs e)
         {
             this.textprog = "MorGcode G15P1\r\n";

@@ -1092,6 +1092,7 @@ namespace CNCCodeShooter3_751
             this.button90.TabIndex = 104;
             this.button90.Text = "Send All";
             this.button90.UseVisualStyleBackColor = true;
+            this.button90.Click += new System.EventHandler(this.customsendbutton_Click);
 
             this.button89.Location = new System.Drawing.Point(317, 258);
             this.button89.Name = "button89";
@@ -1099,6 +1100,7 @@ namespace CNCCodeShooter3_751
             this.button89.TabIndex = 103;
             this.button89.Text = "Send 12";
             this.button89.UseVisualStyleBackColor = true;
+            this.button89.Click += new System.EventHandler(this.customsendbutton_Click);
 
             this.button88.Location = new System.Drawing.Point(317, 229);
             this.button88.Name = "button88";
@@ -1106,6 +1108,7 @@ namespace CNCCodeShooter3_751
             this.button88.TabIndex = 102;
             this.button88.Text = "Send 11";
             this.button88.UseVisualStyleBackColor = true;
+            this.button88.Click += new System.EventHandler(this.customsendbutton_Click);
 
             this.button87.Location = new System.Drawing.Point(317, 196);
             this.button87.Name = "button87";
@@ -1113,6 +1116,7 @@ namespace CNCCodeShooter3_751
             this.button87.TabIndex = 101;
             this.button87.Text = "Send 10";
             this.button87.UseVisualStyleBackColor = true;
+            this.button87.Click += new System.EventHandler(this.customsendbutton_Click);
 
             this.button86.Location = new System.Drawing.Point(317, 161);
             this.button86.Name = "button86";
@@ -1120,6 +1124,7 @@ namespace CNCCodeShooter3_751
             this.button86.TabIndex = 100;
             this.button86.Text = "Send 9";
             this.button86.UseVisualStyleBackColor = true;
+            this.button86.Click += new System.EventHandler(this.customsendbutton_Click);
             
             this.button85.Location = new System.Drawing.Point(317, 132);
             this.button85.Name = "button85";
@@ -1127,6 +1132,7 @@ namespace CNCCodeShooter3_751
             this.button85.TabIndex = 99;
             this.button85.Text = "Send 8";
             this.button85.UseVisualStyleBackColor = true;
+            this.button85.Click += new System.EventHandler(this.customsendbutton_Click);
             
             this.button84.Location = new System.Drawing.Point(317, 101);
             this.button84.Name = "button84";
@@ -1134,6 +1140,7 @@ namespace CNCCodeShooter3_751
             this.button84.TabIndex = 98;
             this.button84.Text = "Send 7";
             this.button84.UseVisualStyleBackColor = true;
+            this.button84.Click += new System.EventHandler(this.customsendbutton_Click);
             
             this.button83.Location = new System.Drawing.Point(317, 77);
             this.button83.Name = "button83";
@@ -1141,6 +1148,7 @@ namespace CNCCodeShooter3_751
             this.button83.TabIndex = 97;
             this.button83.Text = "Send 6";
             this.button83.UseVisualStyleBackColor = true;
+            this.button83.Click += new System.EventHandler(this.customsendbutton_Click);
             
             this.button82.Location = new System.Drawing.Point(40, 261);
             this.button82.Name = "button82";
@@ -1148,6 +1156,7 @@ namespace CNCCodeShooter3_751
             this.button82.TabIndex = 96;
             this.button82.Text = "Send 5";
             this.button82.UseVisualStyleBackColor = true;
+            this.button82.Click += new System.EventHandler(this.customsendbutton_Click);
             
             this.button81.Location = new System.Drawing.Point(40, 231);
             this.button81.Name = "button81";
@@ -1155,6 +1164,7 @@ namespace CNCCodeShooter3_751
             this.button81.TabIndex = 95;
             this.button81.Text = "Send 4";
             this.button81.UseVisualStyleBackColor = true;
+            this.button81.Click += new System.EventHandler(this.customsendbutton_Click);
             
             this.button80.Location = new System.Drawing.Point(40, 202);
             this.button80.Name = "button80";
@@ -1162,6 +1172,7 @@ namespace CNCCodeShooter3_751
             this.button80.TabIndex = 94;
             this.button80.Text = "Send 3";
             this.button80.UseVisualStyleBackColor = true;
+            this.button80.Click += new System.EventHandler(this.customsendbutton_Click);
             
             this.button79.Location = new System.Drawing.Point(40, 173);
             this.button79.Name = "button79";
@@ -1169,6 +1180,7 @@ namespace CNCCodeShooter3_751
             this.button79.TabIndex = 93;
             this.button79.Text = "send 2";
             this.button79.UseVisualStyleBackColor = true;
+            this.button79.Click += new System.EventHandler(this.customsendbutton_Click);
             
             this.button78.Location = new System.Drawing.Point(40, 144);
             this.button78.Name = "button78";
@@ -1176,6 +1188,7 @@ namespace CNCCodeShooter3_751
             this.button78.TabIndex = 92;
             this.button78.Text = "send 1";
             this.button78.UseVisualStyleBackColor = true;
+            this.button78.Click += new System.EventHandler(this.customsendbutton_Click);
             
             this.custom12textBox.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.custom12textBox.Location = new System.Drawing.Point(404, 260);

@@ -144,6 +144,10 @@ namespace CNCCodeShooter3_751.Tests
                 Set(form, "textBox6", "");
                 Press(form, "Spindlesendbutton");
                 Assert.Equal("N10 M03 S400\n", Make(form, Script(form)));
+                // So do the Custom tab's Send 1 and Send All.
+                Set(form, "textBox6", ""); Set(form, "custom1textBox", "G91 G28 Z0"); Set(form, "custom3textBox", "M01");
+                Press(form, "button78"); Press(form, "button90");
+                Assert.Equal("N10 G91 G28 Z0\nN11 G91 G28 Z0\nN12 M01\n", Make(form, Script(form)));
             });
         }
 
