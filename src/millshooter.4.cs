@@ -165,9 +165,9 @@ namespace CNCCodeShooter3_751
         }
 
         /// <summary>
-        /// Builds a bolt-hole-circle drilling block: cycle code, hole count, centre, circle
-        /// diameter, start angle, rapid and drill depths, an optional peck line, feed, then G80 to
-        /// cancel the cycle. Every numeric box is parsed first, so one bad entry shows the format
+        /// Builds a bolt-hole-circle drilling line: cycle code, hole count, centre, circle
+        /// diameter, start angle, rapid and drill depths, the peck (G83 and G73 only), feed, then
+        /// G80 to cancel the cycle. Every numeric box is parsed first, so one bad entry shows the format
         /// message and appends nothing.
         /// </summary>
         private void button6_Click(object sender, EventArgs e)
