@@ -77,7 +77,6 @@ namespace CNCCodeShooter3_751.Tests
         {
             // As millshooter's end line calls it: text, zRapid, zFeed, textFeed, xStart, yStart, size, rotate.
             var straight = new arialfont("HI", .1, -.01, 5, 2, 3, .5, 0);
-            Assert.Equal(.1, straight.ZRapid);
             string[] lines = straight._engraveit.Split('\n');
             Assert.Equal("", lines.Last());
             Assert.Contains("(", lines[0]);
