@@ -425,6 +425,10 @@ namespace CNCCodeShooter3_751.Tests
             File.Delete(session);
             Set("textBox9", "G00 X2");
             var shown = Menu("exitToolStripMenuItem", Ui.Press("Yes"));
+            // Exit closes the window and posts a quit for the program's message loop; the test has no loop, so the
+            // quit is taken here, before it can end the next test's message box or dialog at once.
+            Application.DoEvents();
+            Assert.True(form.IsDisposed);
             Assert.Contains("save changes to your Session", string.Join("|", shown));
             Assert.Equal("G00 X1", File.ReadAllText(tape));
             Assert.True(File.Exists(session));
