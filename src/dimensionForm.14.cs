@@ -439,9 +439,9 @@ namespace CNCCodeShooter3_751
                     }
                 }
 
-                // In angle mode the end X box holds a direction in degrees and the end Z box holds
-                // a length. The end point is start + (cos a, sin a) * length. For example, start
-                // (1, 2), 0 degrees, length 5 gives end (6, 2).
+                // In angle mode the end X box holds an angle in degrees and the end Z box a length.
+                // As on the Draw button, the angle is measured from +Z and X is a diameter: start
+                // (1, 2), 0 degrees, length 5 gives end (1, 7).
                 if (this.angleradioButton.Checked == true)
                 {
                     this.line1startx = float.Parse(this.startxtextBox.Text);
@@ -450,49 +450,9 @@ namespace CNCCodeShooter3_751
                     float angl22 = this.line1endx;
                     this.line1endy = float.Parse(this.endytextBox.Text);
                     float r22 = this.line1endy;
-                    this.line1endx = ((float)(System.Math.Cos(angl22 * (System.Math.PI / 180.0)) * r22)) + this.line1startx;
-                    this.line1endy = ((float)(System.Math.Sin(angl22 * (System.Math.PI / 180.0)) * r22)) + this.line1starty;
-                    // When end Z equals start Z this divides by zero. In floating point that gives
-                    // infinity, not an exception, and the quadrant checks below then set the
-                    // angle.
-                    this.line1angle = (this.line1endx - this.line1startx) / (this.line1endy - this.line1starty);
-                    this.line1angle = System.Math.Atan(this.line1angle) * (180.0 / System.Math.PI);
-                    // The checks run in order and each one can overwrite the value before it. A
-                    // direction up and to the left takes 90 plus the magnitude of the arctangent.
-                    if (this.line1endx == this.line1startx && this.line1endy >= this.line1starty)
-                    {
-                        this.line1angle = 90;
-                    }
-
-                    if (this.line1endx == this.line1startx && this.line1endy < this.line1starty)
-                    {
-                        this.line1angle = 270;
-                    }
-
-                    if (this.line1endx < this.line1startx && this.line1endy >= this.line1starty)
-                    {
-                        this.line1angle = 90 + System.Math.Abs(this.line1angle);
-                    }
-
-                    if (this.line1endx < this.line1startx && this.line1endy < this.line1starty)
-                    {
-                        this.line1angle = 270 - this.line1angle;
-                    }
-
-                    if (this.line1endx > this.line1startx && this.line1endy > this.line1starty)
-                    {
-                        this.line1angle = 90 - this.line1angle;
-                    }
-
-                    if (this.line1endx > this.line1startx && this.line1endy < this.line1starty)
-                    {
-                        this.line1angle = 270 + System.Math.Abs(this.line1angle);
-                    }
-
-                    if (this.line1endx > this.line1startx && this.line1endy == this.line1starty)
-                    {
-                        this.line1angle = 0;
-                    }
+                    this.line1endy = ((float)(System.Math.Cos(angl22 * (System.Math.PI / 180.0)) * r22)) + this.line1starty;
+                    this.line1endx = ((float)(System.Math.Sin(angl22 * (System.Math.PI / 180.0)) * r22)) * 2 + this.line1startx;
+                    this.line1angle = latheangle(this.line1startx, this.line1starty, this.line1endx, this.line1endy);
 
                     // The differences and the 1/100 Z increment are kept in fields for later
                     // stepped drawing; they are not stored in the row.

@@ -144,6 +144,13 @@ namespace CNCCodeShooter3_751.Tests
             Set("startxtextBox", "2"); Set("startytextBox", "-3"); Set("endxtextBox", "45"); Set("endytextBox", "1.414214");
             Assert.Empty(Click("drawfinishbutton"));
             Assert.Equal("4 line startX=2.0 startZ=-3.0 endX4.0 endZ-2.0  <1=45.0", Rows()[3]);
+            // Save Edit in angle mode works the end point out as the Draw button does.
+            Box<ComboBox>("draweditcomboBox").SelectedIndex = 3;
+            Assert.Empty(Click("drawstartbutton"));
+            Box<RadioButton>("angleradioButton").Checked = true;
+            Set("endxtextBox", "180"); Set("endytextBox", "1");
+            Assert.Empty(Click("drawsavebutton"));
+            Assert.Equal("4 line startX=2.0 startZ=-3.0 endX2.0 endZ-4.0  <1=180.0", Rows()[3]);
         }
 
         // Processor, program 1, tool 1 (radius 0.03, M44) and the OD profile as pattern 1.
