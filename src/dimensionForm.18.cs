@@ -18,7 +18,6 @@ using Microsoft.Win32;
 using System.IO.Ports;
 using System.Management;
 using netDxf;
-using netDxf.Entities;
 using netDxf.Header;
 using netDxf.Tables;
 namespace CNCCodeShooter3_751
