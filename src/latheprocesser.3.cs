@@ -499,7 +499,8 @@ namespace CNCCodeShooter3_751
             {
                 string xloc = (double.Parse(XStartBox.Text)).ToString("0.0###");
                 string zloc = (double.Parse(ZStartBox.Text)).ToString("0.0###");
-                string drillloc = (double.Parse(radiustoolnoseradiustextBox.Text)).ToString("0.0###");
+                // circletd is a tool diameter (the parser halves it): the nose radius goes in doubled.
+                string drillloc = (2 * double.Parse(radiustoolnoseradiustextBox.Text)).ToString("0.0###");
                 string rcirc = (double.Parse(RadiusOfCircleBox.Text)).ToString("0.0###");
                 string arcfeed = (double.Parse(FeedRateCircletextBox.Text)).ToString("0.0###");
                 string inorout = "";
@@ -551,7 +552,8 @@ namespace CNCCodeShooter3_751
             {
                 string xloc = (double.Parse(XStartBox2.Text)).ToString("0.0###");
                 string zloc = (double.Parse(ZStartBox2.Text)).ToString("0.0###");
-                string drillloc = (double.Parse(radiustoolnoseradiustextBox2.Text)).ToString("0.0###");
+                // circletd is a tool diameter (the parser halves it): the nose radius goes in doubled.
+                string drillloc = (2 * double.Parse(radiustoolnoseradiustextBox2.Text)).ToString("0.0###");
                 string rcirc = (double.Parse(RadiusOfCircleBox2.Text)).ToString("0.0###");
                 string arcfeed = (double.Parse(FeedRateCircletextBox2.Text)).ToString("0.0###");
                 string inorout = "";
@@ -587,7 +589,7 @@ namespace CNCCodeShooter3_751
                 string g74zdepth = (double.Parse(Zdrilldepth.Text)).ToString("0.0###");
                 string peckdepth = (double.Parse(pecktextBox2.Text)).ToString("0.0###");
                 string feedrate = (double.Parse(drillfeedrate.Text)).ToString("0.0###");
-                textprog = "description" + description + "\r\ndrillmgc G74" + "\r\ndrillmhs1\r\ndrillmxs0.0\r\ndrillmz2" + g74zdepth
+                textprog = "description" + description + "\r\ndrillmgc G74" + "\r\ndrillmhs1\r\ndrillmxs0.0\r\ndrillmys0.0\r\ndrillmz2" + g74zdepth
                     + "\r\ndrillmpk" + peckdepth + "\r\ndrillmFd" + feedrate + "\r\ndrillmet\r\n";
                 textBox6.AppendText(textprog);
                 textBox6.ScrollToCaret();

@@ -165,9 +165,9 @@ namespace CNCCodeShooter3_751
         }
 
         /// <summary>
-        /// Builds a bolt-hole-circle drilling block: cycle code, hole count, centre, circle
-        /// diameter, start angle, rapid and drill depths, an optional peck line, feed, then G80 to
-        /// cancel the cycle. Every numeric box is parsed first, so one bad entry shows the format
+        /// Builds a bolt-hole-circle drilling line: cycle code, hole count, centre, circle
+        /// diameter, start angle, rapid and drill depths, the peck (G83 and G73 only), feed, then
+        /// G80 to cancel the cycle. Every numeric box is parsed first, so one bad entry shows the format
         /// message and appends nothing.
         /// </summary>
         private void button6_Click(object sender, EventArgs e)
@@ -711,8 +711,9 @@ namespace CNCCodeShooter3_751
         }
 
         /// <summary>
-        /// The speed is written with the default double format, not "0.0###", so 1200 appears as
-        /// "1200". With neither direction checked only the number is written.
+        /// Writes the spindle start as an M03/M04 line with its S word, which Make Program passes
+        /// on. The speed is written with the default double format, not "0.0###", so 1200 appears
+        /// as "1200". With neither direction checked only the number is written.
         /// </summary>
         private void Spindlesendbutton_Click(object sender, EventArgs e)
         {
@@ -721,11 +722,11 @@ namespace CNCCodeShooter3_751
             {
                 if (this.spindlereverseradioButton.Checked)
                 {
-                    str = "spindlereverse";
+                    str = "MorGcode M04 S";
                 }
                 if (this.spindleforwardradioButton.Checked)
                 {
-                    str = "spindleforward";
+                    str = "MorGcode M03 S";
                 }
                 this.textprog = str + double.Parse(this.SpeedtextBox.Text).ToString() + "\r\n";
                 this.textBox6.AppendText(this.textprog);
@@ -800,6 +801,24 @@ namespace CNCCodeShooter3_751
 
         private void stocksendbutton_Click(object sender, EventArgs e)
         {
+        }
+
+        /// <summary>
+        /// The Custom tab: each Send button sends its box, and Send All every box filled in, as a
+        /// line Make Program passes on as it stands. "Send 5" has no box.
+        /// </summary>
+        private void customsendbutton_Click(object sender, EventArgs e)
+        {
+            TextBox[] boxes = { this.custom1textBox, this.custom2textBox, this.custom3textBox, this.custom4textBox, null, this.custom6textBox, this.custom7textBox, this.custom8textBox, this.custom9textBox, this.custom10textBox, this.custom11textBox, this.custom12textBox };
+            Button[] buttons = { this.button78, this.button79, this.button80, this.button81, this.button82, this.button83, this.button84, this.button85, this.button86, this.button87, this.button88, this.button89 };
+            for (int i = 0; i < boxes.Length; i++)
+            {
+                if ((sender == this.button90 || sender == buttons[i]) && boxes[i] != null && boxes[i].Text != "")
+                {
+                    this.textBox6.AppendText("MorGcode " + boxes[i].Text + "\r\n");
+                }
+            }
+            this.textBox6.ScrollToCaret();
         }
 
         private void button28_Click(object sender, EventArgs e)
