@@ -8,9 +8,6 @@ using Microsoft.VisualBasic;
 using System.Drawing.Design;
 using System.Drawing.Drawing2D;
 using netDxf;
-using netDxf.Tables;
-using netDxf.Header;
-using netDxf.Entities;
 using System.Runtime.CompilerServices;
 
 namespace CNCCodeShooter3_751
