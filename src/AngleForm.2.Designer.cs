@@ -14,6 +14,7 @@ namespace CNCCodeShooter3_751
             this.newToolStripMenuItem.Name = "newToolStripMenuItem";
             this.newToolStripMenuItem.Size = new System.Drawing.Size(206, 22);
             this.newToolStripMenuItem.Text = "&New Session";
+            this.newToolStripMenuItem.Click += new System.EventHandler(this.newToolStripMenuItem1_Click);
             // 
             // saveDrawingAsDxfToolStripMenuItem
             // 

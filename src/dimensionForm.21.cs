@@ -1073,6 +1073,7 @@ namespace CNCCodeShooter3_751
             this.newToolStripMenuItem.Name = "newToolStripMenuItem";
             this.newToolStripMenuItem.Size = new System.Drawing.Size(162, 22);
             this.newToolStripMenuItem.Text = "&New Session";
+            this.newToolStripMenuItem.Click += new System.EventHandler(this.newToolStripMenuItem1_Click);
             //
             // openDxfToolStripMenuItem
             //

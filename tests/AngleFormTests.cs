@@ -184,7 +184,7 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "ZlocationtextBox1", "-0.3");
             Click(form, "button9");
             Ui.Modal(() => Menu(form, "saveToolStripMenuItem"));
-            Ui.Modal(() => Menu(form, "newToolStripMenuItem1"));
+            Ui.Modal(() => Menu(form, "newToolStripMenuItem"));
             Assert.True(form.IsDisposed);
             form = Application.OpenForms[Application.OpenForms.Count - 1];
             Assert.Equal("", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
