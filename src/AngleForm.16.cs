@@ -263,7 +263,7 @@ namespace CNCCodeShooter3_751
                    
                 }
 
-                if (editnumber > 0)
+                if (editnumber >= 0)
                 {
 
                     line1startx = (float)cutarray[editnumber, 1];
@@ -316,11 +316,9 @@ namespace CNCCodeShooter3_751
                     xd = cutarray[editnumber, 12];
                     h = 0;
 
-                    // This reverses the arc save, where column 11 = -column 12 - rotation. For
-                    // example, column 12 = 30 and column 11 = -75 give a rotation of 45. A
-                    // counterclockwise arc comes back negative because its rotation was stored
-                    // with a minus sign.
-                    h = -1 * xd - enterancecutangle;
+                    // This reverses drawbutton, where column 13 = column 12 + rotation as typed.
+                    // For example, column 12 = 30 and column 13 = 75 give a rotation of 45.
+                    h = cutarray[editnumber, 13] - xd;
 
                     deg = h;
 
@@ -542,14 +540,14 @@ namespace CNCCodeShooter3_751
                     // equal-coordinate cases below set the angle instead.
                     double cos35 = (centerX1 - line1startx) / (centerY1 - line1starty);
 
-                    cos35 = (-1 * (Math.Atan(cos35))) * 57.29577951308232;
+                    cos35 = Math.Atan(cos35) * 180.0 / Math.PI;
 
                     if (line1startx == centerX1)
                     {
                         if (line1starty > centerY1)
-                        { cos35 = 270; }
-                        if (line1starty < centerY1)
                         { cos35 = 90; }
+                        if (line1starty < centerY1)
+                        { cos35 = 270; }
                     }
                     if (line1starty == centerY1)
                     {
@@ -562,7 +560,7 @@ namespace CNCCodeShooter3_751
 
                     // A null SelectedItem throws, and the catch shows the message. Clockwise keeps
                     // the rotation positive and stores code 2. CounterClockwise makes it negative
-                    // and stores code 3.
+                    // and stores code 3. Column 11 stores it negated, as drawbutton does.
                     string G1selecteditem = arccomboBox.SelectedItem.ToString();
                     double g2selected = 9;
                     if (G1selecteditem == "Clockwise")
@@ -574,10 +572,10 @@ namespace CNCCodeShooter3_751
 
 
                     double alpha1 = raduis;
-                    // This is the end-point angle in degrees. With start (0, 0), center (10, 0),
-                    // cos35 = 180 and a clockwise rotation of 90, sum5 = -270 and the end is about
-                    // (10, 10).
-                    double sum5 = (-1 * cos35) - alpha1;
+                    // This is the end-point angle in degrees, start angle + rotation as typed, as in
+                    // drawbutton. With start (0, 0), center (10, 0), cos35 = 180 and a rotation
+                    // of 90, sum5 = 270 and the end is about (10, -10).
+                    double sum5 = cos35 + double.Parse(textBox16.Text);
 
 
                     line1endx = (float)(Math.Cos((sum5) * Math.PI / 180) * cx5 + centerX1);
@@ -604,9 +602,8 @@ namespace CNCCodeShooter3_751
                     cutarray[editnumber, 2] = line1starty;
                     cutarray[editnumber, 3] = line1endx;
                     cutarray[editnumber, 4] = line1endy;
-                    // Columns 8 to 12 hold the center X and Y, the radius, the end angle and the
-                    // start angle. Column 12 and column 11 together let drawstartbutton recover
-                    // the rotation.
+                    // Columns 8 to 13 hold the center X and Y, the radius, the signed rotation,
+                    // the start angle and the end angle, as drawbutton stores them.
                     cutarray[editnumber, 5] = cos35 + 45;
 
                     cutarray[editnumber, 6] = anglefeedrate;
@@ -615,8 +612,9 @@ namespace CNCCodeShooter3_751
                     cutarray[editnumber, 8] = centerX1;
                     cutarray[editnumber, 9] = centerY1;
                     cutarray[editnumber, 10] = cx5;
-                    cutarray[editnumber, 11] = sum5;
+                    cutarray[editnumber, 11] = -alpha1;
                     cutarray[editnumber, 12] = cos35;
+                    cutarray[editnumber, 13] = sum5;
 
 
                     cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];

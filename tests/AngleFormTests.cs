@@ -88,6 +88,15 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("", msgs);
             Assert.EndsWith("\r\n3 line startX=2.0 startY=0.0 endX2.5 endY0.5  line<45.0\r\n4 line startX=2.0 startY=0.0 endX2.0 endY1.0  line<90.0\r\n5 End Pattern #  1\r\n",
                 Ui.Find<TextBox>(form, "angleinfotextBox").Text);
+            // Arcs (start angle 45, then 90 on the axis) saved unchanged from Start Edit stay as drawn.
+            Check(form, "arcradioButton"); Ui.Find<ComboBox>(form, "arccomboBox").SelectedIndex = 1;
+            Set(form, "startxtextBox", "2"); Set(form, "startytextBox", "1"); Set(form, "textBox16", "90");
+            Set(form, "endxtextBox", "1"); Set(form, "endytextBox", "0"); Press(form, "drawbutton");
+            Set(form, "endxtextBox", "0"); Set(form, "endytextBox", "0"); Press(form, "drawbutton");
+            TextBox rows = Ui.Find<TextBox>(form, "angleinfotextBox"); string drawn = rows.Text;
+            for (int i = 5; i < 7; i++) { line.SelectedIndex = i; Press(form, "drawstartbutton"); Press(form, "drawsavebutton"); }
+            Assert.Equal(drawn, rows.Text);
+            Assert.Equal("", msgs);
             Ui.Modal(form.Close);
         }
 
