@@ -310,14 +310,12 @@ increment = int.Parse(incrementtextBox.Text);
 							double centerX = cutarray [I, 8];
 							double centerY = cutarray [I, 9];
 							double startAngle = cutarray [I, 12];
-							// The end angle comes from column 11 here, not from column 13 as in
-							// the G02 branch.
-							double endAngle = cutarray [I,11] ;
+							// Start and end angles come from columns 12 and 13, as in the G02
+							// branch. Example: startAngle 30, radius 13 and centre (0,0) give a
+							// start of (11.258, 6.5).
+							double endAngle = cutarray [I,13] ;
 							
-							// The start angle is negated: cos keeps its value and sin flips sign.
-							// Example: startAngle 30, radius 13 and centre (0,0) give a start of
-							// (11.258, -6.5).
-							double radians = -1 * startAngle * (Math.PI / 180);
+							double radians = startAngle * (Math.PI / 180);
 							double radians2 = endAngle * (Math.PI / 180);
 							double addfeed = thispatternfeed;
 							double toolradius = ToolDiameter / 2;

@@ -536,11 +536,9 @@ namespace CNCCodeShooter3_751
                    // The distance from the start to the center is the arc radius and is stored in
                    // column 10.
                    double cx5 = Math.Sqrt(((centerX1 - line1startx) * (centerX1 - line1startx)) + ((centerY1 - line1starty) * (centerY1 - line1starty)));
-                    // When the start and center share a Y value the ratio is infinite. The
-                    // equal-coordinate cases below set the angle instead.
-                    double cos35 = (centerX1 - line1startx) / (centerY1 - line1starty);
-
-                    cos35 = Math.Atan(cos35) * 180.0 / Math.PI;
+                    // The start angle is the start point's angle about the center, in [0, 360),
+                    // as in drawbutton.
+                    double cos35 = (Math.Atan2(line1starty - centerY1, line1startx - centerX1) * 180.0 / Math.PI + 360) % 360;
 
                     if (line1startx == centerX1)
                     {

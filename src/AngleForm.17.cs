@@ -137,11 +137,10 @@ namespace CNCCodeShooter3_751
                         double radius = cutarray[i, 10];
                         double sweepangle = cutarray[i, 11];
                         // The sign flips turn the stored angles into GDI+ angles, which run
-                        // clockwise on screen. With a stored sweep of 90 and a start of 30, the
-                        // value passed is -30 - 90 = -120.
+                        // clockwise on screen. A start of 30 and a stored sweep of 90 pass -30
+                        // and -90.
                         sweepangle = -1 * sweepangle;
-                        double startangle = cutarray[i, 12];
-                        sweepangle = -1 * startangle + sweepangle;
+                        double startangle = -1 * cutarray[i, 12];
                         double meanderi = arcx - line1startx;
                         double meanderj = arcy - line1starty;
                         // meanderi and meanderj are the centre's offsets from the start point.

@@ -609,11 +609,10 @@ namespace CNCCodeShooter3_751
                     double deltay = (centery - line1starty);
                     double sweepangle = Double.Parse(textBox16.Text);
                     double arcradius = Math.Sqrt((centerx - line1startx) * (centerx - line1startx) + (centery - line1starty) * (centery - line1starty));
-                    double angleline = (centerx - line1startx) / (centery - line1starty);
-                    angleline = Math.Atan(angleline) * 180.0 / Math.PI;
-                    // Only the axis cases are fixed up: start right of the center gives 0, left
-                    // 180, above 90, below 270. If start and center coincide, neither fix applies,
-                    // angleline stays NaN from 0/0, and the radius is 0.
+                    // The start angle is the start point's angle about the center, in [0, 360):
+                    // start right of the center gives 0, above 90, left 180, below 270. If start
+                    // and center coincide, it is 0 and the radius is 0.
+                    double angleline = (Math.Atan2(line1starty - centery, line1startx - centerx) * 180.0 / Math.PI + 360) % 360;
                     if (line1startx == centerx)
                     {
                         if (line1starty > centery)

@@ -88,13 +88,16 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("", msgs);
             Assert.EndsWith("\r\n3 line startX=2.0 startY=0.0 endX2.5 endY0.5  line<45.0\r\n4 line startX=2.0 startY=0.0 endX2.0 endY1.0  line<90.0\r\n5 End Pattern #  1\r\n",
                 Ui.Find<TextBox>(form, "angleinfotextBox").Text);
-            // Arcs (start angle 45, then 90 on the axis) saved unchanged from Start Edit stay as drawn.
+            // Arcs (start angle 45, then 90 on the axis, then 30) saved unchanged from Start Edit stay as drawn.
             Check(form, "arcradioButton"); Ui.Find<ComboBox>(form, "arccomboBox").SelectedIndex = 1;
             Set(form, "startxtextBox", "2"); Set(form, "startytextBox", "1"); Set(form, "textBox16", "90");
             Set(form, "endxtextBox", "1"); Set(form, "endytextBox", "0"); Press(form, "drawbutton");
             Set(form, "endxtextBox", "0"); Set(form, "endytextBox", "0"); Press(form, "drawbutton");
+            // A start at 30 degrees about the center turned 90 counterclockwise ends at 120 degrees.
+            Set(form, "startxtextBox", "0.8660254"); Set(form, "startytextBox", "0.5"); Press(form, "drawbutton");
             TextBox rows = Ui.Find<TextBox>(form, "angleinfotextBox"); string drawn = rows.Text;
-            for (int i = 5; i < 7; i++) { line.SelectedIndex = i; Press(form, "drawstartbutton"); Press(form, "drawsavebutton"); }
+            Assert.Contains("8 Counter startX=0.866 startY=0.5 endX-0.5 endY0.866  <radius=1.0  <arc=30.0  end<120.0", drawn);
+            for (int i = 5; i < 8; i++) { line.SelectedIndex = i; Press(form, "drawstartbutton"); Press(form, "drawsavebutton"); }
             Assert.Equal(drawn, rows.Text);
             Assert.Equal("", msgs);
             Ui.Modal(form.Close);
@@ -434,11 +437,18 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Find<ComboBox>(form, "selectpatterncomboBox").SelectedIndex = 0;
             Check(form, "radioButton4"); Check(form, "plusButton9"); Set(form, "anglefeedtextBox", "8");
             Press(form, "button14");
+            // A counterclockwise arc from 30 to 120 degrees about (0,0), cut outside with the 0.5 tool.
+            Set(form, "patterntextBox", "arc"); Press(form, "startpatternbutton");
+            Check(form, "arcradioButton"); Ui.Find<ComboBox>(form, "arccomboBox").SelectedIndex = 1;
+            Set(form, "startxtextBox", "0.8660254"); Set(form, "startytextBox", "0.5");
+            Set(form, "endxtextBox", "0"); Set(form, "endytextBox", "0"); Set(form, "textBox16", "90");
+            Press(form, "drawbutton"); Press(form, "endpatternbutton");
+            Ui.Find<ComboBox>(form, "selectpatterncomboBox").SelectedIndex = 1; Press(form, "button14");
             var shown = Ui.Modal(() => Click(form, "anglemakebutton"));
             string code = Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", "");
             Assert.Equal("", msgs + string.Join("|", shown));
             Assert.Contains("7 Run Pattern1   + or - = Plus   Tool Diameter 0.5", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
-            Assert.EndsWith("\nG01 X0.0 Y0.25 F8.0\nG01 X1.75 F8.0\nG01 X1.75 Y1.0 F8.0\n", code);
+            Assert.EndsWith("\nG01 X0.0 Y0.25 F8.0\nG01 X1.75 F8.0\nG01 X1.75 Y1.0 F8.0\nN11 G01 X1.0825 Y0.625 F8.0\nN12 G03 X-0.625 Y1.0825 I-1.0825 J-0.625 F8.0\n", code);
             Ui.Modal(form.Close);
         }
 
