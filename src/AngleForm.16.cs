@@ -570,10 +570,10 @@ namespace CNCCodeShooter3_751
 
 
                     double alpha1 = raduis;
-                    // This is the end-point angle in degrees, start angle + rotation as typed, as in
-                    // drawbutton. With start (0, 0), center (10, 0), cos35 = 180 and a rotation
-                    // of 90, sum5 = 270 and the end is about (10, -10).
-                    double sum5 = cos35 + double.Parse(textBox16.Text);
+                    // This is the end-point angle in degrees, start angle + rotation turned the way
+                    // the list says, as in drawbutton. With start (0, 0), center (10, 0), cos35 = 180
+                    // and a CounterClockwise rotation of 90, sum5 = 270 and the end is about (10, -10).
+                    double sum5 = cos35 - raduis;
 
 
                     line1endx = (float)(Math.Cos((sum5) * Math.PI / 180) * cx5 + centerX1);

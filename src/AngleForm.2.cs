@@ -641,15 +641,15 @@ namespace CNCCodeShooter3_751
                     double arcdirection = 9;
                     string arctype = "";
                     double stangle = sweepangle;
-                    // End angle = start angle + sweep as typed. Example: start (1,0), center
-                    // (0,0), sweep 90 gives radius 1, start angle 0, end angle 90, and end point
-                    // (0,1) up to float rounding.
-                    double endangle = (angleline + stangle);
+                    // End angle = start angle + sweep, turned the way the list says. Example: start
+                    // (1,0), center (0,0), sweep 90 CounterClockwise gives radius 1, start angle 0,
+                    // end angle 90, and end point (0,1) up to float rounding; Clockwise ends at -90.
+                    double endangle = (angleline + Math.Abs(stangle));
                     if (selectedarc == "Clockwise")
                     {
                         arctype = "Clock";
                         arcdirection = 2;
-                        endangle = (angleline + sweepangle);
+                        endangle = (angleline - Math.Abs(sweepangle));
                         // The sign is kept in the stored sweep, column 11: negative for Clockwise,
                         // positive for CounterClockwise.
                         sweepangle = (-1.0 * Math.Abs(sweepangle));

@@ -55,7 +55,8 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("1 Start Pattern #  1  outline", rows);
             Assert.Contains("2 line startX=0.0 startY=0.0 endX2.0 endY0.0  line<0.0", rows);
             Assert.Contains("3 line startX=2.0 startY=0.0 endX2.0 endY1.0  line<90.0", rows);
-            Assert.Contains("4 Clock startX=2.0 startY=1.0", rows);
+            // Clockwise 90 from the right of the center ends below it.
+            Assert.Contains("4 Clock startX=2.0 startY=1.0 endX1.0 endY0.0", rows);
             Assert.Contains("<radius=1.0", rows);
             Assert.Contains("5 End Pattern", rows);
             Assert.Equal("1 ** outline", Ui.Find<ComboBox>(form, "selectpatterncomboBox").Items[0]);
