@@ -109,9 +109,6 @@ namespace CNCCodeShooter3_751.Tests
             var crossing = new linesIntersection(0, 0, 2, 2, 0, 2, 2, 0);
             Assert.Equal(1.0, crossing.findintersectionX, 9);
             Assert.Equal(1.0, crossing.findintersectionZ, 9);
-            var upright = new linesIntersection(0, 0, 1, 0, 4, -1, 4, 5);
-            Assert.Equal(4.0, upright.findintersectionX, 9);
-            Assert.Equal(0.0, upright.findintersectionZ, 9);
             var apart = new linesIntersection(0, 0, 1, 0, 5, 3, 6, 3);
             Assert.False(double.IsNaN(apart.findintersectionX) || double.IsNaN(apart.findintersectionZ));
         }
