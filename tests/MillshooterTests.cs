@@ -9,12 +9,12 @@ namespace CNCCodeShooter3_751.Tests
 {
     public class MillshooterTests
     {
-        // Starts millshooter in a temp folder holding one processor file, and loads it with the Start tab's Save.
+        // Starts millshooter in a temp folder holding the shipped processor file, and loads it with the Start tab's Save.
         static void Run(Action<Form, string> job)
         {
             string dir = Path.Combine(Path.GetTempPath(), "ms" + Path.GetRandomFileName());
             Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "shop.psr"), "shop\r\nprocessor\r\nx|G54|G28|G43|G98|M30|noW");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../data/millshooter.psr"), Path.Combine(dir, "shop.psr"));
             string old = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(dir);
             Form form = Ui.Start("millshooter");
