@@ -964,9 +964,10 @@ namespace CNCCodeShooter3_751
                     {
                         string text = strArray[i];
                         // A line is matched to its field by comparing its text with the text at a
-                        // fixed index, not by position. Indexing strArray[k] throws
-                        // IndexOutOfRangeException when the file has k lines or fewer, and that is
-                        // caught below as "Bad input".
+                        // fixed index; each line is blanked once read (end of the loop), so a repeated
+                        // line, such as two equal "starttool=" diameters, matches its own index.
+                        // Indexing strArray[k] throws IndexOutOfRangeException when the file has k
+                        // lines or fewer, and that is caught below as "Bad input".
                         if (text == strArray[0])
                         {
                             // Each saved line carries a 10-character label before its value.
@@ -1245,6 +1246,7 @@ namespace CNCCodeShooter3_751
                             text = text.Remove(0, 10);
                             this.td12textBox.Text = text;
                         }
+                        strArray[i] = null;
                     }
                 }
                 catch (Exception exception2)

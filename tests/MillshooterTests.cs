@@ -193,11 +193,12 @@ namespace CNCCodeShooter3_751.Tests
                 Set(form, "textBox6", "endcode\r\n");
                 Assert.Empty(Ui.Modal(() => Press(form, "button13")));
                 Assert.Equal("endcode\r\n", File.ReadAllText(cms));
-                Set(form, "customertextBox", "ACME");
+                Set(form, "customertextBox", "ACME"); Set(form, "td1textBox", ".5"); Set(form, "td2textBox", ".5"); Set(form, "td3textBox", ".5");
                 Ui.Modal(() => Press(form, "savesessionbutton"), Ui.FileName(msf));
-                Set(form, "customertextBox", "");
+                Set(form, "customertextBox", ""); Set(form, "td1textBox", ""); Set(form, "td2textBox", ""); Set(form, "td3textBox", "");
                 Ui.Modal(() => Press(form, "loadsessionbutton"), Ui.FileName(msf));
                 Assert.Equal("ACME", Ui.Find<TextBox>(form, "customertextBox").Text);
+                Assert.Equal(".5 .5 .5", string.Join(" ", new[] { "td1textBox", "td2textBox", "td3textBox" }.Select(b => Ui.Find<TextBox>(form, b).Text)));
             });
         }
 
