@@ -250,7 +250,8 @@ namespace CNCCodeShooter3_751
 			
 			
 			int SelectionStart = richTextBox1.SelectionStart;
-			int SelectionEnding = richTextBox1.SelectionStart + richTextBox1.SelectionLength;
+			// SelectedText.Length: under Mono, SelectionLength counts more than Text holds at line ends.
+			int SelectionEnding = richTextBox1.SelectionStart + richTextBox1.SelectedText.Length;
 			
 			
 			s1 = s1.Substring(0, SelectionStart);
@@ -263,8 +264,8 @@ namespace CNCCodeShooter3_751
 			s4 = s4.Substring(SelectionEnding, totlength);
 			
 			
-			// Splitting on '\n' alone leaves any '\r' at the end of each piece. It stays in the
-			// kept text before the new "\r\n" is added.
+			// Splitting on '\n' alone leaves any '\r' at the end of each piece. Each piece but the
+			// last gets its '\n' back, so every line keeps its own line end.
 			split = richTextBox1.SelectedText.Split(separator);
 			
 			
@@ -305,7 +306,7 @@ namespace CNCCodeShooter3_751
 					sFValue = "N" + renum.ToString();
 					
 					
-					s2 = s2 + sFValue + sFEednum + "\r\n";
+					s2 = s2 + sFValue + sFEednum + (count < split.Length - 1 ? "\n" : "");
 					renum = renum + increment;
 					// The box is left holding the next unused number, so running the command again
 					// continues the sequence.
@@ -327,7 +328,7 @@ namespace CNCCodeShooter3_751
 						
 						sFEednum =  sTemp;
 						
-						s2 = s2 + sFEednum + "\r\n";
+						s2 = s2 + sFEednum + (count < split.Length - 1 ? "\n" : "");
 						
 					}
 				}
@@ -418,7 +419,7 @@ namespace CNCCodeShooter3_751
 			
 			
 			int SelectionStart = richTextBox1.SelectionStart;
-			int SelectionEnding = richTextBox1.SelectionStart + richTextBox1.SelectionLength;
+			int SelectionEnding = richTextBox1.SelectionStart + richTextBox1.SelectedText.Length;
 			
 			
 			s1 = s1.Substring(0, SelectionStart);
@@ -466,7 +467,7 @@ namespace CNCCodeShooter3_751
 					sFValue = "N" + renum.ToString();
 					
 					
-					s2 = s2 + sFValue + sFEednum + "\r\n";
+					s2 = s2 + sFValue + sFEednum + (count < split.Length - 1 ? "\n" : "");
 					renum = renum + increment;
 					NtextBox.Text = renum.ToString();
 				}
@@ -481,7 +482,7 @@ namespace CNCCodeShooter3_751
 						
 						sFEednum =  sTemp;
 						
-						s2 = s2 + sFEednum + "\r\n";
+						s2 = s2 + sFEednum + (count < split.Length - 1 ? "\n" : "");
 						
 					}
 				}

@@ -237,15 +237,21 @@ namespace CNCCodeShooter3_751.Tests
                 Set(form, "NtextBox", "100");
                 program.Select(0, 11);
                 Menu(form, "renumberSelectedToolStripMenuItem");
-                Assert.Equal("N100 G00 X1.0\n\nN2 G01 Y2.0", program.Text.Replace("\r\n", "\n"));
+                Assert.Equal("N100 G00 X1.0\nN2 G01 Y2.0", program.Text.Replace("\r\n", "\n"));
                 Press(form, "spacesbutton");
-                Assert.Equal("N100G00X1.0\n\nN2G01Y2.0", program.Text.Replace("\r\n", "\n"));
+                Assert.Equal("N100G00X1.0\nN2G01Y2.0", program.Text.Replace("\r\n", "\n"));
                 program.Select(program.TextLength, 0);
                 program.SelectedText = " M30";
                 Menu(form, "undoToolStripMenuItem");
                 Assert.EndsWith("Y2.0", program.Text);
                 Menu(form, "redoToolStripMenuItem");
                 Assert.EndsWith("Y2.0 M30", program.Text);
+                // The context menu's copy: lines N10 to N13 from N100 by 5; only they change, each keeping its line end.
+                program.Text = "N9 G90\r\nN10 G00 X1.0\r\nN11 G01 Y2.0 F5.0\r\nN12 X3.0\r\nN13 Y4.0\r\nN14 M30\r\n";
+                program.Select(8, program.Text.IndexOf("N14") - 8);
+                Set(form, "NtextBox", "100"); Set(form, "incrementtextBox", "5");
+                Menu(form, "renumberSelectedToolStripMenuItem1");
+                Assert.Equal("N9 G90\r\nN100 G00 X1.0\r\nN105 G01 Y2.0 F5.0\r\nN110 X3.0\r\nN115 Y4.0\r\nN14 M30\r\n", program.Text);
                 Assert.Single(Ui.Modal(() => Press(form, "button45"), Ui.Press("OK")));
                 Assert.Single(Ui.Modal(() => Press(form, "button48"), Ui.Press("OK")));
                 Assert.Equal(System.Drawing.Color.Black, Field<TabPage>(form, "tabPage1").BackColor);
