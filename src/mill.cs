@@ -503,11 +503,10 @@ namespace CNCCodeShooter3_751
                             // Clearance point for smaller: clear plus the cutter radius below and
                             // to the left of the start. Example: start (1,1), clear .1, radius
                             // .281 gives (0.619, 0.619). Two feed moves follow, to the clearance
-                            // point and then to the start.
+                            // point and then (below) to the offset start, one radius off the line.
                             clearx = firstxmove - clear - tooldiam / 2;
                             cleary = firstymove - clear - tooldiam / 2;
                             cuttext = cuttext + "feed X" + clearx + " Y" + cleary + " F" + feedrate + "\r\n";
-                            cuttext = cuttext + "feed X" + firstxmove + " Y" + firstymove + " F" + feedrate + "\r\n";
 
 
                         }
@@ -548,7 +547,6 @@ namespace CNCCodeShooter3_751
                             clearx = firstxmove + clear + tooldiam / 2;
                             cleary = firstymove - clear - tooldiam / 2;
                             cuttext = cuttext + "feed X" + clearx + " Y" + cleary + " F" + feedrate + "\r\n";
-                            cuttext = cuttext + "feed X" + firstxmove + " Y" + firstymove + " F" + feedrate + "\r\n";
 
                         }
                         // Unit vector of the first line. Asin gives -90 to 90 and Acos gives 0 to
@@ -593,11 +591,13 @@ namespace CNCCodeShooter3_751
                             // The start offset is square to angle1 (degrees), turned to radians.
                             xtoolpos = xs + Math.Cos((angle1 + 90) * (Math.PI / 180)) * (tooldiam / 2);
                             ytoolpos = ys + Math.Sin((angle1 + 90) * (Math.PI / 180)) * (tooldiam / 2);
+                            cuttext = cuttext + "feed X" + xtoolpos.ToString("0.0###") + " Y" + ytoolpos.ToString("0.0###") + " F" + feedrate + "\r\n";
                         }
                         if (bigger == true)
                         {
                             xtoolpos = xs + Math.Cos((angle1 - 90) * (Math.PI / 180)) * (tooldiam / 2);
                             ytoolpos = ys + Math.Sin((angle1 - 90) * (Math.PI / 180)) * (tooldiam / 2);
+                            cuttext = cuttext + "feed X" + xtoolpos.ToString("0.0###") + " Y" + ytoolpos.ToString("0.0###") + " F" + feedrate + "\r\n";
                         }
                         
                         // anglet is the direction from the path point to the tool centre. It is

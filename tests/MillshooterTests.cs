@@ -325,9 +325,9 @@ namespace CNCCodeShooter3_751.Tests
                 main.Invoke(null, new object[] { new[] { "millpath", diamond, "10", ".5", ".1", "up", "bigger" } });
             }
             finally { Console.SetOut(old); }
-            Assert.Equal("feed X-0.35 Y-0.35 F10\r\nfeed X0 Y0 F10\r\nfeed X-0.25 Y2.0 F10\r\ncircleG02 X2.25 Y2.0 I1.25 J0.0 F10\r\n"
+            Assert.Equal("feed X-0.35 Y-0.35 F10\r\nfeed X-0.25 Y0.0 F10\r\nfeed X-0.25 Y2.0 F10\r\ncircleG02 X2.25 Y2.0 I1.25 J0.0 F10\r\n"
                 + "feed X2.25 Y-0.25 F10\r\nfeed X-0.25 Y-0.25 F10\r\n", outside.ToString());
-            Assert.Equal("feed X0.35 Y-0.35 F10\r\nfeed X0 Y0 F10\r\nfeed X0.25 Y2.0 F10\r\ncircleG02 X1.75 Y2.0 I0.75 J0.0 F10\r\n"
+            Assert.Equal("feed X0.35 Y-0.35 F10\r\nfeed X0.25 Y0.0 F10\r\nfeed X0.25 Y2.0 F10\r\ncircleG02 X1.75 Y2.0 I0.75 J0.0 F10\r\n"
                 + "feed X1.75 Y0.25 F10\r\nfeed X0.25 Y0.25 F10\r\n", inside.ToString());
             Assert.EndsWith("feed X1.0 Y0.6464 F10\r\nfeed X1.6464 Y0.0 F10\r\nfeed X1.0 Y-0.6464 F10\r\nfeed X0.3536 Y0.0 F10\r\n", slanted.ToString());
         }
