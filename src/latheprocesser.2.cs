@@ -23,8 +23,9 @@ namespace CNCCodeShooter3_751
             try
             {
                 // The output editor is cleared, so each click rebuilds the program from the first
-                // script line.
+                // script line. Every block steps N by the increment box.
                 richTextBox1.Text = "";
+                increment = int.Parse(incrementtextBox.Text);
                 
 
                     string hoffset = "";

@@ -123,12 +123,13 @@ namespace CNCCodeShooter3_751.Tests
         public void MakesNumberedGCodeFromTheScriptWithEngraving()
         {
             Form form = StartWithProcessor();
+            Set(form, "NtextBox", "100"); Set(form, "incrementtextBox", "5");
             Set(form, "textBox6", "rapid***^X1.0\r\n\r\nMorGcode M08\r\nengrave\r\natextHI\r\nsize0.5\r\nxstart1.0\r\nystart2.0\r\n"
                 + "rotate0\r\nzrapid0.1\r\nzdepth-0.01\r\ntfeed 5.0\r\nendtext\r\n\r\nMorGcode M09\r\n");
             string g = Make(form);
-            Assert.StartsWith("N10 G00 X1.0\r\nN11 M08\r\n\r\n(ENGRAVE HI)\r\nN12 G00 X", g);
+            Assert.StartsWith("N100 G00 X1.0\r\nN105 M08\r\n\r\n(ENGRAVE HI)\r\nN110 G00 X", g);
             Assert.Matches(@"\nN\d+ G01 Z-0.01 F5.0\r\n", g);
-            int last = int.Parse(Ui.Find<TextBox>(form, "NtextBox").Text) - 1;
+            int last = int.Parse(Ui.Find<TextBox>(form, "NtextBox").Text) - 5;
             Assert.EndsWith("G00 Z0.1\r\nN" + last + " M09\r\n", g);
             form.Close();
         }
