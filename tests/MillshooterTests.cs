@@ -9,12 +9,12 @@ namespace CNCCodeShooter3_751.Tests
 {
     public class MillshooterTests
     {
-        // Starts millshooter in a temp folder holding one processor file, and loads it with the Start tab's Save.
+        // Starts millshooter in a temp folder holding the shipped processor file, and loads it with the Start tab's Save.
         static void Run(Action<Form, string> job)
         {
             string dir = Path.Combine(Path.GetTempPath(), "ms" + Path.GetRandomFileName());
             Directory.CreateDirectory(dir);
-            File.WriteAllText(Path.Combine(dir, "shop.psr"), "shop\r\nprocessor\r\nx|G54|G28|G43|G98|M30|noW");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../data/millshooter.psr"), Path.Combine(dir, "shop.psr"));
             string old = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(dir);
             Form form = Ui.Start("millshooter");
@@ -193,11 +193,12 @@ namespace CNCCodeShooter3_751.Tests
                 Set(form, "textBox6", "endcode\r\n");
                 Assert.Empty(Ui.Modal(() => Press(form, "button13")));
                 Assert.Equal("endcode\r\n", File.ReadAllText(cms));
-                Set(form, "customertextBox", "ACME");
+                Set(form, "customertextBox", "ACME"); Set(form, "td1textBox", ".5"); Set(form, "td2textBox", ".5"); Set(form, "td3textBox", ".5");
                 Ui.Modal(() => Press(form, "savesessionbutton"), Ui.FileName(msf));
-                Set(form, "customertextBox", "");
+                Set(form, "customertextBox", ""); Set(form, "td1textBox", ""); Set(form, "td2textBox", ""); Set(form, "td3textBox", "");
                 Ui.Modal(() => Press(form, "loadsessionbutton"), Ui.FileName(msf));
                 Assert.Equal("ACME", Ui.Find<TextBox>(form, "customertextBox").Text);
+                Assert.Equal(".5 .5 .5", string.Join(" ", new[] { "td1textBox", "td2textBox", "td3textBox" }.Select(b => Ui.Find<TextBox>(form, b).Text)));
             });
         }
 
@@ -236,15 +237,21 @@ namespace CNCCodeShooter3_751.Tests
                 Set(form, "NtextBox", "100");
                 program.Select(0, 11);
                 Menu(form, "renumberSelectedToolStripMenuItem");
-                Assert.Equal("N100 G00 X1.0\n\nN2 G01 Y2.0", program.Text.Replace("\r\n", "\n"));
+                Assert.Equal("N100 G00 X1.0\nN2 G01 Y2.0", program.Text.Replace("\r\n", "\n"));
                 Press(form, "spacesbutton");
-                Assert.Equal("N100G00X1.0\n\nN2G01Y2.0", program.Text.Replace("\r\n", "\n"));
+                Assert.Equal("N100G00X1.0\nN2G01Y2.0", program.Text.Replace("\r\n", "\n"));
                 program.Select(program.TextLength, 0);
                 program.SelectedText = " M30";
                 Menu(form, "undoToolStripMenuItem");
                 Assert.EndsWith("Y2.0", program.Text);
                 Menu(form, "redoToolStripMenuItem");
                 Assert.EndsWith("Y2.0 M30", program.Text);
+                // The context menu's copy: lines N10 to N13 from N100 by 5; only they change, each keeping its line end.
+                program.Text = "N9 G90\r\nN10 G00 X1.0\r\nN11 G01 Y2.0 F5.0\r\nN12 X3.0\r\nN13 Y4.0\r\nN14 M30\r\n";
+                program.Select(8, program.Text.IndexOf("N14") - 8);
+                Set(form, "NtextBox", "100"); Set(form, "incrementtextBox", "5");
+                Menu(form, "renumberSelectedToolStripMenuItem1");
+                Assert.Equal("N9 G90\r\nN100 G00 X1.0\r\nN105 G01 Y2.0 F5.0\r\nN110 X3.0\r\nN115 Y4.0\r\nN14 M30\r\n", program.Text);
                 Assert.Single(Ui.Modal(() => Press(form, "button45"), Ui.Press("OK")));
                 Assert.Single(Ui.Modal(() => Press(form, "button48"), Ui.Press("OK")));
                 Assert.Equal(System.Drawing.Color.Black, Field<TabPage>(form, "tabPage1").BackColor);
@@ -318,9 +325,9 @@ namespace CNCCodeShooter3_751.Tests
                 main.Invoke(null, new object[] { new[] { "millpath", diamond, "10", ".5", ".1", "up", "bigger" } });
             }
             finally { Console.SetOut(old); }
-            Assert.Equal("feed X-0.35 Y-0.35 F10\r\nfeed X0 Y0 F10\r\nfeed X-0.25 Y2.0 F10\r\ncircleG02 X2.25 Y2.0 I1.25 J0.0 F10\r\n"
+            Assert.Equal("feed X-0.35 Y-0.35 F10\r\nfeed X-0.25 Y0.0 F10\r\nfeed X-0.25 Y2.0 F10\r\ncircleG02 X2.25 Y2.0 I1.25 J0.0 F10\r\n"
                 + "feed X2.25 Y-0.25 F10\r\nfeed X-0.25 Y-0.25 F10\r\n", outside.ToString());
-            Assert.Equal("feed X0.35 Y-0.35 F10\r\nfeed X0 Y0 F10\r\nfeed X0.25 Y2.0 F10\r\ncircleG02 X1.75 Y2.0 I0.75 J0.0 F10\r\n"
+            Assert.Equal("feed X0.35 Y-0.35 F10\r\nfeed X0.25 Y0.0 F10\r\nfeed X0.25 Y2.0 F10\r\ncircleG02 X1.75 Y2.0 I0.75 J0.0 F10\r\n"
                 + "feed X1.75 Y0.25 F10\r\nfeed X0.25 Y0.25 F10\r\n", inside.ToString());
             Assert.EndsWith("feed X1.0 Y0.6464 F10\r\nfeed X1.6464 Y0.0 F10\r\nfeed X1.0 Y-0.6464 F10\r\nfeed X0.3536 Y0.0 F10\r\n", slanted.ToString());
         }
