@@ -480,6 +480,11 @@ namespace CNCCodeShooter3_751
                     EorF = "E";
                 if (EorF.IndexOf('F') > -1)
                     EorF = "F";
+                IorR = iorrtextBox.Text;
+                if (IorR.IndexOf('R') > -1)
+                    IorR = "R";
+                if (IorR.IndexOf('I') > -1)
+                    IorR = "I";
                 // The loaded end code is always followed by a new line and a '%' line.
                 endcodes = endcodetextBox.Text + "\r\n%";
                 string percentagesign = percentcomboBox.Text;

@@ -496,6 +496,11 @@ namespace CNCCodeShooter3_751.Tests
             string code = MakeCode();
             var threads = Regex.Matches(code, @"N\d+ G00 X1.1 Z0.2 M08\r\nN\d+G76 P021060 Q0050 R0.002\r\nN\d+ G76 X0.9 Z-1.5 R0.01 P0061 Q1000 F0.0625\r\n");
             Assert.Equal(2, threads.Count);
+            // A one-line processor's G76 takes its I or R letter from Set.
+            string lsr = Path.Combine(dir, "fanuc.lsr");
+            File.WriteAllText(lsr, File.ReadAllText(lsr).Replace("oneortwo2", "oneortwo1"));
+            Processor();
+            Assert.Contains(" G76 X0.9 Z-1.5 R0.01 K", MakeCode());
         }
 
         T Field<T>(string name)
