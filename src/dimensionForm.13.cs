@@ -660,6 +660,15 @@ namespace CNCCodeShooter3_751
 
         void tool3sendbutton_Click(object sender, EventArgs e)
         {
+            try
+            {
+                double da1 = double.Parse(td3textBox.Text);
+                TooldesciptiontextBox.Text = da1.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("You must enter a decimal value for Diameter!");
+            }
             tool = tool3textBox.Text;
             toolnumbertextBox.Text = tool;
             offsettextBox.Text = tool3textBox.Text;
@@ -669,6 +678,15 @@ namespace CNCCodeShooter3_751
 
         void tool4sendbutton_Click(object sender, EventArgs e)
         {
+            try
+            {
+                double da1 = double.Parse(td4textBox.Text);
+                TooldesciptiontextBox.Text = da1.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("You must enter a decimal value for Diameter!");
+            }
             tool = tool4textBox.Text;
             toolnumbertextBox.Text = tool;
             offsettextBox.Text = tool4textBox.Text;
@@ -678,6 +696,15 @@ namespace CNCCodeShooter3_751
 
         void tool5sendbutton_Click(object sender, EventArgs e)
         {
+            try
+            {
+                double da1 = double.Parse(td5textBox.Text);
+                TooldesciptiontextBox.Text = da1.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("You must enter a decimal value for Diameter!");
+            }
             tool = tool5textBox.Text;
             toolnumbertextBox.Text = tool;
             offsettextBox.Text = tool5textBox.Text;
@@ -687,6 +714,15 @@ namespace CNCCodeShooter3_751
 
         void tool6sendbutton_Click(object sender, EventArgs e)
         {
+            try
+            {
+                double da1 = double.Parse(td6textBox.Text);
+                TooldesciptiontextBox.Text = da1.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("You must enter a decimal value for Diameter!");
+            }
             tool = tool6textBox.Text;
             toolnumbertextBox.Text = tool;
             offsettextBox.Text = tool6textBox.Text;
@@ -696,6 +732,15 @@ namespace CNCCodeShooter3_751
 
         void tool7sendbutton_Click(object sender, EventArgs e)
         {
+            try
+            {
+                double da1 = double.Parse(td7textBox.Text);
+                TooldesciptiontextBox.Text = da1.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("You must enter a decimal value for Diameter!");
+            }
             tool = tool7textBox.Text;
             toolnumbertextBox.Text = tool;
             offsettextBox.Text = tool7textBox.Text;
@@ -705,6 +750,15 @@ namespace CNCCodeShooter3_751
 
         void tool8sendbutton_Click(object sender, EventArgs e)
         {
+            try
+            {
+                double da1 = double.Parse(td8textBox.Text);
+                TooldesciptiontextBox.Text = da1.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("You must enter a decimal value for Diameter!");
+            }
             tool = tool8textBox.Text;
             toolnumbertextBox.Text = tool;
             offsettextBox.Text = tool8textBox.Text;
@@ -714,6 +768,15 @@ namespace CNCCodeShooter3_751
 
         void tool9sendbutton_Click(object sender, EventArgs e)
         {
+            try
+            {
+                double da1 = double.Parse(td9textBox.Text);
+                TooldesciptiontextBox.Text = da1.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("You must enter a decimal value for Diameter!");
+            }
             tool = tool9textBox.Text;
             toolnumbertextBox.Text = tool;
             offsettextBox.Text = tool9textBox.Text;
@@ -723,6 +786,15 @@ namespace CNCCodeShooter3_751
 
         void tool10sendbutton_Click(object sender, EventArgs e)
         {
+            try
+            {
+                double da1 = double.Parse(td10textBox.Text);
+                TooldesciptiontextBox.Text = da1.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("You must enter a decimal value for Diameter!");
+            }
             tool = tool10textBox.Text;
             toolnumbertextBox.Text = tool;
             offsettextBox.Text = tool10textBox.Text;
@@ -732,6 +804,15 @@ namespace CNCCodeShooter3_751
 
         void tool11sendbutton_Click(object sender, EventArgs e)
         {
+            try
+            {
+                double da1 = double.Parse(td11textBox.Text);
+                TooldesciptiontextBox.Text = da1.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("You must enter a decimal value for Diameter!");
+            }
             tool = tool11textBox.Text;
             toolnumbertextBox.Text = tool;
             offsettextBox.Text = tool11textBox.Text;
@@ -741,6 +822,15 @@ namespace CNCCodeShooter3_751
 
         void tool12sendbutton_Click(object sender, EventArgs e)
         {
+            try
+            {
+                double da1 = double.Parse(td12textBox.Text);
+                TooldesciptiontextBox.Text = da1.ToString();
+            }
+            catch
+            {
+                MessageBox.Show("You must enter a decimal value for Diameter!");
+            }
             tool = tool12textBox.Text;
             toolnumbertextBox.Text = tool;
             offsettextBox.Text = tool12textBox.Text;

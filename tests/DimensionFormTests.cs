@@ -451,6 +451,9 @@ namespace CNCCodeShooter3_751.Tests
             Set("tool2textBox", "2"); Set("td1textBox", "0.4"); Set("td2textBox", "0.015"); Set("tdes2textBox", "FINISH");
             m.AddRange(Click("tool2sendbutton"));
             Assert.Equal("0.015", Text("TooldesciptiontextBox"));
+            Set("td3textBox", "0.005"); m.AddRange(Click("tool3sendbutton"));
+            Assert.Equal("0.005", Text("TooldesciptiontextBox"));
+            m.AddRange(Click("tool2sendbutton"));
             Set("textBox43", "900"); Set("StextBox", "2500"); Set("spindleontextBox", "3");
             Box<RadioButton>("zplusradioButton").Checked = true; Box<RadioButton>("radioButton11").Checked = true;
             m.AddRange(Click("button13"));
