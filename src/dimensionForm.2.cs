@@ -631,9 +631,6 @@ if(line1endx>line1startx&&line1endy==line1starty){line1angle=90;}
 if(line1endx==line1startx&&line1endy<line1starty){line1angle=180;}
 if(line1endx<line1startx&&line1endy==line1starty){line1angle=270;}
 
-// When the end is right of and below the start, this line and the next-but-one both apply. The
-// second one decides the stored angle.
-if(line1endx>line1startx&&line1endy<line1starty){line1angle=90+line1angle;}
 if(line1endx<line1startx&&line1endy<line1starty){line1angle=180+line1angle;}
 if(line1endx>line1startx&&line1endy<line1starty){line1angle=180-Math.Abs(line1angle);}
 if(line1endx<line1startx&&line1endy>line1starty){line1angle=360-Math.Abs(line1angle);}

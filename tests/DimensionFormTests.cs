@@ -151,6 +151,7 @@ namespace CNCCodeShooter3_751.Tests
             Set("endxtextBox", "180"); Set("endytextBox", "1");
             Assert.Empty(Click("drawsavebutton"));
             Assert.Equal("4 line startX=2.0 startZ=-3.0 endX2.0 endZ-4.0  <1=180.0", Rows()[3]);
+            Assert.Contains("endX6.2 endZ-4.1732  <1=150.0", Draw("angleradioButton", "6", "-4", "150", "0.2"));
         }
 
         // Processor, program 1, tool 1 (radius 0.03, M44) and the OD profile as pattern 1.
