@@ -579,6 +579,14 @@ namespace CNCCodeShooter3_751
                             nalist.Add(insert12);
                             nalist.Add(insert13);
                             nalist.Add(insert14);
+                            // The pattern starts and ends at or after the new row move down by one.
+                            for (int p = 1; p < patternint; p++)
+                            {
+                                if (codestrings["startpattern" + p] != null && (int)codestrings["startpattern" + p] > insertnum)
+                                    codestrings["startpattern" + p] = (int)codestrings["startpattern" + p] + 1;
+                                if (codestrings["endpattern" + p] != null && (int)codestrings["endpattern" + p] > insertnum)
+                                    codestrings["endpattern" + p] = (int)codestrings["endpattern" + p] + 1;
+                            }
                         }
 
                         // Rows from editnumber onward are copied after the new row. Because

@@ -193,6 +193,13 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("N9 G01 X4.0424 Z-2.0212", code);
             Assert.Contains("G70 P13 Q16 F0.01\r\nN13 G01 X-0.03", code);
             Assert.Contains("N16 G01 X4.0424 Z-2.0212", code);
+            // A line put in from the Draw tab before the pattern's end row is cut as its last block.
+            Box<ComboBox>("draweditcomboBox").SelectedIndex = 8;
+            Click("drawinsertbutton");
+            Box<RadioButton>("lineradioButton").Checked = true;
+            Set("startxtextBox", "4"); Set("startytextBox", "-2"); Set("endxtextBox", "4"); Set("endytextBox", "-3");
+            Click("drawfinishbutton");
+            Assert.Contains("G71 P22 Q26 U0.01 W0.1 F0.01\r\nN22 G01 X-0.03 Z0.0 F0.01\r\nN23 G01 X2.0 F0.01\r\nN24 G01 Z-3.0424 F0.01\r\nN25 G01 X4.0 Z-2.0424 F0.01\r\nN26 G01 Z-3.0 F0.01\r\nN27 G00", MakeCode());
         }
 
         [Fact]
