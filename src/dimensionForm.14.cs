@@ -175,16 +175,6 @@ namespace CNCCodeShooter3_751
                         {
                             this.codestrings["endpattern" + i] = endpatternvalue - 1;
                         }
-
-                        // When the deleted row sat just after a pattern's end, that pattern's end
-                        // is set to -1 and the counter steps back again, so the pattern is treated
-                        // as no longer closed.
-                        if (this.editnumber - 1 == endpatternvalue)
-                        {
-                            this.patternint--;
-                            this.codestrings["endpattern" + i] = -1;
-                            this.isclosedtextBox.Text += this.codestrings["endpattern" + i] + "\r\n";
-                        }
                     }
                 }
 

@@ -182,6 +182,10 @@ namespace CNCCodeShooter3_751.Tests
         public void TurnsThePatternOnceAsG71AndAsG70()
         {
             Prepare();
+            // Deleting the row just after the pattern's end row leaves the pattern closed.
+            Click("xhome");
+            Box<ComboBox>("draweditcomboBox").SelectedIndex = 9;
+            Click("drawdeletebutton");
             TurnPattern("radioButton4");
             TurnPattern("radioButton3");
             TurnPattern("radioButton9");
