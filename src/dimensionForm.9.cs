@@ -330,7 +330,8 @@ namespace CNCCodeShooter3_751
                         // above it and the list entry and label use patternint minus 1.
                         if (cutarray[j, 0] == 9123)
                         {
-                            startpatternbutton.Visible = false;
+                            startpatternbutton.Visible = true;
+                            endpatternbutton.Visible = false;
                             patternint = (int)cutarray[j, 12];
                             patternint++;
                             // Pattern comments are looked up under "patterncomment" plus the

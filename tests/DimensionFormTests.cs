@@ -423,6 +423,9 @@ namespace CNCCodeShooter3_751.Tests
                 Set("commenttextBox1", "NEXT");
                 Assert.Empty(Click("commentbutton1"));
                 Assert.Contains("Comments= NEXT", Rows().Last());
+                Set("patterntextBox", "ID");
+                Click("startpatternbutton");
+                Assert.Contains("Start Pattern #  2  ID", Rows().Last());
             }
             finally
             {
