@@ -151,6 +151,7 @@ namespace CNCCodeShooter3_751.Tests
             Set("endxtextBox", "180"); Set("endytextBox", "1");
             Assert.Empty(Click("drawsavebutton"));
             Assert.Equal("4 line startX=2.0 startZ=-3.0 endX2.0 endZ-4.0  <1=180.0", Rows()[3]);
+            Assert.Contains("endX6.2 endZ-4.1732  <1=150.0", Draw("angleradioButton", "6", "-4", "150", "0.2"));
         }
 
         // Processor, program 1, tool 1 (radius 0.03, M44) and the OD profile as pattern 1.
@@ -181,6 +182,10 @@ namespace CNCCodeShooter3_751.Tests
         public void TurnsThePatternOnceAsG71AndAsG70()
         {
             Prepare();
+            // Deleting the row just after the pattern's end row leaves the pattern closed.
+            Click("xhome");
+            Box<ComboBox>("draweditcomboBox").SelectedIndex = 9;
+            Click("drawdeletebutton");
             TurnPattern("radioButton4");
             TurnPattern("radioButton3");
             TurnPattern("radioButton9");
@@ -192,6 +197,13 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("N9 G01 X4.0424 Z-2.0212", code);
             Assert.Contains("G70 P13 Q16 F0.01\r\nN13 G01 X-0.03", code);
             Assert.Contains("N16 G01 X4.0424 Z-2.0212", code);
+            // A line put in from the Draw tab before the pattern's end row is cut as its last block.
+            Box<ComboBox>("draweditcomboBox").SelectedIndex = 8;
+            Click("drawinsertbutton");
+            Box<RadioButton>("lineradioButton").Checked = true;
+            Set("startxtextBox", "4"); Set("startytextBox", "-2"); Set("endxtextBox", "4"); Set("endytextBox", "-3");
+            Click("drawfinishbutton");
+            Assert.Contains("G71 P22 Q26 U0.01 W0.1 F0.01\r\nN22 G01 X-0.03 Z0.0 F0.01\r\nN23 G01 X2.0 F0.01\r\nN24 G01 Z-3.0424 F0.01\r\nN25 G01 X4.0 Z-2.0424 F0.01\r\nN26 G01 Z-3.0 F0.01\r\nN27 G00", MakeCode());
         }
 
         [Fact]
@@ -411,6 +423,9 @@ namespace CNCCodeShooter3_751.Tests
                 Set("commenttextBox1", "NEXT");
                 Assert.Empty(Click("commentbutton1"));
                 Assert.Contains("Comments= NEXT", Rows().Last());
+                Set("patterntextBox", "ID");
+                Click("startpatternbutton");
+                Assert.Contains("Start Pattern #  2  ID", Rows().Last());
             }
             finally
             {
@@ -451,6 +466,9 @@ namespace CNCCodeShooter3_751.Tests
             Set("tool2textBox", "2"); Set("td1textBox", "0.4"); Set("td2textBox", "0.015"); Set("tdes2textBox", "FINISH");
             m.AddRange(Click("tool2sendbutton"));
             Assert.Equal("0.015", Text("TooldesciptiontextBox"));
+            Set("td3textBox", "0.005"); m.AddRange(Click("tool3sendbutton"));
+            Assert.Equal("0.005", Text("TooldesciptiontextBox"));
+            m.AddRange(Click("tool2sendbutton"));
             Set("textBox43", "900"); Set("StextBox", "2500"); Set("spindleontextBox", "3");
             Box<RadioButton>("zplusradioButton").Checked = true; Box<RadioButton>("radioButton11").Checked = true;
             m.AddRange(Click("button13"));
@@ -496,6 +514,11 @@ namespace CNCCodeShooter3_751.Tests
             string code = MakeCode();
             var threads = Regex.Matches(code, @"N\d+ G00 X1.1 Z0.2 M08\r\nN\d+G76 P021060 Q0050 R0.002\r\nN\d+ G76 X0.9 Z-1.5 R0.01 P0061 Q1000 F0.0625\r\n");
             Assert.Equal(2, threads.Count);
+            // A one-line processor's G76 takes its I or R letter from Set.
+            string lsr = Path.Combine(dir, "fanuc.lsr");
+            File.WriteAllText(lsr, File.ReadAllText(lsr).Replace("oneortwo2", "oneortwo1"));
+            Processor();
+            Assert.Contains(" G76 X0.9 Z-1.5 R0.01 K", MakeCode());
         }
 
         T Field<T>(string name)
