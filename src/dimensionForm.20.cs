@@ -724,8 +724,8 @@ namespace CNCCodeShooter3_751
                                 if (lineangle < 90 || lineangle > 270)
                                     perpangle = lineangle - 90;
                             }
-                            // The stock-adjusted Z values are used only to pick nextangle below.
-                            // The emitted line uses the unadjusted EndY.
+                            // The stock-adjusted Z values pick nextangle below and give the Z
+                            // stock by which the emitted line is moved.
                             if (cutarray[I22 - 2, 4] < (cutarray[I1 + 1, 2]))
                             {
                                 startZstock = StartY + stockamountZ;
@@ -908,6 +908,14 @@ namespace CNCCodeShooter3_751
                             // The wrap to [0, 360) happens after the sine and cosine above, so it
                             // affects only the range tests below.
                             if (sa1 < 0) sa1 += 360;
+
+                            // Leave Stock moves the cut off the finish path as the arc rows do: X
+                            // out on the plus side and in on the minus side, Z as endZstock above.
+                            double stockX = 0;
+                            double stockZ = endZstock - EndY;
+                            if (plus) stockX = stockamount;
+                            if (minus) stockX = -stockamount;
+                            StartX += stockX; EndX += stockX; StartY += stockZ; EndY += stockZ;
 
                             // On the first line of the pattern, the start point and the tool side
                             // come from the line's angle band: 0 to 45, 45 to 225, and 225 to 360.
@@ -1179,7 +1187,7 @@ namespace CNCCodeShooter3_751
                                     Tx2 = xcenterarc - Math.Sqrt(tpR * tpR - (zintercept - zcenterarc) * (zintercept - zcenterarc));
                                     // This exact floating-point equality with the stored radius
                                     // seldom holds unless the values match exactly.
-                                    if (Math.Abs(EndY - zcenterarc) == nextarcradius)
+                                    if (Math.Abs(lineendz - zcenterarc) == nextarcradius)
                                     {
                                         Tz3 = centerZtoolend;
                                         Tz2 = centerZtoolend;
@@ -1234,6 +1242,7 @@ namespace CNCCodeShooter3_751
                                 textBox31.Text += " x2=" + Tx2.ToString("0.0####") + " y2=" + Tz2.ToString("0.0##") + "\r\n";
                             }
 
+                            xintersect += stockX; zintersect += stockZ; line2radinterX += stockX; line2radinterZ += stockZ; centerXtoolend += stockX; centerZtoolend += stockZ;
                             textBox31.Text += "   finishy   " + finishy.ToString("0.0###") + " finishx =" + finishx.ToString("0.0###") + "  \r\n ";
                             string replaceEarcFinishYString = " Z" + finishy.ToString("0.0###");
 

@@ -101,7 +101,8 @@ namespace CNCCodeShooter3_751
                             }
 
                             // The stock allowances and the feed are set before runpattern2 runs,
-                            // and no canned-cycle header line is written for this code.
+                            // and the allowances cleared after it, so that a later cycle's
+                            // profile takes none. No canned-cycle header line is written for this code.
                             if (cutarray[currentrun, 0] == 2123)
                             {
                                 stockamount = cutarray[currentrun, 10];
@@ -113,6 +114,8 @@ namespace CNCCodeShooter3_751
                                 thispatternfeed = cutarray[currentrun, 6];
 
                                 runpattern2();
+                                stockamount = 0;
+                                stockamountZ = 0;
                             }
 
                             if (cutarray[currentrun, 0] == 70)

@@ -186,8 +186,9 @@ namespace CNCCodeShooter3_751.Tests
             TurnPattern("radioButton9");
             string code = MakeCode();
             Assert.Contains("N1 G50 S2000 M44\r\nT0101\r\n", code);
-            // The corner after the Z cut is offset along the next line's own perpendicular.
-            Assert.Contains("(TURN OD)\r\nG01 X-0.03 Z0.0 F0.01\r\nG01 X2.0 F0.01\r\nG01 Z-3.0424 F0.01\r\nG01 X4.0424 Z-2.0212", code);
+            // The corner after the Z cut is offset along the next line's own perpendicular; the cut once lies
+            // Leave Stock (X .01, Z .1) off the finish path that G71/G70 take below.
+            Assert.Contains("(TURN OD)\r\nG01 X-0.02 Z0.1 F0.01\r\nG01 X2.01 F0.01\r\nG01 Z-2.9424 F0.01\r\nG01 X4.0524 Z-1.9212", code);
             Assert.Contains("G71 P6 Q9 U0.01 W0.1 F0.01\r\nN6 G01 X-0.03", code);
             Assert.Contains("N9 G01 X4.0424 Z-2.0212", code);
             Assert.Contains("G70 P13 Q16 F0.01\r\nN13 G01 X-0.03", code);
@@ -364,6 +365,7 @@ namespace CNCCodeShooter3_751.Tests
             {
                 Assert.Equal(rows[5 + i].Substring(1), rows[14 + i].Substring(2));
             }
+            Set("leavestocktextBox", "0"); Set("textBox26", "0");
             Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 0;
             TurnPattern("radioButton4");
             Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 1;
