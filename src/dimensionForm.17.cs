@@ -320,6 +320,9 @@ namespace CNCCodeShooter3_751
                         double enddepth = double.Parse(textBox36.Text);
                         double xrapid = double.Parse(textBox41.Text);
                         double zrapid = double.Parse(textBox42.Text);
+                        insertint = Int32.Parse(selectpatterncomboBox.Text.Substring(0, 2));
+                        startpatternint = (int)codestrings[("startpattern" + insertint)];
+                        endpattern = (int)codestrings[("endpattern" + insertint)];
 
 
                         cutarray = new double[(linenumber) + 1, (_maxNumberOfBlinks)];
@@ -366,7 +369,7 @@ namespace CNCCodeShooter3_751
                             Array.Copy(cutarray2, cutarray, cutarray2.Length);
                         }
 
-                        // Option 12 stores its layer depth, angle and the other three values in
+                        // Option 12 stores its layer depth, Z stock, X stock and retract in
                         // columns 13, 9, 10 and 11. Option 10 leaves those columns at zero.
                         if (radioButton12.Checked)
                         {
@@ -377,8 +380,8 @@ namespace CNCCodeShooter3_751
 
 
                             cutarray[(linenumber) - 1, 0] = 72;
-                            cutarray[(linenumber) - 1, 9] = lptsafestring;
-                            cutarray[(linenumber) - 1, 10] = lptangle;
+                            cutarray[(linenumber) - 1, 9] = lptangle;
+                            cutarray[(linenumber) - 1, 10] = lptsafestring;
                             cutarray[(linenumber) - 1, 11] = lptrandomst;
                             cutarray[(linenumber) - 1, 13] = lptlayerdepth;
 
@@ -388,8 +391,8 @@ namespace CNCCodeShooter3_751
                         {
                             cutarray[(linenumber) - 1, 0] = 70; //gcode at start of memory pos. linenum
                         }
-                        // insertint, startpatternint and endpattern come from form state set
-                        // elsewhere and tie this row to the pattern it runs.
+                        // insertint, startpatternint and endpattern, taken above from the
+                        // pattern chosen on the Turning tab, tie this row to the pattern it runs.
                         cutarray[(linenumber) - 1, 1] = insertint;
                         cutarray[(linenumber) - 1, 2] = startpatternint;
                         cutarray[(linenumber) - 1, 3] = endpattern;

@@ -217,15 +217,16 @@ namespace CNCCodeShooter3_751.Tests
         [Fact]
         public void FaceCyclesWriteTheProfileTheirPAndQPointTo()
         {
+            // The face cycle takes the pattern chosen on the Turning tab, with no Turn Pattern click.
             Prepare();
-            TurnPattern("radioButton4");
             Set("textBox40", "0.01"); Set("textBox34", "5"); Set("textBox36", "1"); Set("textBox41", "6"); Set("textBox42", "2");
-            Set("textBox37", "0.05"); Set("textBox38", "0.02"); Set("textBox39", "0.01"); Set("textBox32", "0.01");
+            Set("textBox37", "0.05"); Set("textBox38", "0.02"); Set("textBox39", "0.005"); Set("textBox32", "0.01");
             Box<RadioButton>("radioButton12").Checked = true;
             Assert.Empty(Click("button58"));
             Box<RadioButton>("radioButton10").Checked = true;
             Assert.Empty(Click("button58"));
             string code = MakeCode();
+            Assert.Matches(@"G72 P\d+ Q\d+ U0.01 W0.005 ", code);
             var cycles = Regex.Matches(code, @"(G72|G70) P(\d+) Q(\d+)").Cast<Match>().ToList();
             Assert.Equal(new[] { "G72", "G70" }, cycles.Select(c => c.Groups[1].Value));
             foreach (Match c in cycles)
