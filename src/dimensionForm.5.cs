@@ -484,10 +484,14 @@ namespace CNCCodeShooter3_751
                                 double m76topZ = cutarray[currentrun, 1];
                                 double m76startZ = cutarray[currentrun, 2];
                                 double m76fullDiameter = cutarray[currentrun, 3];
-                                // Diameter in thousandths as a whole number. "0##0" pads to four
-                                // digits, so 0.0625 becomes 62.5, which rounds to 62 and prints
-                                // "0062". Values past 32.767 make Convert.ToInt16 throw.
-                                string m76fullDiametertxt = Convert.ToInt16(m76fullDiameter * 1000).ToString("0##0");
+                                // The P, Q and D words are whole numbers in the least increment:
+                                // ten-thousandths of an inch, or thousandths of a millimetre.
+                                double m76scale = 10000;
+                                if (metric) m76scale = 1000;
+                                // First cut depth as a whole number. "0##0" pads to four digits,
+                                // so .012 inch becomes 120 and prints "0120". Values past 32767
+                                // increments make Convert.ToInt16 throw.
+                                string m76fullDiametertxt = Convert.ToInt16(m76fullDiameter * m76scale).ToString("0##0");
                                 double m76depthofthread = cutarray[currentrun, 4];
                                 double m76finalZ = cutarray[currentrun, 5];
                                 double m76firstcut = cutarray[currentrun, 6];
@@ -509,9 +513,9 @@ namespace CNCCodeShooter3_751
 
                                 string m76firstcuttxt = m76firstcut.ToString("0.0###");
                                 string m76lastcuttxt = m76lastcut.ToString("0.0###");
-                                // The D and Q words use column 5 scaled by 1000, not the diameter
-                                // text above. The diameter text is only used in the two-line G76.
-                                string m76fullDiametertxt2 = Convert.ToInt16(m76finalZ * 1000).ToString("0##0");
+                                // The two-line form's minimum depth Q uses column 5 scaled the
+                                // same way.
+                                string m76fullDiametertxt2 = Convert.ToInt16(m76finalZ * m76scale).ToString("0##0");
 
                                 // Computed, but nothing in this branch reads it.
                                 double m76diameterstarttap = Math.Abs(m76startZ - m76depthofcutmin);
@@ -570,7 +574,7 @@ namespace CNCCodeShooter3_751
                                     // elsewhere, so this line depends on them being set before
                                     // generation. The counter skips to first + 2·increment, past
                                     // the two numbers used.
-                                    textBox9.Text = textBox9.Text + starttapbottom + " G76 X" + m76depthofthread.ToString("0.0###") + " Z" + m76depthofcutmin.ToString("0.0###") + " " + IorR + m76firstcuttxt + " K" + m76lastcuttxt + " D" + m76fullDiametertxt2 + " A" + m76toolangle + tappingcycle + " " + EorF + m76acuteangle.ToString("0.0###") + "\r\n";
+                                    textBox9.Text = textBox9.Text + starttapbottom + " G76 X" + m76depthofthread.ToString("0.0###") + " Z" + m76depthofcutmin.ToString("0.0###") + " " + IorR + m76firstcuttxt + " K" + m76lastcuttxt + " D" + m76fullDiametertxt + " A" + m76toolangle + tappingcycle + " " + EorF + m76acuteangle.ToString("0.0###") + "\r\n";
 
                                     NtextBox.Text = ((increment + increment + firstline)).ToString();
                                 }
@@ -579,11 +583,10 @@ namespace CNCCodeShooter3_751
                                 if (twolinecannedbool == true)
                                 {
                                     m76chamferamount = cutarray[currentrun, 12];
-                                    // The two-line form writes the last cut in thousandths with
-                                    // four-digit padding: 0.002 gives 2, printed "0002". Values
-                                    // past 32.767 throw.
-                                    m76lastcuttxt = Convert.ToInt16(m76lastcut * 1000).ToString("0##0");
-                                    m76fullDiametertxt = Convert.ToInt16(m76fullDiameter * 1000).ToString("0##0");
+                                    // The two-line form writes the thread height in the same
+                                    // increments with four-digit padding: .0383 inch gives 383,
+                                    // printed "0383". Values past 32767 increments throw.
+                                    m76lastcuttxt = Convert.ToInt16(m76lastcut * m76scale).ToString("0##0");
 
                                     // The first G76 line packs finishing passes, chamfer and tool
                                     // angle into one P word. No space is placed after the N number

@@ -487,7 +487,7 @@ namespace CNCCodeShooter3_751.Tests
             Click("button4");
             string[] boxes = { "g76xstarttextBox", "g76zstarttextBox", "majortextBox", "textBox7", "depthtextBox", "leadintextBox",
                 "g76threadheighttextBox", "pitchtextBox", "g76finishcutstextBox", "g76pullouttextBox", "g76finishcuttextBox", "ZlocaletextBox" };
-            string[] values = { "1.1", "0.2", "1", "0.9", "0.05", "0.01", "0.061", "0.0625", "2", "10", "0.002", "-1.5" };
+            string[] values = { "1.1", "0.2", "0.012", "0.9", "0.002", "0.01", "0.0383", "0.0625", "2", "10", "0.002", "-1.5" };
             for (int i = 0; i < boxes.Length; i++) Set(boxes[i], values[i]);
             Box<RadioButton>("A60radioButton").Checked = true;
             Assert.Empty(Click("button38"));
@@ -497,8 +497,14 @@ namespace CNCCodeShooter3_751.Tests
                 for (int i = 0; i < values.Length; i++) Set("edit" + (i + 1), values[i]);
             }));
             string code = MakeCode();
-            var threads = Regex.Matches(code, @"N\d+ G00 X1.1 Z0.2 M08\r\nN\d+G76 P021060 Q0050 R0.002\r\nN\d+ G76 X0.9 Z-1.5 R0.01 P0061 Q1000 F0.0625\r\n");
+            // Inch words are in ten-thousandths: minimum depth .002, height .0383, first cut .012.
+            var threads = Regex.Matches(code, @"N\d+ G00 X1.1 Z0.2 M08\r\nN\d+G76 P021060 Q0020 R0.002\r\nN\d+ G76 X0.9 Z-1.5 R0.01 P0383 Q0120 F0.0625\r\n");
             Assert.Equal(2, threads.Count);
+            // The one-line form's D is the first cut depth.
+            string lsr = Path.Combine(dir, "fanuc.lsr");
+            File.WriteAllText(lsr, File.ReadAllText(lsr).Replace("oneortwo2", "oneortwo1"));
+            Click("button116");
+            Assert.Contains(" K0.0383 D0120 A60", MakeCode());
         }
 
         T Field<T>(string name)
