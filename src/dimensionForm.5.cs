@@ -973,19 +973,10 @@ namespace CNCCodeShooter3_751
 
                                         string zero = "";
 
-                                        // Each of the tool and offset numbers gets a leading zero
-                                        // when below 10, so 3 and 3 give "T0303". The padding
-                                        // applies only below 10, so a value of 10 or more adds
-                                        // nothing to the T word.
-                                        if (toolchg < 10)
-                                        {
-                                            zero = "0" + toolchg.ToString();
-                                        }
-
-                                        if (reggrinder < 10)
-                                        {
-                                            zero += "0" + reggrinder.ToString();
-                                        }
+                                        // The T word is the tool number (column 4), then the
+                                        // offset (column 3), two digits each: tool 3 offset 5
+                                        // gives "T0305", tool 12 offset 12 "T1212".
+                                        zero = reggrinder.ToString("00") + toolchg.ToString("00");
 
                                         string tool1;
                                         tool1 = "T" + zero;
@@ -1075,15 +1066,7 @@ namespace CNCCodeShooter3_751
 
                                         string zero = "";
 
-                                        if (toolchg < 10)
-                                        {
-                                            zero = "0" + toolchg.ToString();
-                                        }
-
-                                        if (reggrinder < 10)
-                                        {
-                                            zero += "0" + reggrinder.ToString();
-                                        }
+                                        zero = reggrinder.ToString("00") + toolchg.ToString("00");
 
                                         string tool1;
                                         tool1 = "T" + zero;
@@ -1151,15 +1134,7 @@ namespace CNCCodeShooter3_751
 
                                         string zero = "";
 
-                                        if (toolchg < 10)
-                                        {
-                                            zero = "0" + toolchg.ToString();
-                                        }
-
-                                        if (reggrinder < 10)
-                                        {
-                                            zero += "0" + reggrinder.ToString();
-                                        }
+                                        zero = reggrinder.ToString("00") + toolchg.ToString("00");
 
                                         string tool1;
                                         tool1 = "T" + zero;

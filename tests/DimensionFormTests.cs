@@ -640,7 +640,7 @@ namespace CNCCodeShooter3_751.Tests
             {
                 Box<RadioButton>("edit3radioButton").Checked = true;
                 Set("edit2", "96"); Set("edit3", "0.015"); Set("edit4", "44"); Set("edit5", "2500");
-                Set("edit6", "2"); Set("edit7", "2"); Set("edit10", "3"); Set("edit11", "900");
+                Set("edit6", "4"); Set("edit7", "14"); Set("edit10", "3"); Set("edit11", "900");
             }));
             Assert.Empty(Insert(3, "insertspindlebutton", () => { Box<RadioButton>("edit1radioButton").Checked = true; Set("edit1", "800"); }));
             Assert.Empty(Insert(4, "insert1button", () =>
@@ -657,7 +657,8 @@ namespace CNCCodeShooter3_751.Tests
                 for (int i = 0; i < circle.Length; i++) Set("edit" + (i + 1), circle[i]);
             }));
             Assert.Contains("Make sure the textboxes are filled in", string.Join("|", Insert(7, "insertrapidybutton", () => { })));
-            Assert.Equal("%\r\n:O77\r\n(NEW)\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500 M44\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 S800\r\n" +
+            // The T word is the tool number, then the offset, two digits each.
+            Assert.Equal("%\r\n:O77\r\n(NEW)\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500 M44\r\nT0414\r\nM3 G96 S900\r\nM08\r\nM03 S800\r\n" +
                 "G01 X2.5 Z-1.0 F.005\r\nM08\r\nG01 X0.0 Y90.0 F0.01\r\n G02 X1.0 Y0.0 R1.1 F0.01\r\n M05\r\nM30\r\n%", MakeCode().TrimEnd());
         }
 
