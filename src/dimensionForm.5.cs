@@ -1203,8 +1203,6 @@ namespace CNCCodeShooter3_751
                                         string zdraw2s = zdraw2.ToString("0.0##");
 
                                         double compradius = 0;
-                                        double startangle = 0;
-                                        double endangle = 0;
 
                                         if (cutarray[currentrun, 10] == 1)
                                         {
@@ -1218,14 +1216,6 @@ namespace CNCCodeShooter3_751
                                             compradius = theradius + tooloffset;
                                         }
 
-                                        // These are the same columns as the start point, so the
-                                        // arc is written only when both start coordinates lie
-                                        // between 0 and 360. Otherwise the row adds nothing but
-                                        // still uses two numbers.
-                                        startangle = cutarray[currentrun, 1];
-                                        endangle = cutarray[currentrun, 2];
-
-                                        if ((startangle <= 360) && (endangle <= 360) && (startangle >= 0) && (endangle >= 0))
                                         {
                                             if (cutarray[currentrun, 0] == 333)
                                             {
@@ -1233,9 +1223,8 @@ namespace CNCCodeShooter3_751
                                                 xdraw2s = xdraw2.ToString("0.0###");
                                                 zdraw2s = zdraw2.ToString("0.0###");
 
-                                                // G03 works in the X–Z plane and keeps the shorter
-                                                // "0.0##" start format. G02 below writes Y instead
-                                                // of Z with four decimals.
+                                                // G03 keeps the shorter "0.0##" start format. G02
+                                                // below writes four decimals.
                                                 textBox9.Text = textBox9.Text + firstlineinstring + " G01 X" + xdraw1s + " Z" + zdraw1s + " F" + speedline.ToString("0.0###") + "\r\n";
                                                 textBox9.Text = textBox9.Text + secondlineinstring + " " + passcode + " X" + xdraw2s + " Z" + zdraw2s + " R" + compradius.ToString("0.0###") + " F" + speedline.ToString("0.0###") + "\r\n";
                                             }
@@ -1248,8 +1237,8 @@ namespace CNCCodeShooter3_751
                                                 xdraw2s = xdraw2.ToString("0.0###");
                                                 zdraw2s = zdraw2.ToString("0.0###");
 
-                                                textBox9.Text = textBox9.Text + firstlineinstring + " G01 X" + xdraw1s + " Y" + zdraw1s + " F" + speedline.ToString("0.0###") + "\r\n";
-                                                textBox9.Text = textBox9.Text + secondlineinstring + " " + passcode + " X" + xdraw2s + " Y" + zdraw2s + " R" + compradius.ToString("0.0###") + " F" + speedline.ToString("0.0###") + "\r\n";
+                                                textBox9.Text = textBox9.Text + firstlineinstring + " G01 X" + xdraw1s + " Z" + zdraw1s + " F" + speedline.ToString("0.0###") + "\r\n";
+                                                textBox9.Text = textBox9.Text + secondlineinstring + " " + passcode + " X" + xdraw2s + " Z" + zdraw2s + " R" + compradius.ToString("0.0###") + " F" + speedline.ToString("0.0###") + "\r\n";
                                             }
                                         }
                                     }
@@ -1275,8 +1264,6 @@ namespace CNCCodeShooter3_751
                                         string zdraw2s = zdraw2.ToString("0.0##");
 
                                         double compradius = 0;
-                                        double startangle = 0;
-                                        double endangle = 0;
 
                                         if (cutarray[currentrun, 10] == 1)
                                         {
@@ -1287,10 +1274,6 @@ namespace CNCCodeShooter3_751
                                             compradius = theradius + tooloffset;
                                         }
 
-                                        startangle = cutarray[currentrun, 1];
-                                        endangle = cutarray[currentrun, 2];
-
-                                        if ((startangle <= 360) && (endangle <= 360) && (startangle >= 0) && (endangle >= 0))
                                         {
                                             if (cutarray[currentrun, 0] == 333)
                                             {
@@ -1310,8 +1293,8 @@ namespace CNCCodeShooter3_751
                                                 xdraw2s = xdraw2.ToString("0.0###");
                                                 zdraw2s = zdraw2.ToString("0.0###");
 
-                                                textBox9.Text = textBox9.Text + "G01 X" + xdraw1s + " Y" + zdraw1s + " F" + speedline.ToString("0.0###") + "\r\n";
-                                                textBox9.Text = textBox9.Text + passcode + " X" + xdraw2s + " Y" + zdraw2s + " R" + compradius.ToString("0.0###") + " F" + speedline.ToString("0.0###") + "\r\n";
+                                                textBox9.Text = textBox9.Text + "G01 X" + xdraw1s + " Z" + zdraw1s + " F" + speedline.ToString("0.0###") + "\r\n";
+                                                textBox9.Text = textBox9.Text + passcode + " X" + xdraw2s + " Z" + zdraw2s + " R" + compradius.ToString("0.0###") + " F" + speedline.ToString("0.0###") + "\r\n";
                                             }
                                         }
                                     }

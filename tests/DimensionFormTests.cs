@@ -467,7 +467,7 @@ namespace CNCCodeShooter3_751.Tests
             m.AddRange(Click("button34")); m.AddRange(Click("button32"));
             Set("commenttextBox1", "CHECK"); m.AddRange(Click("commentbutton1"));
             Box<RadioButton>("G02radioButton").Checked = true; Box<RadioButton>("outsidecircleradioButton").Checked = true;
-            Set("startangletextBox", "0"); Set("degreestextBox", "90"); Set("XCenterBox", "1"); Set("YCenterBox", "0"); Set("ToolDiameterBox", "0.1"); Set("RadiusOfCircleBox", "1"); Set("FeedRateCircletextBox", "0.01");
+            Set("startangletextBox", "0"); Set("degreestextBox", "-0.5"); Set("XCenterBox", "1"); Set("YCenterBox", "0"); Set("ToolDiameterBox", "0.1"); Set("RadiusOfCircleBox", "1"); Set("FeedRateCircletextBox", "0.01");
             m.AddRange(Click("button7"));
             Box<RadioButton>("endm05radioButton").Checked = true; m.AddRange(Click("button51"));
             Assert.Empty(m);
@@ -475,7 +475,8 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("((T2  FINISH))\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 G97 S800\r\n", code);
             Assert.Contains("G00 X3.0\r\nG00 Z0.1\r\nG01 X2.5 F.005\r\nG01 Z-1.0 F.004\r\n", code);
             Assert.Contains("G28 U0\r\nG90\r\nG28 W0\r\nG90\r\nG28 U0 G28 W0\r\nG90\r\nG40\r\nM08\r\n(CHECK)\r\n", code);
-            Assert.Contains(" G02 X1.0 Y0.0 R1.1 F0.01", code);
+            // An arc left of Z0 is written, in X and Z.
+            Assert.Contains("G01 X0.0 Z-0.5 F0.01\r\n G02 X1.0 Z0.0 R1.1 F0.01", code);
             Assert.EndsWith(" M05\r\nM30\r\n%", code.TrimEnd() );
         }
 
@@ -659,7 +660,7 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("Make sure the textboxes are filled in", string.Join("|", Insert(7, "insertrapidybutton", () => { })));
             // The T word is the tool number, then the offset, two digits each.
             Assert.Equal("%\r\n:O77\r\n(NEW)\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500 M44\r\nT0414\r\nM3 G96 S900\r\nM08\r\nM03 S800\r\n" +
-                "G01 X2.5 Z-1.0 F.005\r\nM08\r\nG01 X0.0 Y90.0 F0.01\r\n G02 X1.0 Y0.0 R1.1 F0.01\r\n M05\r\nM30\r\n%", MakeCode().TrimEnd());
+                "G01 X2.5 Z-1.0 F.005\r\nM08\r\nG01 X0.0 Z90.0 F0.01\r\n G02 X1.0 Z0.0 R1.1 F0.01\r\n M05\r\nM30\r\n%", MakeCode().TrimEnd());
         }
 
     }
