@@ -17,8 +17,8 @@ namespace CNCCodeShooter3_751
     {
         #region Nested
         /// <summary>
-        /// Finishes the Find &amp; Replace and Replace All modes. Both work on the match position
-        /// and search window left in the form's fields by earlier find calls.
+        /// Finishes the Find &amp; Replace and Replace All modes. Find &amp; Replace works on the
+        /// match position the last Find left in the form's fields; Replace All searches afresh.
         /// </summary>
         void replacebutton_Click(object sender, System.EventArgs e)
         {
@@ -48,8 +48,9 @@ namespace CNCCodeShooter3_751
 
                 if (findreplaceall) {
                     // Replace All starts from the top of the current editor text each time it is
-                    // run.
+                    // run, whatever an earlier search left.
                     lastposition = 0;
+                    searchhits = 0;
                     target = textBox9.Text;
                     findtext = findtextBox.Text;
                     findit = target.IndexOf(findtext);
@@ -190,7 +191,7 @@ namespace CNCCodeShooter3_751
                         // The first click, or the first after a reset, searches the whole editor
                         // text again.
                         if (searchhits == 0) {
-                            
+                        lastposition = 0;
                         target = textBox9.Text;
                         findit = target.IndexOf(findtext);
                         
@@ -266,7 +267,7 @@ namespace CNCCodeShooter3_751
               }
                 }
                         if (searchhits == 0) {
-                            
+                        lastposition = 0;
                         target = textBox9.Text;
                         findit = target.IndexOf(findtext);
                         
@@ -413,7 +414,7 @@ namespace CNCCodeShooter3_751
                     
                 }
                         if (searchhits == 0) {
-                            
+                        lastposition = 0;
                         target = textBox9.Text;
                         findit = target.IndexOf(findtext);
                         

@@ -577,16 +577,25 @@ namespace CNCCodeShooter3_751.Tests
             Click("button52");
             Assert.DoesNotContain("N", Text("textBox9"));
             Set("textBox9", program);
+            // A Find before Replace All or Replace leaves no position behind for them.
+            Menu("findToolStripMenuItem");
+            Set("findtextBox", "Z");
+            Click("Findbutton");
             Menu("replaceAllToolStripMenuItem");
             Set("findtextBox", "Z-1.0"); Set("replacetextBox", "Z-2.0");
             Click("replacebutton");
             Assert.Equal("G00 X1.0 Z2.0\r\nG01 X1.0 Z-2.0\r\n", Text("textBox9"));
+            Menu("findAndReplaceToolStripMenuItem1");
+            Set("findtextBox", "Z2.0"); Set("replacetextBox", "Z3.0");
+            Click("Findbutton");
+            Click("replacebutton");
+            Assert.Equal("G00 X1.0 Z3.0\r\nG01 X1.0 Z-2.0\r\n", Text("textBox9"));
             Menu("suToolStripMenuItem");
             Set("textBox44", "0.5");
             Box<RadioButton>("xradioButton").Checked = true;
             Box<RadioButton>("addradioButton").Checked = true;
             Assert.Empty(Click("button78"));
-            Assert.Equal("G00 X1.5 Z2.0\r\nG01 X1.5 Z-2.0\r\n", Text("textBox45"));
+            Assert.Equal("G00 X1.5 Z3.0\r\nG01 X1.5 Z-2.0\r\n", Text("textBox45"));
             // Spindle speed from surface speed, in metric (m/min, mm) and in inches (SFM, inch).
             Assert.Contains("Metric Mode", string.Join("|", Menu("metricToolStripMenuItem")));
             Assert.EndsWith("Metric", form.Text);
