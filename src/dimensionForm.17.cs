@@ -641,6 +641,9 @@ namespace CNCCodeShooter3_751
                     line = lines[boxnumb];
                     line = line.Trim('\r');
                     tempbox = lines[tempn].Trim('\r');
+                    // A letter in a comment, as the X of (MAX DEPTH), is no axis word: comments
+                    // are blanked in tempbox, and the line itself is written out.
+                    tempbox = System.Text.RegularExpressions.Regex.Replace(tempbox, @"\([^)]*\)", c => new string(' ', c.Length));
                     xindex = tempbox.IndexOf("X");
                     zindex = tempbox.IndexOf("Z");
                     tempn += 1;
@@ -652,7 +655,7 @@ namespace CNCCodeShooter3_751
                         // through unchanged.
                         if ((tempbox.IndexOf("Z")) == -1)
                         {
-                            modstring = modstring + tempbox + "\r\n";
+                            modstring = modstring + line + "\r\n";
                         }
                     }
                     // handles letter X axis with no X in statement
@@ -660,7 +663,7 @@ namespace CNCCodeShooter3_751
                     {
                         if ((tempbox.IndexOf("X")) == -1)
                         {
-                            modstring = modstring + tempbox + "\r\n";
+                            modstring = modstring + line + "\r\n";
                         }
                     }
 

@@ -590,12 +590,14 @@ namespace CNCCodeShooter3_751.Tests
             Click("Findbutton");
             Click("replacebutton");
             Assert.Equal("G00 X1.0 Z3.0\r\nG01 X1.0 Z-2.0\r\n", Text("textBox9"));
+            // The X of a comment is no axis word.
+            Set("textBox9", "G00 X1.0 Z3.0\r\n(MAX DEPTH)\r\nG01 X1.0 Z-2.0\r\n");
             Menu("suToolStripMenuItem");
             Set("textBox44", "0.5");
             Box<RadioButton>("xradioButton").Checked = true;
             Box<RadioButton>("addradioButton").Checked = true;
             Assert.Empty(Click("button78"));
-            Assert.Equal("G00 X1.5 Z3.0\r\nG01 X1.5 Z-2.0\r\n", Text("textBox45"));
+            Assert.Equal("G00 X1.5 Z3.0\r\n(MAX DEPTH)\r\nG01 X1.5 Z-2.0\r\n", Text("textBox45"));
             // Spindle speed from surface speed, in metric (m/min, mm) and in inches (SFM, inch).
             Assert.Contains("Metric Mode", string.Join("|", Menu("metricToolStripMenuItem")));
             Assert.EndsWith("Metric", form.Text);
