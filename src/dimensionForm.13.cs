@@ -987,14 +987,13 @@ namespace CNCCodeShooter3_751
 
         /// <summary>
         /// Numbers every line afresh from N10 in steps taken from incrementtextBox. For example, a
-        /// step of 5 gives N10, N15, N20. The step is parsed before the try, so an empty or
-        /// non-numeric box throws outside the message handler.
+        /// step of 5 gives N10, N15, N20. An empty or non-numeric step shows the handler's
+        /// message.
         /// </summary>
         void button53_Click(object sender, EventArgs e)
         {
 
             //Add Numbers
-            int Nincrement1 = int.Parse(incrementtextBox.Text);
             int i = 0;
             string s3 = "1";
             string s4 = "";
@@ -1010,7 +1009,7 @@ namespace CNCCodeShooter3_751
 
             try
             {
-
+                int Nincrement1 = int.Parse(incrementtextBox.Text);
                 
                 foreach (string s in result1)
                 {

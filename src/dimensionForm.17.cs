@@ -617,14 +617,12 @@ namespace CNCCodeShooter3_751
         {
             double result = 0;
             string modstring = "";
-            // This parse is outside the try, so an invalid shift amount is not caught by the
-            // handler below.
-            double shiftvalue = double.Parse(textBox44.Text);
             string word = "";
             string delta2 = "";
             string delta1 = "";
             try
             {
+                double shiftvalue = double.Parse(textBox44.Text);
                 int Zplace = 0;
                 int xplace = 0;
                 int xindex = 0;

@@ -571,6 +571,8 @@ namespace CNCCodeShooter3_751.Tests
             string inch = Text("surfacetextBox");
             string program = "G00 X1.0 Z2.0\r\nG01 X1.0 Z-1.0\r\n";
             Set("textBox9", program);
+            Set("incrementtextBox", "");
+            Assert.Contains("Failed to Add numbers", string.Join("|", Click("button53")));
             Set("NtextBox", "10"); Set("incrementtextBox", "10");
             Click("button53");
             Assert.StartsWith("N10 G00 X1.0 Z2.0\nN20 G01 X1.0 Z-1.0\n", Text("textBox9").Replace("\r", ""));
@@ -593,6 +595,8 @@ namespace CNCCodeShooter3_751.Tests
             // The X of a comment is no axis word.
             Set("textBox9", "G00 X1.0 Z3.0\r\n(MAX DEPTH)\r\nG01 X1.0 Z-2.0\r\n");
             Menu("suToolStripMenuItem");
+            Set("textBox44", "");
+            Assert.Contains("Invalid Input", string.Join("|", Click("button78")));
             Set("textBox44", "0.5");
             Box<RadioButton>("xradioButton").Checked = true;
             Box<RadioButton>("addradioButton").Checked = true;
