@@ -320,6 +320,9 @@ namespace CNCCodeShooter3_751
                         double enddepth = double.Parse(textBox36.Text);
                         double xrapid = double.Parse(textBox41.Text);
                         double zrapid = double.Parse(textBox42.Text);
+                        insertint = Int32.Parse(selectpatterncomboBox.Text.Substring(0, 2));
+                        startpatternint = (int)codestrings[("startpattern" + insertint)];
+                        endpattern = (int)codestrings[("endpattern" + insertint)];
 
 
                         cutarray = new double[(linenumber) + 1, (_maxNumberOfBlinks)];
@@ -366,7 +369,7 @@ namespace CNCCodeShooter3_751
                             Array.Copy(cutarray2, cutarray, cutarray2.Length);
                         }
 
-                        // Option 12 stores its layer depth, angle and the other three values in
+                        // Option 12 stores its layer depth, Z stock, X stock and retract in
                         // columns 13, 9, 10 and 11. Option 10 leaves those columns at zero.
                         if (radioButton12.Checked)
                         {
@@ -377,8 +380,8 @@ namespace CNCCodeShooter3_751
 
 
                             cutarray[(linenumber) - 1, 0] = 72;
-                            cutarray[(linenumber) - 1, 9] = lptsafestring;
-                            cutarray[(linenumber) - 1, 10] = lptangle;
+                            cutarray[(linenumber) - 1, 9] = lptangle;
+                            cutarray[(linenumber) - 1, 10] = lptsafestring;
                             cutarray[(linenumber) - 1, 11] = lptrandomst;
                             cutarray[(linenumber) - 1, 13] = lptlayerdepth;
 
@@ -388,8 +391,8 @@ namespace CNCCodeShooter3_751
                         {
                             cutarray[(linenumber) - 1, 0] = 70; //gcode at start of memory pos. linenum
                         }
-                        // insertint, startpatternint and endpattern come from form state set
-                        // elsewhere and tie this row to the pattern it runs.
+                        // insertint, startpatternint and endpattern, taken above from the
+                        // pattern chosen on the Turning tab, tie this row to the pattern it runs.
                         cutarray[(linenumber) - 1, 1] = insertint;
                         cutarray[(linenumber) - 1, 2] = startpatternint;
                         cutarray[(linenumber) - 1, 3] = endpattern;
@@ -614,14 +617,12 @@ namespace CNCCodeShooter3_751
         {
             double result = 0;
             string modstring = "";
-            // This parse is outside the try, so an invalid shift amount is not caught by the
-            // handler below.
-            double shiftvalue = double.Parse(textBox44.Text);
             string word = "";
             string delta2 = "";
             string delta1 = "";
             try
             {
+                double shiftvalue = double.Parse(textBox44.Text);
                 int Zplace = 0;
                 int xplace = 0;
                 int xindex = 0;
@@ -638,6 +639,9 @@ namespace CNCCodeShooter3_751
                     line = lines[boxnumb];
                     line = line.Trim('\r');
                     tempbox = lines[tempn].Trim('\r');
+                    // A letter in a comment, as the X of (MAX DEPTH), is no axis word: comments
+                    // are blanked in tempbox, and the line itself is written out.
+                    tempbox = System.Text.RegularExpressions.Regex.Replace(tempbox, @"\([^)]*\)", c => new string(' ', c.Length));
                     xindex = tempbox.IndexOf("X");
                     zindex = tempbox.IndexOf("Z");
                     tempn += 1;
@@ -649,7 +653,7 @@ namespace CNCCodeShooter3_751
                         // through unchanged.
                         if ((tempbox.IndexOf("Z")) == -1)
                         {
-                            modstring = modstring + tempbox + "\r\n";
+                            modstring = modstring + line + "\r\n";
                         }
                     }
                     // handles letter X axis with no X in statement
@@ -657,7 +661,7 @@ namespace CNCCodeShooter3_751
                     {
                         if ((tempbox.IndexOf("X")) == -1)
                         {
-                            modstring = modstring + tempbox + "\r\n";
+                            modstring = modstring + line + "\r\n";
                         }
                     }
 

@@ -101,7 +101,8 @@ namespace CNCCodeShooter3_751
                             }
 
                             // The stock allowances and the feed are set before runpattern2 runs,
-                            // and no canned-cycle header line is written for this code.
+                            // and the allowances cleared after it, so that a later cycle's
+                            // profile takes none. No canned-cycle header line is written for this code.
                             if (cutarray[currentrun, 0] == 2123)
                             {
                                 stockamount = cutarray[currentrun, 10];
@@ -113,6 +114,8 @@ namespace CNCCodeShooter3_751
                                 thispatternfeed = cutarray[currentrun, 6];
 
                                 runpattern2();
+                                stockamount = 0;
+                                stockamountZ = 0;
                             }
 
                             if (cutarray[currentrun, 0] == 70)
@@ -481,10 +484,14 @@ namespace CNCCodeShooter3_751
                                 double m76topZ = cutarray[currentrun, 1];
                                 double m76startZ = cutarray[currentrun, 2];
                                 double m76fullDiameter = cutarray[currentrun, 3];
-                                // Diameter in thousandths as a whole number. "0##0" pads to four
-                                // digits, so 0.0625 becomes 62.5, which rounds to 62 and prints
-                                // "0062". Values past 32.767 make Convert.ToInt16 throw.
-                                string m76fullDiametertxt = Convert.ToInt16(m76fullDiameter * 1000).ToString("0##0");
+                                // The P, Q and D words are whole numbers in the least increment:
+                                // ten-thousandths of an inch, or thousandths of a millimetre.
+                                double m76scale = 10000;
+                                if (metric) m76scale = 1000;
+                                // First cut depth as a whole number. "0##0" pads to four digits,
+                                // so .012 inch becomes 120 and prints "0120". Values past 32767
+                                // increments make Convert.ToInt16 throw.
+                                string m76fullDiametertxt = Convert.ToInt16(m76fullDiameter * m76scale).ToString("0##0");
                                 double m76depthofthread = cutarray[currentrun, 4];
                                 double m76finalZ = cutarray[currentrun, 5];
                                 double m76firstcut = cutarray[currentrun, 6];
@@ -506,9 +513,9 @@ namespace CNCCodeShooter3_751
 
                                 string m76firstcuttxt = m76firstcut.ToString("0.0###");
                                 string m76lastcuttxt = m76lastcut.ToString("0.0###");
-                                // The D and Q words use column 5 scaled by 1000, not the diameter
-                                // text above. The diameter text is only used in the two-line G76.
-                                string m76fullDiametertxt2 = Convert.ToInt16(m76finalZ * 1000).ToString("0##0");
+                                // The two-line form's minimum depth Q uses column 5 scaled the
+                                // same way.
+                                string m76fullDiametertxt2 = Convert.ToInt16(m76finalZ * m76scale).ToString("0##0");
 
                                 // Computed, but nothing in this branch reads it.
                                 double m76diameterstarttap = Math.Abs(m76startZ - m76depthofcutmin);
@@ -567,7 +574,7 @@ namespace CNCCodeShooter3_751
                                     // elsewhere, so this line depends on them being set before
                                     // generation. The counter skips to first + 2·increment, past
                                     // the two numbers used.
-                                    textBox9.Text = textBox9.Text + starttapbottom + " G76 X" + m76depthofthread.ToString("0.0###") + " Z" + m76depthofcutmin.ToString("0.0###") + " " + IorR + m76firstcuttxt + " K" + m76lastcuttxt + " D" + m76fullDiametertxt2 + " A" + m76toolangle + tappingcycle + " " + EorF + m76acuteangle.ToString("0.0###") + "\r\n";
+                                    textBox9.Text = textBox9.Text + starttapbottom + " G76 X" + m76depthofthread.ToString("0.0###") + " Z" + m76depthofcutmin.ToString("0.0###") + " " + IorR + m76firstcuttxt + " K" + m76lastcuttxt + " D" + m76fullDiametertxt + " A" + m76toolangle + tappingcycle + " " + EorF + m76acuteangle.ToString("0.0###") + "\r\n";
 
                                     NtextBox.Text = ((increment + increment + firstline)).ToString();
                                 }
@@ -576,11 +583,10 @@ namespace CNCCodeShooter3_751
                                 if (twolinecannedbool == true)
                                 {
                                     m76chamferamount = cutarray[currentrun, 12];
-                                    // The two-line form writes the last cut in thousandths with
-                                    // four-digit padding: 0.002 gives 2, printed "0002". Values
-                                    // past 32.767 throw.
-                                    m76lastcuttxt = Convert.ToInt16(m76lastcut * 1000).ToString("0##0");
-                                    m76fullDiametertxt = Convert.ToInt16(m76fullDiameter * 1000).ToString("0##0");
+                                    // The two-line form writes the thread height in the same
+                                    // increments with four-digit padding: .0383 inch gives 383,
+                                    // printed "0383". Values past 32767 increments throw.
+                                    m76lastcuttxt = Convert.ToInt16(m76lastcut * m76scale).ToString("0##0");
 
                                     // The first G76 line packs finishing passes, chamfer and tool
                                     // angle into one P word. No space is placed after the N number
@@ -967,19 +973,10 @@ namespace CNCCodeShooter3_751
 
                                         string zero = "";
 
-                                        // Each of the tool and offset numbers gets a leading zero
-                                        // when below 10, so 3 and 3 give "T0303". The padding
-                                        // applies only below 10, so a value of 10 or more adds
-                                        // nothing to the T word.
-                                        if (toolchg < 10)
-                                        {
-                                            zero = "0" + toolchg.ToString();
-                                        }
-
-                                        if (reggrinder < 10)
-                                        {
-                                            zero += "0" + reggrinder.ToString();
-                                        }
+                                        // The T word is the tool number (column 4), then the
+                                        // offset (column 3), two digits each: tool 3 offset 5
+                                        // gives "T0305", tool 12 offset 12 "T1212".
+                                        zero = reggrinder.ToString("00") + toolchg.ToString("00");
 
                                         string tool1;
                                         tool1 = "T" + zero;
@@ -1069,15 +1066,7 @@ namespace CNCCodeShooter3_751
 
                                         string zero = "";
 
-                                        if (toolchg < 10)
-                                        {
-                                            zero = "0" + toolchg.ToString();
-                                        }
-
-                                        if (reggrinder < 10)
-                                        {
-                                            zero += "0" + reggrinder.ToString();
-                                        }
+                                        zero = reggrinder.ToString("00") + toolchg.ToString("00");
 
                                         string tool1;
                                         tool1 = "T" + zero;
@@ -1145,15 +1134,7 @@ namespace CNCCodeShooter3_751
 
                                         string zero = "";
 
-                                        if (toolchg < 10)
-                                        {
-                                            zero = "0" + toolchg.ToString();
-                                        }
-
-                                        if (reggrinder < 10)
-                                        {
-                                            zero += "0" + reggrinder.ToString();
-                                        }
+                                        zero = reggrinder.ToString("00") + toolchg.ToString("00");
 
                                         string tool1;
                                         tool1 = "T" + zero;
@@ -1222,8 +1203,6 @@ namespace CNCCodeShooter3_751
                                         string zdraw2s = zdraw2.ToString("0.0##");
 
                                         double compradius = 0;
-                                        double startangle = 0;
-                                        double endangle = 0;
 
                                         if (cutarray[currentrun, 10] == 1)
                                         {
@@ -1237,14 +1216,6 @@ namespace CNCCodeShooter3_751
                                             compradius = theradius + tooloffset;
                                         }
 
-                                        // These are the same columns as the start point, so the
-                                        // arc is written only when both start coordinates lie
-                                        // between 0 and 360. Otherwise the row adds nothing but
-                                        // still uses two numbers.
-                                        startangle = cutarray[currentrun, 1];
-                                        endangle = cutarray[currentrun, 2];
-
-                                        if ((startangle <= 360) && (endangle <= 360) && (startangle >= 0) && (endangle >= 0))
                                         {
                                             if (cutarray[currentrun, 0] == 333)
                                             {
@@ -1252,9 +1223,8 @@ namespace CNCCodeShooter3_751
                                                 xdraw2s = xdraw2.ToString("0.0###");
                                                 zdraw2s = zdraw2.ToString("0.0###");
 
-                                                // G03 works in the X–Z plane and keeps the shorter
-                                                // "0.0##" start format. G02 below writes Y instead
-                                                // of Z with four decimals.
+                                                // G03 keeps the shorter "0.0##" start format. G02
+                                                // below writes four decimals.
                                                 textBox9.Text = textBox9.Text + firstlineinstring + " G01 X" + xdraw1s + " Z" + zdraw1s + " F" + speedline.ToString("0.0###") + "\r\n";
                                                 textBox9.Text = textBox9.Text + secondlineinstring + " " + passcode + " X" + xdraw2s + " Z" + zdraw2s + " R" + compradius.ToString("0.0###") + " F" + speedline.ToString("0.0###") + "\r\n";
                                             }
@@ -1267,8 +1237,8 @@ namespace CNCCodeShooter3_751
                                                 xdraw2s = xdraw2.ToString("0.0###");
                                                 zdraw2s = zdraw2.ToString("0.0###");
 
-                                                textBox9.Text = textBox9.Text + firstlineinstring + " G01 X" + xdraw1s + " Y" + zdraw1s + " F" + speedline.ToString("0.0###") + "\r\n";
-                                                textBox9.Text = textBox9.Text + secondlineinstring + " " + passcode + " X" + xdraw2s + " Y" + zdraw2s + " R" + compradius.ToString("0.0###") + " F" + speedline.ToString("0.0###") + "\r\n";
+                                                textBox9.Text = textBox9.Text + firstlineinstring + " G01 X" + xdraw1s + " Z" + zdraw1s + " F" + speedline.ToString("0.0###") + "\r\n";
+                                                textBox9.Text = textBox9.Text + secondlineinstring + " " + passcode + " X" + xdraw2s + " Z" + zdraw2s + " R" + compradius.ToString("0.0###") + " F" + speedline.ToString("0.0###") + "\r\n";
                                             }
                                         }
                                     }
@@ -1294,8 +1264,6 @@ namespace CNCCodeShooter3_751
                                         string zdraw2s = zdraw2.ToString("0.0##");
 
                                         double compradius = 0;
-                                        double startangle = 0;
-                                        double endangle = 0;
 
                                         if (cutarray[currentrun, 10] == 1)
                                         {
@@ -1306,10 +1274,6 @@ namespace CNCCodeShooter3_751
                                             compradius = theradius + tooloffset;
                                         }
 
-                                        startangle = cutarray[currentrun, 1];
-                                        endangle = cutarray[currentrun, 2];
-
-                                        if ((startangle <= 360) && (endangle <= 360) && (startangle >= 0) && (endangle >= 0))
                                         {
                                             if (cutarray[currentrun, 0] == 333)
                                             {
@@ -1329,8 +1293,8 @@ namespace CNCCodeShooter3_751
                                                 xdraw2s = xdraw2.ToString("0.0###");
                                                 zdraw2s = zdraw2.ToString("0.0###");
 
-                                                textBox9.Text = textBox9.Text + "G01 X" + xdraw1s + " Y" + zdraw1s + " F" + speedline.ToString("0.0###") + "\r\n";
-                                                textBox9.Text = textBox9.Text + passcode + " X" + xdraw2s + " Y" + zdraw2s + " R" + compradius.ToString("0.0###") + " F" + speedline.ToString("0.0###") + "\r\n";
+                                                textBox9.Text = textBox9.Text + "G01 X" + xdraw1s + " Z" + zdraw1s + " F" + speedline.ToString("0.0###") + "\r\n";
+                                                textBox9.Text = textBox9.Text + passcode + " X" + xdraw2s + " Z" + zdraw2s + " R" + compradius.ToString("0.0###") + " F" + speedline.ToString("0.0###") + "\r\n";
                                             }
                                         }
                                     }

@@ -191,8 +191,9 @@ namespace CNCCodeShooter3_751.Tests
             TurnPattern("radioButton9");
             string code = MakeCode();
             Assert.Contains("N1 G50 S2000 M44\r\nT0101\r\n", code);
-            // The corner after the Z cut is offset along the next line's own perpendicular.
-            Assert.Contains("(TURN OD)\r\nG01 X-0.03 Z0.0 F0.01\r\nG01 X2.0 F0.01\r\nG01 Z-3.0424 F0.01\r\nG01 X4.0424 Z-2.0212", code);
+            // The corner after the Z cut is offset along the next line's own perpendicular; the cut once lies
+            // Leave Stock (X .01, Z .1) off the finish path that G71/G70 take below.
+            Assert.Contains("(TURN OD)\r\nG01 X-0.02 Z0.1 F0.01\r\nG01 X2.01 F0.01\r\nG01 Z-2.9424 F0.01\r\nG01 X4.0524 Z-1.9212", code);
             Assert.Contains("G71 P6 Q9 U0.01 W0.1 F0.01\r\nN6 G01 X-0.03", code);
             Assert.Contains("N9 G01 X4.0424 Z-2.0212", code);
             Assert.Contains("G70 P13 Q16 F0.01\r\nN13 G01 X-0.03", code);
@@ -228,15 +229,16 @@ namespace CNCCodeShooter3_751.Tests
         [Fact]
         public void FaceCyclesWriteTheProfileTheirPAndQPointTo()
         {
+            // The face cycle takes the pattern chosen on the Turning tab, with no Turn Pattern click.
             Prepare();
-            TurnPattern("radioButton4");
             Set("textBox40", "0.01"); Set("textBox34", "5"); Set("textBox36", "1"); Set("textBox41", "6"); Set("textBox42", "2");
-            Set("textBox37", "0.05"); Set("textBox38", "0.02"); Set("textBox39", "0.01"); Set("textBox32", "0.01");
+            Set("textBox37", "0.05"); Set("textBox38", "0.02"); Set("textBox39", "0.005"); Set("textBox32", "0.01");
             Box<RadioButton>("radioButton12").Checked = true;
             Assert.Empty(Click("button58"));
             Box<RadioButton>("radioButton10").Checked = true;
             Assert.Empty(Click("button58"));
             string code = MakeCode();
+            Assert.Matches(@"G72 P\d+ Q\d+ U0.01 W0.005 ", code);
             var cycles = Regex.Matches(code, @"(G72|G70) P(\d+) Q(\d+)").Cast<Match>().ToList();
             Assert.Equal(new[] { "G72", "G70" }, cycles.Select(c => c.Groups[1].Value));
             foreach (Match c in cycles)
@@ -376,6 +378,7 @@ namespace CNCCodeShooter3_751.Tests
             {
                 Assert.Equal(rows[5 + i].Substring(1), rows[14 + i].Substring(2));
             }
+            Set("leavestocktextBox", "0"); Set("textBox26", "0");
             Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 0;
             TurnPattern("radioButton4");
             Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 1;
@@ -482,7 +485,7 @@ namespace CNCCodeShooter3_751.Tests
             m.AddRange(Click("button34")); m.AddRange(Click("button32"));
             Set("commenttextBox1", "CHECK"); m.AddRange(Click("commentbutton1"));
             Box<RadioButton>("G02radioButton").Checked = true; Box<RadioButton>("outsidecircleradioButton").Checked = true;
-            Set("startangletextBox", "0"); Set("degreestextBox", "90"); Set("XCenterBox", "1"); Set("YCenterBox", "0"); Set("ToolDiameterBox", "0.1"); Set("RadiusOfCircleBox", "1"); Set("FeedRateCircletextBox", "0.01");
+            Set("startangletextBox", "0"); Set("degreestextBox", "-0.5"); Set("XCenterBox", "1"); Set("YCenterBox", "0"); Set("ToolDiameterBox", "0.1"); Set("RadiusOfCircleBox", "1"); Set("FeedRateCircletextBox", "0.01");
             m.AddRange(Click("button7"));
             Box<RadioButton>("endm05radioButton").Checked = true; m.AddRange(Click("button51"));
             Assert.Empty(m);
@@ -490,7 +493,8 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("((T2  FINISH))\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 G97 S800\r\n", code);
             Assert.Contains("G00 X3.0\r\nG00 Z0.1\r\nG01 X2.5 F.005\r\nG01 Z-1.0 F.004\r\n", code);
             Assert.Contains("G28 U0\r\nG90\r\nG28 W0\r\nG90\r\nG28 U0 G28 W0\r\nG90\r\nG40\r\nM08\r\n(CHECK)\r\n", code);
-            Assert.Contains(" G02 X1.0 Y0.0 R1.1 F0.01", code);
+            // An arc left of Z0 is written, in X and Z.
+            Assert.Contains("G01 X0.0 Z-0.5 F0.01\r\n G02 X1.0 Z0.0 R1.1 F0.01", code);
             Assert.EndsWith(" M05\r\nM30\r\n%", code.TrimEnd() );
         }
 
@@ -502,7 +506,7 @@ namespace CNCCodeShooter3_751.Tests
             Click("button4");
             string[] boxes = { "g76xstarttextBox", "g76zstarttextBox", "majortextBox", "textBox7", "depthtextBox", "leadintextBox",
                 "g76threadheighttextBox", "pitchtextBox", "g76finishcutstextBox", "g76pullouttextBox", "g76finishcuttextBox", "ZlocaletextBox" };
-            string[] values = { "1.1", "0.2", "1", "0.9", "0.05", "0.01", "0.061", "0.0625", "2", "10", "0.002", "-1.5" };
+            string[] values = { "1.1", "0.2", "0.012", "0.9", "0.002", "0.01", "0.0383", "0.0625", "2", "10", "0.002", "-1.5" };
             for (int i = 0; i < boxes.Length; i++) Set(boxes[i], values[i]);
             Box<RadioButton>("A60radioButton").Checked = true;
             Assert.Empty(Click("button38"));
@@ -512,13 +516,14 @@ namespace CNCCodeShooter3_751.Tests
                 for (int i = 0; i < values.Length; i++) Set("edit" + (i + 1), values[i]);
             }));
             string code = MakeCode();
-            var threads = Regex.Matches(code, @"N\d+ G00 X1.1 Z0.2 M08\r\nN\d+G76 P021060 Q0050 R0.002\r\nN\d+ G76 X0.9 Z-1.5 R0.01 P0061 Q1000 F0.0625\r\n");
+            // Inch words are in ten-thousandths: minimum depth .002, height .0383, first cut .012.
+            var threads = Regex.Matches(code, @"N\d+ G00 X1.1 Z0.2 M08\r\nN\d+G76 P021060 Q0020 R0.002\r\nN\d+ G76 X0.9 Z-1.5 R0.01 P0383 Q0120 F0.0625\r\n");
             Assert.Equal(2, threads.Count);
-            // A one-line processor's G76 takes its I or R letter from Set.
+            // A one-line processor's G76 takes its I or R letter from Set; its D is the first cut depth.
             string lsr = Path.Combine(dir, "fanuc.lsr");
             File.WriteAllText(lsr, File.ReadAllText(lsr).Replace("oneortwo2", "oneortwo1"));
             Processor();
-            Assert.Contains(" G76 X0.9 Z-1.5 R0.01 K", MakeCode());
+            Assert.Contains(" G76 X0.9 Z-1.5 R0.01 K0.0383 D0120 A60", MakeCode());
         }
 
         T Field<T>(string name)
@@ -584,22 +589,37 @@ namespace CNCCodeShooter3_751.Tests
             string inch = Text("surfacetextBox");
             string program = "G00 X1.0 Z2.0\r\nG01 X1.0 Z-1.0\r\n";
             Set("textBox9", program);
+            Set("incrementtextBox", "");
+            Assert.Contains("Failed to Add numbers", string.Join("|", Click("button53")));
             Set("NtextBox", "10"); Set("incrementtextBox", "10");
             Click("button53");
             Assert.StartsWith("N10 G00 X1.0 Z2.0\nN20 G01 X1.0 Z-1.0\n", Text("textBox9").Replace("\r", ""));
             Click("button52");
             Assert.DoesNotContain("N", Text("textBox9"));
             Set("textBox9", program);
+            // A Find before Replace All or Replace leaves no position behind for them.
+            Menu("findToolStripMenuItem");
+            Set("findtextBox", "Z");
+            Click("Findbutton");
             Menu("replaceAllToolStripMenuItem");
             Set("findtextBox", "Z-1.0"); Set("replacetextBox", "Z-2.0");
             Click("replacebutton");
             Assert.Equal("G00 X1.0 Z2.0\r\nG01 X1.0 Z-2.0\r\n", Text("textBox9"));
+            Menu("findAndReplaceToolStripMenuItem1");
+            Set("findtextBox", "Z2.0"); Set("replacetextBox", "Z3.0");
+            Click("Findbutton");
+            Click("replacebutton");
+            Assert.Equal("G00 X1.0 Z3.0\r\nG01 X1.0 Z-2.0\r\n", Text("textBox9"));
+            // The X of a comment is no axis word.
+            Set("textBox9", "G00 X1.0 Z3.0\r\n(MAX DEPTH)\r\nG01 X1.0 Z-2.0\r\n");
             Menu("suToolStripMenuItem");
+            Set("textBox44", "");
+            Assert.Contains("Invalid Input", string.Join("|", Click("button78")));
             Set("textBox44", "0.5");
             Box<RadioButton>("xradioButton").Checked = true;
             Box<RadioButton>("addradioButton").Checked = true;
             Assert.Empty(Click("button78"));
-            Assert.Equal("G00 X1.5 Z2.0\r\nG01 X1.5 Z-2.0\r\n", Text("textBox45"));
+            Assert.Equal("G00 X1.5 Z3.0\r\n(MAX DEPTH)\r\nG01 X1.5 Z-2.0\r\n", Text("textBox45"));
             // Spindle speed from surface speed, in metric (m/min, mm) and in inches (SFM, inch).
             Assert.Contains("Metric Mode", string.Join("|", Menu("metricToolStripMenuItem")));
             Assert.EndsWith("Metric", form.Text);
@@ -654,7 +674,7 @@ namespace CNCCodeShooter3_751.Tests
             {
                 Box<RadioButton>("edit3radioButton").Checked = true;
                 Set("edit2", "96"); Set("edit3", "0.015"); Set("edit4", "44"); Set("edit5", "2500");
-                Set("edit6", "2"); Set("edit7", "2"); Set("edit10", "3"); Set("edit11", "900");
+                Set("edit6", "4"); Set("edit7", "14"); Set("edit10", "3"); Set("edit11", "900");
             }));
             Assert.Empty(Insert(3, "insertspindlebutton", () => { Box<RadioButton>("edit1radioButton").Checked = true; Set("edit1", "800"); }));
             Assert.Empty(Insert(4, "insert1button", () =>
@@ -671,8 +691,9 @@ namespace CNCCodeShooter3_751.Tests
                 for (int i = 0; i < circle.Length; i++) Set("edit" + (i + 1), circle[i]);
             }));
             Assert.Contains("Make sure the textboxes are filled in", string.Join("|", Insert(7, "insertrapidybutton", () => { })));
-            Assert.Equal("%\r\n:O77\r\n(NEW)\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500 M44\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 S800\r\n" +
-                "G01 X2.5 Z-1.0 F.005\r\nM08\r\nG01 X0.0 Y90.0 F0.01\r\n G02 X1.0 Y0.0 R1.1 F0.01\r\n M05\r\nM30\r\n%", MakeCode().TrimEnd());
+            // The T word is the tool number, then the offset, two digits each.
+            Assert.Equal("%\r\n:O77\r\n(NEW)\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500 M44\r\nT0414\r\nM3 G96 S900\r\nM08\r\nM03 S800\r\n" +
+                "G01 X2.5 Z-1.0 F.005\r\nM08\r\nG01 X0.0 Z90.0 F0.01\r\n G02 X1.0 Z0.0 R1.1 F0.01\r\n M05\r\nM30\r\n%", MakeCode().TrimEnd());
         }
 
     }
