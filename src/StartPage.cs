@@ -419,6 +419,12 @@ namespace CNCCodeShooter3_751
                     // bits, 4 stop bits and 5 flow control, so at least six fields are needed. For
                     // example "x|9600|EVEN|7|1|None" shows as "9600 /EVEN /7 /1 /None".
                     wholeline = textBox1.Text;
+                    // The .psr files of the mill window's Processor tab and millshooter's Set tab start
+                    // with lines of a key directly followed by its value (baudrate, parity, stopbits,
+                    // databits, flow control). Those are put into the pipe order, with their handshake
+                    // words None, XonXoff and RTS as the Handshake names.
+                    string[] keyed = wholeline.Split('\n');
+                    if (wholeline.StartsWith("baudrate")) wholeline = "|" + keyed[0].Substring(8) + "|" + keyed[1].Substring(6) + "|" + keyed[3].Substring(8) + "|" + keyed[2].Substring(8) + "|" + keyed[4].Substring(12).Replace("RTS", "RequestToSend").Replace("XonXoff", "XOnXOff");
 
                     SplittedAtPipe = wholeline.Split('|');//splits data acording to pipe symbol into an string array
 

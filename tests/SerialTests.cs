@@ -87,8 +87,8 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal(shown, Labels(page, labels));
             page.Close();
 
-            // Use Processor: the same line settings from a .psr file, reopened at the same speed.
-            File.WriteAllText(Path.Combine(dir, "machine.psr"), "x|9600|EVEN|7|2|XOnXOff");
+            // Use Processor: the line settings from a .psr file as the mill window's Processor tab writes it.
+            File.WriteAllText(Path.Combine(dir, "machine.psr"), "baudrate4800\nparityODD\nstopbits2\ndatabits8\nflow controlRTS\nworkshiftG54\nEndcodeM30\nXHomepositionG91 G28 X0.\nhasG98ynYes\nZHomepositionG91 G28 Z0.\nEorFF\nHasWYes\nYHomeG91 G28 Y0.\nwHomeG91 G28 W0.\noffsetG43\npercentYes\nRadiusOffsetD\n");
             string old = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(dir);
             try
@@ -97,8 +97,9 @@ namespace CNCCodeShooter3_751.Tests
                 Ui.Find<ComboBox>(page, "PortNamecombo").Text = Port;
                 Ui.Find<ComboBox>(page, "filenamecomboBox").SelectedIndex = 0;
                 Ui.Click(page, "button1");
+                Assert.Equal("4800 /ODD /8 /2 /RequestToSend", Ui.Find<TextBox>(page, "textBox1").Text);
                 Ui.Click(page, "savestatusbutton");
-                Assert.Equal(shown, Labels(page, labels));
+                Assert.Equal("Message|" + Port + " is open|Hand Shake = RequestToSend|BaudRate = 4800|DataBits = 8|Parity = Odd|Stop Bits = Two", Labels(page, labels));
                 page.Close();
             }
             finally { Directory.SetCurrentDirectory(old); }
