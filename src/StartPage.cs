@@ -504,12 +504,12 @@ namespace CNCCodeShooter3_751
         private void button2_Click(object sender, EventArgs e)
         {
             // Every capital N starts a new block, including one inside a comment or word. Text
-            // before the first N is dropped. For example "O1N10G0N20M30" becomes
-            // "\r\nN10G0\r\nN20M30".
+            // before the first N is kept. For example "O1N10G0N20M30" becomes
+            // "O1\r\nN10G0\r\nN20M30".
             char[] delimiter = new char[] { 'N' };
             string[] split = porttextBox.Text.Split(delimiter);
             string firstchars = "";
-            string data = "";
+            string data = split[0];
             for (int x = 0; x < split.Length; x++)
             {
 
@@ -522,7 +522,7 @@ namespace CNCCodeShooter3_751
                 }
 
                 // The box is rewritten on every pass, so it ends with the complete result. With no
-                // N at all it ends empty.
+                // N at all it keeps the text as it was.
                 porttextBox.Text = data;
 
 
@@ -534,13 +534,13 @@ namespace CNCCodeShooter3_751
 
         private void button3_Click(object sender, EventArgs e)
         {
-            // The same N split as line spacing. It expects the text produced there, and also drops
-            // anything before the first N.
+            // The same N split as line spacing. It expects the text produced there, and also keeps
+            // the text before the first N, with its doubled CRLF pairs collapsed as well.
             char[] delimiter = new char[] { 'N' };
             int count = 0;
             string[] split = porttextBox.Text.Split(delimiter);
             string firstchars = "";
-            string data = "";
+            string data = split[0].Replace("\r\n\r\n", "\r\n");
             for (int x = 0; x < split.Length; x++)
             {
                 firstchars = split[x];

@@ -12,12 +12,11 @@ namespace CNCCodeShooter3_751.Tests
             using (Form page = Ui.Start("terminal"))
             {
                 TextBox box = Ui.Find<TextBox>(page, "porttextBox");
-                box.Text = "O1N10G0X1N20M30";
+                box.Text = "%\r\nO1001\r\nN10 G00 X1.\r\nN20 M30";
                 Ui.Click(page, "button2");
-                Assert.Equal("\r\nN10G0X1\r\nN20M30", box.Text);
-                box.Text = "N10G0\r\n\r\nN20M30";
+                Assert.Equal("%\r\nO1001\r\n\r\nN10 G00 X1.\r\n\r\nN20 M30", box.Text);
                 Ui.Click(page, "button3");
-                Assert.Equal("N10G0\r\nN20M30", box.Text);
+                Assert.Equal("%\r\nO1001\r\nN10 G00 X1.\r\nN20 M30", box.Text);
             }
         }
     
