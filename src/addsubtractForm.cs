@@ -64,10 +64,10 @@ namespace CNCCodeShooter3_751
                 string input = this.lines[0];
                 for (int i = 0; i < this.lines.Length; i++)
                 {
-                    // The '\r' is removed from the copy used to rebuild the line. The scan below
-                    // measures positions on 'input', which still carries it.
+                    // The '\r' is removed, and the scan below measures positions on the same
+                    // trimmed line that is rebuilt.
                     this.line = this.lines[i].Trim(new char[] { '\r' });
-                    input = this.lines[index];
+                    input = this.line;
                     // Only the first X and the first Z on a line are found and shifted.
                     xIndex = input.IndexOf("X");
                     zIndex = input.IndexOf("Z");
