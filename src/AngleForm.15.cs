@@ -102,6 +102,7 @@ namespace CNCCodeShooter3_751
                 printDialog2.Document = printDocument2;
                 if (printDialog2.ShowDialog() == DialogResult.OK)
                 {
+                    printDocument2.PrintController = new System.Drawing.Printing.StandardPrintController();
                     printDocument2.Print();
                 }
 

@@ -107,7 +107,10 @@ namespace CNCCodeShooter3_751
                 // Selection range, are the ones OnBeginPrint reads.
                 printDialog2.Document = printDocument2;
                 if (printDialog2.ShowDialog() == DialogResult.OK)
+                {
+                    printDocument2.PrintController = new System.Drawing.Printing.StandardPrintController();
                     printDocument2.Print();
+                }
 
 
             }

@@ -274,6 +274,7 @@ namespace CNCCodeShooter3_751
         {
             if (printDialog1.ShowDialog() == DialogResult.OK)
             {
+                printDocument1.PrintController = new StandardPrintController();
                 printDocument1.Print();
             }
         }

@@ -277,6 +277,7 @@ namespace CNCCodeShooter3_751
 		private void printToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			if (printDialog1.ShowDialog() == DialogResult.OK) {
+                printDocument1.PrintController = new StandardPrintController();
                 printDocument1.Print();
             }
 		}

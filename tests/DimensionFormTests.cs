@@ -536,6 +536,15 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal(h - 10, Field<int>("screenh"));
         }
 
+        // The number of the last job of the CUPS printer null (.ci/run); each job sent takes the next number.
+        static int LastJob()
+        {
+            var lpstat = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("lpstat", "-W all -o null") { UseShellExecute = false, RedirectStandardOutput = true });
+            string jobs = lpstat.StandardOutput.ReadToEnd();
+            lpstat.WaitForExit();
+            return Regex.Matches(jobs, @"null-(\d+)").Cast<Match>().Select(m => int.Parse(m.Groups[1].Value)).DefaultIfEmpty(0).Max();
+        }
+
         // Mono prints and previews only through an installed printer (CUPS); where none is, each item reports that.
         [Fact]
         public void PrintsPreviewsAndSetsUpThePage()
@@ -551,7 +560,9 @@ namespace CNCCodeShooter3_751.Tests
             }
             Assert.Contains("Page Setup", setup);
             Assert.Contains("Close", string.Join("\n", Menu("printPreviewToolStripMenuItem")));
+            int job = LastJob();
             Assert.Contains("Print range", string.Join("\n", Menu("printTapeToolStripMenuItem", Ui.Press("OK"))));
+            Assert.Equal(job + 1, LastJob());   // the print after the preview reaches the printer
             Assert.Equal(new[] { "N10 G00 X1.0|N11 M30", "N10 G00 X1.0|N11 M30" }, printed);
         }
 
