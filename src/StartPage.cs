@@ -419,6 +419,12 @@ namespace CNCCodeShooter3_751
                     // bits, 4 stop bits and 5 flow control, so at least six fields are needed. For
                     // example "x|9600|EVEN|7|1|None" shows as "9600 /EVEN /7 /1 /None".
                     wholeline = textBox1.Text;
+                    // The .psr files of the mill window's Processor tab and millshooter's Set tab start
+                    // with lines of a key directly followed by its value (baudrate, parity, stopbits,
+                    // databits, flow control). Those are put into the pipe order, with their handshake
+                    // words None, XonXoff and RTS as the Handshake names.
+                    string[] keyed = wholeline.Split('\n');
+                    if (wholeline.StartsWith("baudrate")) wholeline = "|" + keyed[0].Substring(8) + "|" + keyed[1].Substring(6) + "|" + keyed[3].Substring(8) + "|" + keyed[2].Substring(8) + "|" + keyed[4].Substring(12).Replace("RTS", "RequestToSend").Replace("XonXoff", "XOnXOff");
 
                     SplittedAtPipe = wholeline.Split('|');//splits data acording to pipe symbol into an string array
 
@@ -498,12 +504,12 @@ namespace CNCCodeShooter3_751
         private void button2_Click(object sender, EventArgs e)
         {
             // Every capital N starts a new block, including one inside a comment or word. Text
-            // before the first N is dropped. For example "O1N10G0N20M30" becomes
-            // "\r\nN10G0\r\nN20M30".
+            // before the first N is kept. For example "O1N10G0N20M30" becomes
+            // "O1\r\nN10G0\r\nN20M30".
             char[] delimiter = new char[] { 'N' };
             string[] split = porttextBox.Text.Split(delimiter);
             string firstchars = "";
-            string data = "";
+            string data = split[0];
             for (int x = 0; x < split.Length; x++)
             {
 
@@ -516,7 +522,7 @@ namespace CNCCodeShooter3_751
                 }
 
                 // The box is rewritten on every pass, so it ends with the complete result. With no
-                // N at all it ends empty.
+                // N at all it keeps the text as it was.
                 porttextBox.Text = data;
 
 
@@ -528,13 +534,13 @@ namespace CNCCodeShooter3_751
 
         private void button3_Click(object sender, EventArgs e)
         {
-            // The same N split as line spacing. It expects the text produced there, and also drops
-            // anything before the first N.
+            // The same N split as line spacing. It expects the text produced there, and also keeps
+            // the text before the first N, with its doubled CRLF pairs collapsed as well.
             char[] delimiter = new char[] { 'N' };
             int count = 0;
             string[] split = porttextBox.Text.Split(delimiter);
             string firstchars = "";
-            string data = "";
+            string data = split[0].Replace("\r\n\r\n", "\r\n");
             for (int x = 0; x < split.Length; x++)
             {
                 firstchars = split[x];
