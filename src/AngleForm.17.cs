@@ -738,7 +738,7 @@ namespace CNCCodeShooter3_751
                 // which lands in the catch.
                 if (rampitself % 2 == 0)
                 {
-                    MessageBox.Show("Number of cuts must be even" + ex);
+                    MessageBox.Show("Number of cuts must be odd" + ex);
                 }
 
                 if (rampitself % 2 != 0)

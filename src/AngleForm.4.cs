@@ -334,6 +334,8 @@ namespace CNCCodeShooter3_751
 										  nvaltwo = "N" + (increment + increment + increment + N).ToString();
 										  nvalthree = "N" + (increment + increment + increment + increment + N).ToString();
 									}
+									// The last run wrote up to N+increment; the box takes the next number.
+									NtextBox.Text = (increment + increment + N).ToString();
 
 										}
 
@@ -557,6 +559,15 @@ namespace CNCCodeShooter3_751
 										{
 											while (inidepth > zfinish)
 											{
+												// Each pass goes one step deeper, clamped to zfinish
+												// when the step would reach or pass it. Example: from
+												// 0 with step -0.1 and finish -0.25, the passes cut
+												// at -0.1, -0.2 and -0.25.
+												inidepth = inidepth + depth;
+												if (inidepth <= zfinish)
+												{
+													inidepth = zfinish;
+												}
 												// Lines inside the passes count up by one through
 												// N++, not by increment.
 												passcode = "(PASS NUMBER " + pass + ")\r\nN" + N++ + " G01 Z" + inidepth.ToString("0.0###") + " F" + feedrate.ToString("0.0###") + "\r\n";
@@ -567,16 +578,6 @@ namespace CNCCodeShooter3_751
 													passcodepass = passcodepass + "N" + N++ + " " + pass1 + "\r\n";
 												}
 												
-												// The next depth is clamped to zfinish when one more
-												// step would reach or pass it. Example: at -0.1 with
-												// step -0.1 and finish -0.25, the next depth is
-												// -0.25, because -0.3 would pass the finish. The
-												// loop runs only while inidepth is above zfinish.
-												inidepth = inidepth + depth;
-												if (inidepth + depth <= zfinish)
-												{
-													inidepth = zfinish;
-												}
 												sez1 = sez1 + passcode + passcodepass;
 												passcodepass = "";
 
@@ -596,6 +597,11 @@ namespace CNCCodeShooter3_751
 										{
 											while (inidepth > zfinish)
 											{
+												inidepth = inidepth + depth;
+												if (inidepth <= zfinish)
+												{
+													inidepth = zfinish;
+												}
 												passcode = "(PASS NUMBER " + pass + ")\r\nG01 Z" + inidepth.ToString("0.0###") + " F" + feedrate.ToString("0.0###") + "\r\n";
 												pass++;
 												for (int i = 0; i < postit1.Length; i++)
@@ -604,11 +610,6 @@ namespace CNCCodeShooter3_751
 													passcodepass = passcodepass + pass1 + "\r\n";
 												}
 
-												inidepth = inidepth + depth;
-												if (inidepth + depth <= zfinish)
-												{
-													inidepth = zfinish;
-												}
 												sez1 = sez1 + passcode + passcodepass;
 												passcodepass = "";
 

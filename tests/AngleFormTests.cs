@@ -136,13 +136,26 @@ namespace CNCCodeShooter3_751.Tests
             Form form = StartWithProcessor(TempDir());
             Set(form, "ZlocationtextBox1", "-0.1"); Set(form, "feedratetextBox22", "5");
             Click(form, "button9");
+            // A G-code repeat from -0.1 to -0.2 by -0.1 cuts once, at the finish depth.
+            Set(form, "gcodepatterntextBox", "G01 X1."); Set(form, "zstartpatterntextBox", "-0.1");
+            Set(form, "zfinishpatterntextBox", "-0.2"); Set(form, "zdepthpatterntextBox", "-0.1"); Set(form, "feedpatterntextBox", "4");
+            Click(form, "sendpatternbutton");
+            // A ramp of 5 cuts (4 steps) between (0,0)-(4,0) and (0,1)-(4,1), Z 0 to -1; an even count is refused.
+            foreach (var kv in new[] { "rampstartx=0", "rampstarty=0", "rampfinishx=4", "rampfinishy=0", "rampstartz=0", "rampfinishz=-1",
+                "rampx2=0", "rampy2=1", "rampx3=4", "rampy3=1", "rampcuts=4", "rampfeed=6" })
+                Set(form, kv.Split('=')[0] + "textBox", kv.Split('=')[1]);
+            Assert.Contains("Number of cuts must be odd", Ui.Modal(() => Click(form, "rampsendbutton"))[0]);
+            Set(form, "rampcutstextBox", "5");
+            Click(form, "rampsendbutton");
             Ui.Find<RadioButton>(form, "endnostopradioButton").Checked = true;
             Click(form, "button51");
             Ui.Find<RadioButton>(form, "radioButton18").Checked = true;
             var shown = Ui.Modal(() => Click(form, "anglemakebutton"));
             string code = Ui.Find<RichTextBox>(form, "textBox9").Text;
             Assert.Empty(shown);
-            Assert.Equal("$\nO1234\n%\n:O1234\n(TEST)\nN10 G01 Z-0.1 F5.0\nN11 M30\n.%\n", code.Replace("\r", ""));
+            Assert.Equal("$\nO1234\n%\n:O1234\n(TEST)\nN10 G01 Z-0.1 F5.0\n(PASS NUMBER 1)\nN11 G01 Z-0.2 F4.0\nN12 G01 X1.\n"
+                + "N14 G01 X0.0 Y0.0 Z0.0 F6.0\nN15 G01 X0.0 Y1.0 Z0.0\nN16 G01 X1.0 Y1.0 Z-0.25\nN17 G01 X1.0 Y0.0\nN18 G01 X2.0 Y0.0 Z-0.5\nN19 G01 X2.0 Y1.0 Z-0.5\n"
+                + "N20 G01 X3.0 Y1.0 Z-0.75\nN21 G01 X3.0 Y0.0\nN22 G01 X4.0 Y0.0 Z-1.0\nN23 G01 X4.0 Y1.0 Z-1.0\nN24 M30\n.%\n", code.Replace("\r", ""));
             Ui.Modal(form.Close);
         }
 
@@ -329,7 +342,7 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("", msgs + string.Join("|", shown));
             code = code.Replace("\r", "");
             foreach (string block in new[] { "(ROUGH)\n", "\nT1 \n", "\nG00 G43 H1  Z1.0\n", "\nM03 S1200\n", "\nG91 G28 Z0.\n", "\nM08\n",
-                "\nG00 X1.0 Y2.0\nG81 G98 Z-0.5 R0.1 F3.0\nG80\n", "(PASS NUMBER 2)\nG01 Z-0.1 F4.0\nG01 X1.\n", "\nG01 A30.0 F12.0\n" })
+                "\nG00 X1.0 Y2.0\nG81 G98 Z-0.5 R0.1 F3.0\nG80\n", "\n(PASS NUMBER 1)\nG01 Z-0.1 F4.0\nG01 X1.\n(PASS NUMBER 2)\nG01 Z-0.2 F4.0\nG01 X1.\n(PASS NUMBER 3)\nG01 Z-0.3 F4.0\nG01 X1.\n", "\nG01 A30.0 F12.0\n" })
                 Assert.Contains(block, code);
             Assert.DoesNotContain("X9.", code);
             Assert.EndsWith("\nM30\n.%\n", code);
