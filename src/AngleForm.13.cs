@@ -316,12 +316,12 @@ namespace CNCCodeShooter3_751
                 }
                 if (linenumber > 1)
                 {
-                   Array.Copy(cutarray2, cutarray, linenumber);
+                   Array.Copy(cutarray2, cutarray, linenumber * _maxNumberOfBlinks);
                 }
 
                 cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
 
-                Array.Copy(cutarray, cutarray2, linenumber);
+                Array.Copy(cutarray, cutarray2, linenumber * _maxNumberOfBlinks);
                 setlineandangles();
                 // Cleared last so a second cancel only shows the message above.
                 startpattern = false;

@@ -495,6 +495,7 @@ double x21 = 0;
 								+" X1="+x1 +" X2=" + x2 + " Y1=" + y1 + " Y2=" + y2
 								+"\r\nG0"+Gcode.ToString()+ debugcodex + debugcodey + icode + jcode + " F" + addfeed.ToString()+ "\r\n" ;
 
+								if(radioButton18.Checked){
 increment = int.Parse(incrementtextBox.Text);
 					string N = NtextBox.Text;
 					int Nint = int.Parse(N);
@@ -505,6 +506,11 @@ increment = int.Parse(incrementtextBox.Text);
 								
 								textBox9.Text += Nstart+" G01" + xline + yline  + " F" + addfeed.ToString("0.0###") + "\r\n";
 								textBox9.Text+=Nend+" G0" + Gcode.ToString()+ xendarcG02 + yendarcG02 + icode + jcode  + " F" + addfeed.ToString("0.0###") +"\r\n";
+								}
+								if(!radioButton18.Checked){
+									textBox9.Text += "G01" + xline + yline  + " F" + addfeed.ToString("0.0###") + "\r\n";
+									textBox9.Text +="G0" + Gcode.ToString()+ xendarcG02 + yendarcG02 + icode + jcode  + " F" + addfeed.ToString("0.0###") +"\r\n";
+								}
 							}
 							if(I>startlinenumber){
 								
@@ -516,6 +522,7 @@ anglecodetextBox.Text +="G01"+ debugcodex  + debugcodey  +"endy" + endY
 								+ " M" + lineM.ToString("0.0##")+" B" + slopeB.ToString("0.0##")
 								+" X1="+x1.ToString("0.0##") +" X2=" + x2.ToString("0.0##") + " Y1=" + y1.ToString("0.0##") + " Y2=" + y2.ToString("0.0##")+"\r\n"   ;
 
+								if(radioButton18.Checked){
 increment = int.Parse(incrementtextBox.Text);
 					string N = NtextBox.Text;
 					int Nint = int.Parse(N);
@@ -526,6 +533,11 @@ increment = int.Parse(incrementtextBox.Text);
 								
 								textBox9.Text += Nstart+" G01" + xline1 + yline1  + " F" + addfeed.ToString()+ "\r\n";
 								textBox9.Text+=Nend+" G0" + Gcode.ToString()+ xendarcG02 + yendarcG02 + icode + jcode  + " F" + addfeed.ToString("0.0###") +"\r\n";
+								}
+								if(!radioButton18.Checked){
+									textBox9.Text += "G01" + xline1 + yline1  + " F" + addfeed.ToString()+ "\r\n";
+									textBox9.Text +="G0" + Gcode.ToString()+ xendarcG02 + yendarcG02 + icode + jcode  + " F" + addfeed.ToString("0.0###") +"\r\n";
+								}
 
 							}
 							

@@ -439,6 +439,8 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "TooldesciptiontextBox", "0.5"); Set(form, "offsettextBox", "1"); Set(form, "toolnumbertextBox", "1");
             Set(form, "ztotextBox", "1"); Set(form, "spindleontextBox", "3"); Set(form, "StextBox", "1000");
             Press(form, "button13");
+            // A pattern started and cancelled leaves the rows before it.
+            Press(form, "startpatternbutton"); Press(form, "cancelpatternbutton");
             Set(form, "patterntextBox", "outline");
             Press(form, "startpatternbutton");
             Check(form, "lineradioButton");
@@ -461,8 +463,9 @@ namespace CNCCodeShooter3_751.Tests
             var shown = Ui.Modal(() => Click(form, "anglemakebutton"));
             string code = Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", "");
             Assert.Equal("", msgs + string.Join("|", shown));
+            Assert.Contains("\nG00 G43 H1  Z1.0\n", code);
             Assert.Contains("7 Run Pattern1   + or - = Plus   Tool Diameter 0.5", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
-            Assert.EndsWith("\nG01 X0.0 Y0.25 F8.0\nG01 X1.75 F8.0\nG01 X1.75 Y1.0 F8.0\nN11 G01 X1.0825 Y0.625 F8.0\nN12 G03 X-0.625 Y1.0825 I-1.0825 J-0.625 F8.0\n", code);
+            Assert.EndsWith("\nG01 X0.0 Y0.25 F8.0\nG01 X1.75 F8.0\nG01 X1.75 Y1.0 F8.0\nG01 X1.0825 Y0.625 F8.0\nG03 X-0.625 Y1.0825 I-1.0825 J-0.625 F8.0\n", code);
             Ui.Modal(form.Close);
         }
 
