@@ -227,13 +227,13 @@ namespace CNCCodeShooter3_751
                         MessageBox.Show("Int Value is in incorrest format  " + ex);
 
                     }
-                    // The selected element is appended only as the first element (dxffirstline 0),
-                    // or when its start differs by less than .002 from values in the previous row
-                    // (linenumber − 2).
+                    // The selected element is appended as it is when it is the first element
+                    // (dxffirstline 0), or when its start lies within .002 of the previous row's
+                    // end (linenumber − 2).
                     if (dxffirstline == 0 ||
                         dxffirstline > 0 &&
-                        ((cutarray[linenumber - 2, 3] - cutarray[numberseclected - 1, 1] < .002) &&
-                        cutarray[linenumber - 2, 1] - cutarray[numberseclected - 1, 2] < .002))
+                        (Math.Abs(cutarray[linenumber - 2, 3] - cutarray[numberseclected - 1, 1]) < .002 &&
+                        Math.Abs(cutarray[linenumber - 2, 4] - cutarray[numberseclected - 1, 2]) < .002))
                     {
                         cutarray[linenumber - 1, 0] = cutarray[numberseclected - 1, 0];
                         cutarray[linenumber - 1, 1] = cutarray[numberseclected - 1, 1];
@@ -259,8 +259,8 @@ namespace CNCCodeShooter3_751
 
                     if (dxffirstline > 0)
                     {
-                        if ((cutarray[linenumber - 2, 3] - cutarray[numberseclected - 1, 1] < .002)
-                            && cutarray[linenumber - 2, 4] - cutarray[numberseclected - 1, 2] < .002)
+                        if (Math.Abs(cutarray[linenumber - 2, 3] - cutarray[numberseclected - 1, 1]) < .002
+                            && Math.Abs(cutarray[linenumber - 2, 4] - cutarray[numberseclected - 1, 2]) < .002)
                             if (cutarray[numberseclected - 1, 0] == 1)
                             {
                                 cutarray[linenumber - 1, 0] = cutarray[numberseclected - 1, 0];
@@ -279,11 +279,13 @@ namespace CNCCodeShooter3_751
                                 cutarray[linenumber - 1, 13] = cutarray[numberseclected - 1, 13];
                                 cutarray[linenumber - 1, 14] = cutarray[numberseclected - 1, 14];
                             }
-                        if (cutarray[numberseclected - 1, 0] == 3)
+                        if (cutarray[numberseclected - 1, 0] == 3
+                            && Math.Abs(cutarray[linenumber - 2, 3] - cutarray[numberseclected - 1, 3]) < .002
+                            && Math.Abs(cutarray[linenumber - 2, 4] - cutarray[numberseclected - 1, 4]) < .002)
                         {
-                            // A type 3 arc is stored reversed as type 2. Its end points are
-                            // swapped, column 11 is negated, and the angle columns 12 and 13 are
-                            // exchanged.
+                            // A type 3 arc whose end meets the previous row's end is stored
+                            // reversed as type 2. Its end points are swapped, column 11 is
+                            // negated, and the angle columns 12 and 13 are exchanged.
                             cutarray[linenumber - 1, 0] = 2;
                             cutarray[linenumber - 1, 1] = cutarray[numberseclected - 1, 3];
                             cutarray[linenumber - 1, 2] = cutarray[numberseclected - 1, 4];
@@ -519,9 +521,9 @@ namespace CNCCodeShooter3_751
                         double XendPt = centx + Rad * (Math.Cos(angl2 / 57.29577951308232));
                         double YendPt = centy + Rad * (Math.Sin(angl2 / 57.29577951308232));
                         string DirInfo = "";
-                        // Column 11 gets the unsigned angle difference; start 30 and end 120 give
-                        // 90.
-                        double SwEnd = Math.Abs(angl2 - angl1);
+                        // Column 11 gets the counterclockwise sweep in [0, 360); start 30 and end
+                        // 120 give 90, start 270 and end 0 give 90.
+                        double SwEnd = ((angl2 - angl1) % 360 + 360) % 360;
                         double SwStrt = Math.Abs((item.EndAngle - item.StartAngle));
 
 

@@ -964,7 +964,7 @@ namespace CNCCodeShooter3_751
                         codestrings.Add("startpattern" + patternint, linenumber);
                     }
 
-                    codestrings.Add("patternnumber" + patternint, patternint);
+                    codestrings["patternnumber" + patternint] = patternint;
                     linesandangles += linenumber + " Start Dxf Pattern #  " + cutarray[linenumber - 1, 12] + "  " + codestrings["patterncomment" + cutarray[linenumber - 1, 12]] + "\r\n";
 
                     patternlabel.Text = "Pattern# " + patternint.ToString() + "  " + patterncomment;

@@ -234,6 +234,10 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Find<RadioButton>(form, "arcradioButton").Checked = true;
             Set(form, "endxtextBox", "1"); Set(form, "endytextBox", "0"); Set(form, "textBox16", "180");
             Click(form, "drawbutton");
+            // Counterclockwise from (0,0) about (0,1) by 90: from 270 degrees across 0.
+            Ui.Find<ComboBox>(form, "arccomboBox").SelectedIndex = 1;
+            Set(form, "endxtextBox", "0"); Set(form, "endytextBox", "1"); Set(form, "textBox16", "90");
+            Click(form, "drawbutton");
             Click(form, "endpatternbutton");
             var shown = Ui.Modal(() => Menu(form, "saveDrawingAsDxfToolStripMenuItem"), Ui.FileName(dxf10));
             shown.AddRange(Ui.Modal(() => Menu(form, "saveDrawingAs2004DxfToolStripMenuItem"), Ui.FileName(dxf04)));
@@ -243,13 +247,16 @@ namespace CNCCodeShooter3_751.Tests
             string rows = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
             Assert.Contains("1 line startX=0.0 startY=0.0 endX2.0 endY0.0", rows);
             Assert.Contains("<radius=1.0", rows);
-            // The imported rows, picked one by one on panel8, make a pattern.
+            Assert.Contains("3 Counter startX=0.0 startY=0.0 endX1.0 endY1.0  <radius=1.0  <arc=270.0  end<0.0  sweep<90.0", rows);
+            // The imported rows, picked one by one on panel8, make a pattern (after one started and cancelled).
             Set(form, "textBox51", "dxf");
             Action<string> press = name => shown.AddRange(Ui.Modal(() => Click(form, name)));
+            press("startpatternbutton"); press("cancelpatternbutton");
             press("button98");
-            foreach (string row in new[] { "1", "2" }) { Set(form, "textBox50", row); press("button100"); press("button102"); }
+            foreach (string row in new[] { "1", "2", "3" }) { Set(form, "textBox50", row); press("button100"); press("button102"); }
             press("button99");
-            Assert.Contains("3 Start Pattern #  1  dxf\r\n4 line startX=0.0 startY=0.0 endX2.0 endY0.0  line<0.0\r\n5 Clock startX=2.0 startY=0.0 endX0.0 endY0.0",
+            Assert.Contains("4 Start Pattern #  1  dxf\r\n5 line startX=0.0 startY=0.0 endX2.0 endY0.0  line<0.0\r\n6 Clock startX=2.0 startY=0.0 endX0.0 endY0.0"
+                + "  <radius=1.0  <arc=0.0  end<180.0  sweep<-180.0\r\n7 Counter startX=0.0 startY=0.0 endX1.0 endY1.0",
                 Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             Assert.Equal("1 ** dxf", Ui.Find<ComboBox>(form, "selectpatterncomboBox").Items[0]);
             string a = Regex.Replace(File.ReadAllText(dxf10), @"\s+", " "), b = Regex.Replace(File.ReadAllText(dxf04), @"\s+", " ");
