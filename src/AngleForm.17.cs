@@ -227,7 +227,7 @@ namespace CNCCodeShooter3_751
                     top += _maxNumberOfBlinks;
                     // The line is drawn before this check, so the last line on a page can start
                     // just above the bottom margin.
-                    if (top >= e.MarginBounds.Bottom) //make another page if more text remains
+                    if (top >= e.MarginBounds.Bottom && linesPrinted < plines.Length) //make another page if more text remains
                     { e.HasMorePages = true; return; }
                 }
                 // Finished with all lines to print, so clear

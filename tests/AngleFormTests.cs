@@ -531,9 +531,13 @@ namespace CNCCodeShooter3_751.Tests
         public void PrintsTheProgram()
         {
             Form form = Ui.Start("mill");
-            Ui.Find<RichTextBox>(form, "textBox9").Text = "N1 G00 X1.\nN2 G01 Y2.";
+            // 130 lines fill two A4 pages of 65 lines (969 / 15 per page, rounded up) and no third.
+            Ui.Find<RichTextBox>(form, "textBox9").Text = "N1 G00 X1.\nN2 G01 Y2." + string.Concat(Enumerable.Repeat("\nG04", 128));
+            int pages = 0;
+            ((System.Drawing.Printing.PrintDocument)Field(form, "printDocument2")).PrintPage += (s, e) => pages++;
             var shown = Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"));
-            Assert.Equal(new[] { "N1 G00 X1.", "N2 G01 Y2." }, (string[])Field(form, "plines"));
+            Assert.Equal(new[] { "N1 G00 X1.", "N2 G01 Y2." }, ((string[])Field(form, "plines")).Take(2));
+            Assert.Equal(2, pages);
             shown.AddRange(Ui.Modal(() => Menu(form, "pageSetupToolStripMenuItem")));
             shown.AddRange(Ui.Modal(() => Menu(form, "printTapeToolStripMenuItem"), Ui.Press("OK")));
             Assert.Equal(3, shown.Count);
