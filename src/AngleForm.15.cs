@@ -688,6 +688,9 @@ namespace CNCCodeShooter3_751
         {
             try
             {
+                // Holds the original text so the catch block can put it back if renumbering fails
+                // partway.
+                safestring = textBox9.Text;
                 int newnum = int.Parse(this.NtextBox.Text);
                 string newn = "N" + newnum.ToString();
                 bool NOFIRSTIMERSTUFF = false;
@@ -706,9 +709,6 @@ namespace CNCCodeShooter3_751
                 newtext = "";
                 string[] lines = textBox9.Text.Split(param);
                
-                // Holds the original text so the catch block can put it back if renumbering fails
-                // partway.
-                safestring = textBox9.Text;
                 for (i = 0; i < lines.Length; i++)
                 {
                     n = 1;
@@ -745,9 +745,9 @@ namespace CNCCodeShooter3_751
                         }
                     }
                     // Lines without a leading N are kept only if they are empty, start with "(",
-                    // or contain one of the listed letters or ":". Any other line, such as "%", is
-                    // left out of the result.
-                    if (line.IndexOf("(") == 0 || line.IndexOf("N") > 0 || line.IndexOf("O") > -1 ||
+                    // or contain one of the listed letters, ":" or "%". Any other line is left out
+                    // of the result.
+                    if (line.IndexOf("(") == 0 || line.IndexOf("N") > 0 || line.IndexOf("O") > -1 || line.IndexOf("%") > -1 ||
                        line.IndexOf(":") > -1 || line == "" || line.IndexOf("M") > -1 || line.IndexOf("G") > -1 ||
                        line.IndexOf("F") > -1 || line.IndexOf("E") > -1 || line.IndexOf("I") > -1 ||
                        line.IndexOf("J") > -1 || line.IndexOf("W") > -1 || line.IndexOf("X") > -1 ||

@@ -286,8 +286,14 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("G01 X-1.5 Y2.\r\nG00 X3.0 Z1.\r\n", Ui.Find<TextBox>(form, "textBox45").Text);
             Click(form, "button53");
             Assert.StartsWith("N10 G01 X1.5 Y2.", code.Text);
+            code.Text += "%";
+            // A start that is no number leaves the program as it was.
+            Set(form, "NtextBox", "abc"); string kept = code.Text;
+            Ui.Modal(() => Click(form, "button49"));
+            Assert.Equal(kept, code.Text);
             Set(form, "NtextBox", "100"); Set(form, "incrementtextBox", "5");
             Click(form, "button49");
+            Assert.EndsWith("\n%\r\n", code.Text);
             Assert.Contains("N105 G00 X-3. Z1.", code.Text);
             Click(form, "button52");
             Assert.StartsWith(" G01 X1.5 Y2.", code.Text);
