@@ -832,11 +832,11 @@ namespace CNCCodeShooter3_751
 				{
 					this.angleeditcomboBox.Items.Add(i);
 					// A row whose type is 1123 is a pattern marker. The pattern number is read
-					// from its column 12, and 1 is added to it.
+					// from its column 12 and listed; patternint is left one above it.
 					if (this.cutarray[i - 1, 0] == 1123.0)
 					{
 						this.patternint = (int)this.cutarray[i - 1, 12] + 1;
-						this.selectpatterncomboBox.Items.Add(this.patternint);
+						this.selectpatterncomboBox.Items.Add((int)this.cutarray[i - 1, 12]);
 					}
 					i++;
 				}

@@ -214,8 +214,7 @@ namespace CNCCodeShooter3_751.Tests
                 Assert.Equal("G01 X10.0 Y10.25 F20\nG01 X13.75 F20\nG01 X13.75 Y14.0 F20\n", Make(form, 1, true));
                 Assert.Single(Ui.Modal(() => Menu(form, "openToolStripMenuItem"), Ui.FileName(file)));
                 var patterns = Ui.Find<ComboBox>(form, "selectpatterncomboBox").Items.Cast<object>().ToList();
-                Assert.Equal(2, patterns.Distinct().Count());
-                Assert.Equal(2, patterns.Count);
+                Assert.Equal(new object[] { 1, 2 }, patterns);
                 Assert.Equal(7, Ui.Find<ComboBox>(form, "angleeditcomboBox").Items.Count);
             }
         }
