@@ -136,13 +136,26 @@ namespace CNCCodeShooter3_751.Tests
             Form form = StartWithProcessor(TempDir());
             Set(form, "ZlocationtextBox1", "-0.1"); Set(form, "feedratetextBox22", "5");
             Click(form, "button9");
+            // A G-code repeat from -0.1 to -0.2 by -0.1 cuts once, at the finish depth.
+            Set(form, "gcodepatterntextBox", "G01 X1."); Set(form, "zstartpatterntextBox", "-0.1");
+            Set(form, "zfinishpatterntextBox", "-0.2"); Set(form, "zdepthpatterntextBox", "-0.1"); Set(form, "feedpatterntextBox", "4");
+            Click(form, "sendpatternbutton");
+            // A ramp of 5 cuts (4 steps) between (0,0)-(4,0) and (0,1)-(4,1), Z 0 to -1; an even count is refused.
+            foreach (var kv in new[] { "rampstartx=0", "rampstarty=0", "rampfinishx=4", "rampfinishy=0", "rampstartz=0", "rampfinishz=-1",
+                "rampx2=0", "rampy2=1", "rampx3=4", "rampy3=1", "rampcuts=4", "rampfeed=6" })
+                Set(form, kv.Split('=')[0] + "textBox", kv.Split('=')[1]);
+            Assert.Contains("Number of cuts must be odd", Ui.Modal(() => Click(form, "rampsendbutton"))[0]);
+            Set(form, "rampcutstextBox", "5");
+            Click(form, "rampsendbutton");
             Ui.Find<RadioButton>(form, "endnostopradioButton").Checked = true;
             Click(form, "button51");
             Ui.Find<RadioButton>(form, "radioButton18").Checked = true;
             var shown = Ui.Modal(() => Click(form, "anglemakebutton"));
             string code = Ui.Find<RichTextBox>(form, "textBox9").Text;
             Assert.Empty(shown);
-            Assert.Equal("$\nO1234\n%\n:O1234\n(TEST)\nN10 G01 Z-0.1 F5.0\nN11 M30\n.%\n", code.Replace("\r", ""));
+            Assert.Equal("$\nO1234\n%\n:O1234\n(TEST)\nN10 G01 Z-0.1 F5.0\n(PASS NUMBER 1)\nN11 G01 Z-0.2 F4.0\nN12 G01 X1.\n"
+                + "N14 G01 X0.0 Y0.0 Z0.0 F6.0\nN15 G01 X0.0 Y1.0 Z0.0\nN16 G01 X1.0 Y1.0 Z-0.25\nN17 G01 X1.0 Y0.0\nN18 G01 X2.0 Y0.0 Z-0.5\nN19 G01 X2.0 Y1.0 Z-0.5\n"
+                + "N20 G01 X3.0 Y1.0 Z-0.75\nN21 G01 X3.0 Y0.0\nN22 G01 X4.0 Y0.0 Z-1.0\nN23 G01 X4.0 Y1.0 Z-1.0\nN24 M30\n.%\n", code.Replace("\r", ""));
             Ui.Modal(form.Close);
         }
 
@@ -221,6 +234,10 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Find<RadioButton>(form, "arcradioButton").Checked = true;
             Set(form, "endxtextBox", "1"); Set(form, "endytextBox", "0"); Set(form, "textBox16", "180");
             Click(form, "drawbutton");
+            // Counterclockwise from (0,0) about (0,1) by 90: from 270 degrees across 0.
+            Ui.Find<ComboBox>(form, "arccomboBox").SelectedIndex = 1;
+            Set(form, "endxtextBox", "0"); Set(form, "endytextBox", "1"); Set(form, "textBox16", "90");
+            Click(form, "drawbutton");
             Click(form, "endpatternbutton");
             var shown = Ui.Modal(() => Menu(form, "saveDrawingAsDxfToolStripMenuItem"), Ui.FileName(dxf10));
             shown.AddRange(Ui.Modal(() => Menu(form, "saveDrawingAs2004DxfToolStripMenuItem"), Ui.FileName(dxf04)));
@@ -230,13 +247,16 @@ namespace CNCCodeShooter3_751.Tests
             string rows = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
             Assert.Contains("1 line startX=0.0 startY=0.0 endX2.0 endY0.0", rows);
             Assert.Contains("<radius=1.0", rows);
-            // The imported rows, picked one by one on panel8, make a pattern.
+            Assert.Contains("3 Counter startX=0.0 startY=0.0 endX1.0 endY1.0  <radius=1.0  <arc=270.0  end<0.0  sweep<90.0", rows);
+            // The imported rows, picked one by one on panel8, make a pattern (after one started and cancelled).
             Set(form, "textBox51", "dxf");
             Action<string> press = name => shown.AddRange(Ui.Modal(() => Click(form, name)));
+            press("startpatternbutton"); press("cancelpatternbutton");
             press("button98");
-            foreach (string row in new[] { "1", "2" }) { Set(form, "textBox50", row); press("button100"); press("button102"); }
+            foreach (string row in new[] { "1", "2", "3" }) { Set(form, "textBox50", row); press("button100"); press("button102"); }
             press("button99");
-            Assert.Contains("3 Start Pattern #  1  dxf\r\n4 line startX=0.0 startY=0.0 endX2.0 endY0.0  line<0.0\r\n5 Clock startX=2.0 startY=0.0 endX0.0 endY0.0",
+            Assert.Contains("4 Start Pattern #  1  dxf\r\n5 line startX=0.0 startY=0.0 endX2.0 endY0.0  line<0.0\r\n6 Clock startX=2.0 startY=0.0 endX0.0 endY0.0"
+                + "  <radius=1.0  <arc=0.0  end<180.0  sweep<-180.0\r\n7 Counter startX=0.0 startY=0.0 endX1.0 endY1.0",
                 Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             Assert.Equal("1 ** dxf", Ui.Find<ComboBox>(form, "selectpatterncomboBox").Items[0]);
             string a = Regex.Replace(File.ReadAllText(dxf10), @"\s+", " "), b = Regex.Replace(File.ReadAllText(dxf04), @"\s+", " ");
@@ -266,8 +286,14 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("G01 X-1.5 Y2.\r\nG00 X3.0 Z1.\r\n", Ui.Find<TextBox>(form, "textBox45").Text);
             Click(form, "button53");
             Assert.StartsWith("N10 G01 X1.5 Y2.", code.Text);
+            code.Text += "%";
+            // A start that is no number leaves the program as it was.
+            Set(form, "NtextBox", "abc"); string kept = code.Text;
+            Ui.Modal(() => Click(form, "button49"));
+            Assert.Equal(kept, code.Text);
             Set(form, "NtextBox", "100"); Set(form, "incrementtextBox", "5");
             Click(form, "button49");
+            Assert.EndsWith("\n%\r\n", code.Text);
             Assert.Contains("N105 G00 X-3. Z1.", code.Text);
             Click(form, "button52");
             Assert.StartsWith(" G01 X1.5 Y2.", code.Text);
@@ -329,7 +355,7 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("", msgs + string.Join("|", shown));
             code = code.Replace("\r", "");
             foreach (string block in new[] { "(ROUGH)\n", "\nT1 \n", "\nG00 G43 H1  Z1.0\n", "\nM03 S1200\n", "\nG91 G28 Z0.\n", "\nM08\n",
-                "\nG00 X1.0 Y2.0\nG81 G98 Z-0.5 R0.1 F3.0\nG80\n", "(PASS NUMBER 2)\nG01 Z-0.1 F4.0\nG01 X1.\n", "\nG01 A30.0 F12.0\n" })
+                "\nG00 X1.0 Y2.0\nG81 G98 Z-0.5 R0.1 F3.0\nG80\n", "\n(PASS NUMBER 1)\nG01 Z-0.1 F4.0\nG01 X1.\n(PASS NUMBER 2)\nG01 Z-0.2 F4.0\nG01 X1.\n(PASS NUMBER 3)\nG01 Z-0.3 F4.0\nG01 X1.\n", "\nG01 A30.0 F12.0\n" })
                 Assert.Contains(block, code);
             Assert.DoesNotContain("X9.", code);
             Assert.EndsWith("\nM30\n.%\n", code);
@@ -426,6 +452,8 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "TooldesciptiontextBox", "0.5"); Set(form, "offsettextBox", "1"); Set(form, "toolnumbertextBox", "1");
             Set(form, "ztotextBox", "1"); Set(form, "spindleontextBox", "3"); Set(form, "StextBox", "1000");
             Press(form, "button13");
+            // A pattern started and cancelled leaves the rows before it.
+            Press(form, "startpatternbutton"); Press(form, "cancelpatternbutton");
             Set(form, "patterntextBox", "outline");
             Press(form, "startpatternbutton");
             Check(form, "lineradioButton");
@@ -448,8 +476,9 @@ namespace CNCCodeShooter3_751.Tests
             var shown = Ui.Modal(() => Click(form, "anglemakebutton"));
             string code = Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", "");
             Assert.Equal("", msgs + string.Join("|", shown));
+            Assert.Contains("\nG00 G43 H1  Z1.0\n", code);
             Assert.Contains("7 Run Pattern1   + or - = Plus   Tool Diameter 0.5", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
-            Assert.EndsWith("\nG01 X0.0 Y0.25 F8.0\nG01 X1.75 F8.0\nG01 X1.75 Y1.0 F8.0\nN11 G01 X1.0825 Y0.625 F8.0\nN12 G03 X-0.625 Y1.0825 I-1.0825 J-0.625 F8.0\n", code);
+            Assert.EndsWith("\nG01 X0.0 Y0.25 F8.0\nG01 X1.75 F8.0\nG01 X1.75 Y1.0 F8.0\nG01 X1.0825 Y0.625 F8.0\nG03 X-0.625 Y1.0825 I-1.0825 J-0.625 F8.0\n", code);
             Ui.Modal(form.Close);
         }
 
@@ -508,9 +537,13 @@ namespace CNCCodeShooter3_751.Tests
         public void PrintsTheProgram()
         {
             Form form = Ui.Start("mill");
-            Ui.Find<RichTextBox>(form, "textBox9").Text = "N1 G00 X1.\nN2 G01 Y2.";
+            // 130 lines fill two A4 pages of 65 lines (969 / 15 per page, rounded up) and no third.
+            Ui.Find<RichTextBox>(form, "textBox9").Text = "N1 G00 X1.\nN2 G01 Y2." + string.Concat(Enumerable.Repeat("\nG04", 128));
+            int pages = 0;
+            ((System.Drawing.Printing.PrintDocument)Field(form, "printDocument2")).PrintPage += (s, e) => pages++;
             var shown = Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"));
-            Assert.Equal(new[] { "N1 G00 X1.", "N2 G01 Y2." }, (string[])Field(form, "plines"));
+            Assert.Equal(new[] { "N1 G00 X1.", "N2 G01 Y2." }, ((string[])Field(form, "plines")).Take(2));
+            Assert.Equal(2, pages);
             shown.AddRange(Ui.Modal(() => Menu(form, "pageSetupToolStripMenuItem")));
             shown.AddRange(Ui.Modal(() => Menu(form, "printTapeToolStripMenuItem"), Ui.Press("OK")));
             Assert.Equal(3, shown.Count);
