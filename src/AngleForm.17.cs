@@ -421,7 +421,9 @@ namespace CNCCodeShooter3_751
                 }
                 if (findreplaceall == true)
                 {
+                    // Replace All starts from the top, whatever an earlier search left.
                     lastposition = 0;
+                    searchhits = 0;
                     target = textBox9.Text;
                     findtext = findtextBox.Text;
                     findit = target.IndexOf(findtext);

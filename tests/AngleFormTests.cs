@@ -299,7 +299,7 @@ namespace CNCCodeShooter3_751.Tests
             Assert.StartsWith(" G01 X1.5 Y2.", code.Text);
             Click(form, "spacesbutton");
             Assert.StartsWith("G01X1.5Y2.", code.Text);
-            // A second search starts from the top again: find twice, close, then find and replace.
+            // A second search starts from the top again: find twice, close, then find and replace, then replace all.
             Menu(form, "findToolStripMenuItem");
             Set(form, "findtextBox", "G0");
             Click(form, "Findbutton"); Click(form, "Findbutton");
@@ -308,7 +308,6 @@ namespace CNCCodeShooter3_751.Tests
             Menu(form, "findAndReplaceToolStripMenuItem1");
             Set(form, "findtextBox", "Z1."); Set(form, "replacetextBox", "Z2.");
             Click(form, "Findbutton"); Click(form, "replacebutton");
-            Click(form, "button143");
             Menu(form, "replaceAllToolStripMenuItem");
             Set(form, "findtextBox", "G00"); Set(form, "replacetextBox", "G0");
             Assert.Contains("1 instances found", Ui.Modal(() => Click(form, "replacebutton"))[0]);
