@@ -493,9 +493,8 @@ namespace CNCCodeShooter3_751
                         codestrings.Add("patterncomment" + patternint, patterncomment);
                         codestrings.Add("startpattern" + patternint, linenumber);
                     }
-                    // Unlike the keys above, this Add is not guarded. A pattern number that was
-                    // already used throws here and lands in the catch below.
-                    codestrings.Add("patternnumber" + patternint, patternint);
+                    // A cancelled pattern leaves its number's key behind, so it is set, not added.
+                    codestrings["patternnumber" + patternint] = patternint;
                     // While this flag is set, importing a drawing is refused until the pattern is
                     // ended.
                     startpattern = true;

@@ -358,8 +358,10 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("13 Counter startX=4.0 startZ=-1.0 endX2.0 endZ0.0  <radius=1.0  <start=180.0  end<=270.0", rows[12]);
             // The next move starts where the imported arc ends.
             Assert.Equal("2.0 0.0", Text("startxtextBox") + " " + Text("startytextBox"));
+            // A pattern started and cancelled first leaves its number to the DXF pattern.
+            Click("startpatternbutton"); Click("cancelpatternbutton");
             Set("textBox51", "DX");
-            Click("button98");
+            Assert.Empty(Click("button98"));
             foreach (string n in new[] { "10", "11", "13", "12" })
             {
                 Set("textBox50", n);
