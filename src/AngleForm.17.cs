@@ -417,6 +417,9 @@ namespace CNCCodeShooter3_751
                                 target.Substring(lastposition + findit + lengthoffindtext, target.Length - (lastposition + findit + lengthoffindtext));
                         target = tempstring;
                         textBox9.Text = tempstring;
+                        // The next Find goes on after the replacement, whose length may differ.
+                        lastposition += replacestring.Length - lengthoffindtext;
+                        startsearch += replacestring.Length - lengthoffindtext;
                     }
                 }
                 if (findreplaceall == true)
@@ -616,6 +619,7 @@ namespace CNCCodeShooter3_751
 
         private void findToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            searchhits = 0;
             find = true;
             findall = false;
             findreplace = false;
@@ -628,6 +632,7 @@ namespace CNCCodeShooter3_751
 
         private void findAndReplaceToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            searchhits = 0;
             find = false;
             findall = false;
             findreplace = true;
@@ -641,6 +646,7 @@ namespace CNCCodeShooter3_751
 
         private void replaceAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            searchhits = 0;
             find = false;
             findall = false;
             findreplace = false;
@@ -654,6 +660,7 @@ namespace CNCCodeShooter3_751
 
         private void findAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            searchhits = 0;
             find = false;
             findall = true;
             findreplace = false;
@@ -719,7 +726,7 @@ namespace CNCCodeShooter3_751
                         { MessageBox.Show("Text not found:"); }
                         if (searchhits > 0 && findit == -1)
                         {
-                            MessageBox.Show(searchhits + "  Instances found.");
+                            MessageBox.Show((searchhits - 1) + "  Instances found.");
                             searchhits = 0;
                         }
                     }

@@ -41,6 +41,9 @@ namespace CNCCodeShooter3_751
                         // Assigning Text raises textBox9_TextChanged, which marks the program as
                         // changed and resets the background colour.
                         textBox9.Text = s;
+                        // The next Find goes on after the replacement, whose length may differ.
+                        lastposition += replacestring.Length - lengthoffindtext;
+                        startsearch += replacestring.Length - lengthoffindtext;
                     
                     }
                     
@@ -301,6 +304,7 @@ namespace CNCCodeShooter3_751
          
              void findToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
+            searchhits = 0;
             // Only one of the four mode flags is set at a time, and the Find button handlers
             // branch on them.
             find = true;
@@ -320,6 +324,7 @@ namespace CNCCodeShooter3_751
              
         void findAndReplaceToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
+            searchhits = 0;
             find = false;
             findall = false;
             findreplace = true;
@@ -338,6 +343,7 @@ namespace CNCCodeShooter3_751
         
         void replaceAllToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
+            searchhits = 0;
             find = false;
             findall = false;
             findreplace = false;
@@ -353,6 +359,7 @@ namespace CNCCodeShooter3_751
        
         void findAllToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
+            searchhits = 0;
             find = false;
             findall = true;
             findreplace = false;
@@ -427,7 +434,7 @@ namespace CNCCodeShooter3_751
                         }
                         if (findit == -1 && searchhits == 0) {MessageBox.Show("Text not found:");
                         }
-                        if (searchhits > 0 && findit == -1) {  MessageBox.Show(searchhits.ToString()+ "  Instances found."); searchhits = 0; }
+                        if (searchhits > 0 && findit == -1) {  MessageBox.Show((searchhits-1).ToString()+ "  Instances found."); searchhits = 0; }
 
                
                }

@@ -312,12 +312,27 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "findtextBox", "G00"); Set(form, "replacetextBox", "G0");
             Assert.Contains("1 instances found", Ui.Modal(() => Click(form, "replacebutton"))[0]);
             Assert.Contains("G0X-3.Z2.", code.Text);
+            // Each menu choice starts a new search, and a replacement of another length keeps the next Find in place.
+            code.Text = FindProgram;
+            Menu(form, "findToolStripMenuItem"); Set(form, "findtextBox", "Z-1.0"); Press(form, "Findbutton");
+            Menu(form, "findAndReplaceToolStripMenuItem1");
+            Set(form, "findtextBox", "F.01"); Set(form, "replacetextBox", "F.008");
+            Press(form, "Findbutton"); Press(form, "replacebutton");
+            Menu(form, "findAndReplaceToolStripMenuItem1");
+            Set(form, "findtextBox", "Z-1.0"); Set(form, "replacetextBox", "Z-9");
+            Press(form, "Findbutton"); Press(form, "replacebutton"); Press(form, "Findbutton"); Press(form, "replacebutton");
+            Assert.Equal(FindProgram.Replace("Z-1.0 F.01", "Z-9 F.008").Replace("G01 Z-1.0", "G01 Z-9"), code.Text);
+            Assert.Contains("No more instances found:", Ui.Modal(() => Click(form, "Findbutton"))[0]);
+            Menu(form, "findAllToolStripMenuItem"); Set(form, "findtextBox", "G01");
+            Assert.Contains("3  Instances found.", Ui.Modal(() => Click(form, "Findbutton"))[0]);
             Menu(form, "expandProgramToolStripMenuItem");
             Assert.Same(form, code.Parent);
             Menu(form, "shrinkProgramToolStripMenuItem");
             Assert.Equal("panel5", code.Parent.Name);
             Ui.Modal(form.Close);
         }
+
+        internal const string FindProgram = "G00 X1.0 Z2.0\r\nG01 X1.5 Z-1.0 F.01\r\nG01 Z-1.0\r\nG01X1.5Z-2.25\r\n(NOTE X)\r\nG02 X2.0 Z-1.25 R0.25\r\nM30\r\n";
 
         // Clicks and answers any message box the click shows; returns the texts shown.
         static string msgs = "";
