@@ -970,6 +970,7 @@ namespace CNCCodeShooter3_751
                     patternlabel.Text = "Pattern# " + patternint.ToString() + "  " + patterncomment;
 
                     label253.Text = "Pattern# " + patternint.ToString() + "  " + patterncomment;
+                    dxffirstline = 0;
                     linenumber++;
                     angleinfolabel.Text = "Line#" + linenumber.ToString();
                     angleinfotextBox.Text = linesandangles;

@@ -238,6 +238,9 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Find<ComboBox>(form, "arccomboBox").SelectedIndex = 1;
             Set(form, "endxtextBox", "0"); Set(form, "endytextBox", "1"); Set(form, "textBox16", "90");
             Click(form, "drawbutton");
+            Ui.Find<RadioButton>(form, "lineradioButton").Checked = true;
+            Set(form, "endxtextBox", "1"); Set(form, "endytextBox", "3");
+            Click(form, "drawbutton");
             Click(form, "endpatternbutton");
             var shown = Ui.Modal(() => Menu(form, "saveDrawingAsDxfToolStripMenuItem"), Ui.FileName(dxf10));
             shown.AddRange(Ui.Modal(() => Menu(form, "saveDrawingAs2004DxfToolStripMenuItem"), Ui.FileName(dxf04)));
@@ -247,18 +250,21 @@ namespace CNCCodeShooter3_751.Tests
             string rows = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
             Assert.Contains("1 line startX=0.0 startY=0.0 endX2.0 endY0.0", rows);
             Assert.Contains("<radius=1.0", rows);
-            Assert.Contains("3 Counter startX=0.0 startY=0.0 endX1.0 endY1.0  <radius=1.0  <arc=270.0  end<0.0  sweep<90.0", rows);
+            Assert.Contains("4 Counter startX=0.0 startY=0.0 endX1.0 endY1.0  <radius=1.0  <arc=270.0  end<0.0  sweep<90.0", rows);
             // The imported rows, picked one by one on panel8, make a pattern (after one started and cancelled).
             Set(form, "textBox51", "dxf");
             Action<string> press = name => shown.AddRange(Ui.Modal(() => Click(form, name)));
             press("startpatternbutton"); press("cancelpatternbutton");
             press("button98");
-            foreach (string row in new[] { "1", "2", "3" }) { Set(form, "textBox50", row); press("button100"); press("button102"); }
+            foreach (string row in new[] { "1", "3", "4" }) { Set(form, "textBox50", row); press("button100"); press("button102"); }
             press("button99");
-            Assert.Contains("4 Start Pattern #  1  dxf\r\n5 line startX=0.0 startY=0.0 endX2.0 endY0.0  line<0.0\r\n6 Clock startX=2.0 startY=0.0 endX0.0 endY0.0"
-                + "  <radius=1.0  <arc=0.0  end<180.0  sweep<-180.0\r\n7 Counter startX=0.0 startY=0.0 endX1.0 endY1.0",
+            Assert.Contains("5 Start Pattern #  1  dxf\r\n6 line startX=0.0 startY=0.0 endX2.0 endY0.0  line<0.0\r\n7 Clock startX=2.0 startY=0.0 endX0.0 endY0.0"
+                + "  <radius=1.0  <arc=0.0  end<180.0  sweep<-180.0\r\n8 Counter startX=0.0 startY=0.0 endX1.0 endY1.0",
                 Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             Assert.Equal("1 ** dxf", Ui.Find<ComboBox>(form, "selectpatterncomboBox").Items[0]);
+            // A second DXF pattern whose first element starts away from (0,0) is built as the first was.
+            press("button98"); Set(form, "textBox50", "2"); press("button100"); press("button102"); press("button99");
+            Assert.Contains("10 Start Pattern #  2  dxf\r\n11 line startX=1.0 startY=1.0 endX1.0 endY3.0  line<90.0\r\n12 End Pattern #  2", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             string a = Regex.Replace(File.ReadAllText(dxf10), @"\s+", " "), b = Regex.Replace(File.ReadAllText(dxf04), @"\s+", " ");
             Assert.Contains("$ACADVER 1 AC1024 ", a);
             Assert.Contains("$ACADVER 1 AC1018 ", b);
