@@ -307,7 +307,7 @@ namespace CNCCodeShooter3_751
                 patterntextBox.Visible = true;
 
                 // Rewinds linenumber to the line where the current pattern started. The arrays are
-                // then reallocated at that size, so later lines fall outside them.
+                // then reallocated at that size and only the rows before that Start row copied back.
                 linenumber = (int)codestrings["startpattern" + patternint] ;
                 cutarray = new double[linenumber + 1, _maxNumberOfBlinks];
                 if (linenumber == 1)
@@ -316,12 +316,12 @@ namespace CNCCodeShooter3_751
                 }
                 if (linenumber > 1)
                 {
-                   Array.Copy(cutarray2, cutarray, linenumber * _maxNumberOfBlinks);
+                   Array.Copy(cutarray2, cutarray, (linenumber - 1) * _maxNumberOfBlinks);
                 }
 
                 cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
 
-                Array.Copy(cutarray, cutarray2, linenumber * _maxNumberOfBlinks);
+                Array.Copy(cutarray, cutarray2, (linenumber - 1) * _maxNumberOfBlinks);
                 setlineandangles();
                 // Cleared last so a second cancel only shows the message above.
                 startpattern = false;

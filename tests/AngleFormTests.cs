@@ -209,6 +209,11 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(() => Menu(form, "saveAsToolStripMenuItem"), Ui.FileName(bin));
             Set(form, "ZlocationtextBox1", "-0.3");
             Click(form, "button9");
+            // A pattern started, drawn and cancelled leaves only the rows before it, listed and saved.
+            Click(form, "startpatternbutton"); Check(form, "lineradioButton");
+            Set(form, "startxtextBox", "0"); Set(form, "startytextBox", "0"); Set(form, "endxtextBox", "2"); Set(form, "endytextBox", "0");
+            Click(form, "drawbutton"); Click(form, "cancelpatternbutton");
+            Assert.EndsWith("\n3 Feed Z-0.3  Feedrate=5.0\r\n", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             Ui.Modal(() => Menu(form, "saveToolStripMenuItem"));
             Ui.Modal(() => Menu(form, "newToolStripMenuItem"));
             Assert.True(form.IsDisposed);
