@@ -199,9 +199,9 @@ namespace CNCCodeShooter3_751
                 Char[] lineBreak = { '\n' };
                 // Get the lines to print.
                 if (printDialog2.PrinterSettings.PrintRange == PrintRange.Selection)
-                { plines = textBox9.SelectedText.Split(lineBreak); }
+                { plines = textBox9.SelectedText.TrimEnd(lineBreak).Split(lineBreak); }
                 else
-                { plines = textBox9.Text.Split(lineBreak); }
+                { plines = textBox9.Text.TrimEnd(lineBreak).Split(lineBreak); }
                 int i = 0;
                 Char[] charsToTrim1 = { '\r' };
                 foreach (string sin in plines)

@@ -547,10 +547,15 @@ namespace CNCCodeShooter3_751.Tests
         public void PrintsTheProgram()
         {
             Form form = Ui.Start("mill");
-            // 130 lines fill two A4 pages of 65 lines (969 / 15 per page, rounded up) and no third.
-            Ui.Find<RichTextBox>(form, "textBox9").Text = "N1 G00 X1.\nN2 G01 Y2." + string.Concat(Enumerable.Repeat("\nG04", 128));
+            // 65 lines and the final line break Make Code writes fill one A4 page (969 / 15 per page, rounded up).
+            Ui.Find<RichTextBox>(form, "textBox9").Text = string.Concat(Enumerable.Repeat("G04\n", 65));
             int pages = 0;
             ((System.Drawing.Printing.PrintDocument)Field(form, "printDocument2")).PrintPage += (s, e) => pages++;
+            Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"));
+            Assert.Equal(1, pages);
+            // 130 lines fill two pages and no third.
+            Ui.Find<RichTextBox>(form, "textBox9").Text = "N1 G00 X1.\nN2 G01 Y2." + string.Concat(Enumerable.Repeat("\nG04", 128)) + "\n";
+            pages = 0;
             var shown = Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"));
             Assert.Equal(new[] { "N1 G00 X1.", "N2 G01 Y2." }, ((string[])Field(form, "plines")).Take(2));
             Assert.Equal(2, pages);
