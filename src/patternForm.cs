@@ -69,6 +69,7 @@ namespace CNCCodeShooter3_751
             isclosedtextBox.Text = "";
             anglecodetextBox.Text = "";
             angleinfotextBox.Text = "";
+            selectpatterncomboBox.Items.Clear();
             textBox9.Text = "";
             textBox11.Text = "0";
             debugcodex = "";

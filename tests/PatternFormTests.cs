@@ -216,6 +216,9 @@ namespace CNCCodeShooter3_751.Tests
                 var patterns = Ui.Find<ComboBox>(form, "selectpatterncomboBox").Items.Cast<object>().ToList();
                 Assert.Equal(new object[] { 1, 2 }, patterns);
                 Assert.Equal(7, Ui.Find<ComboBox>(form, "angleeditcomboBox").Items.Count);
+                // Reset All empties the pattern list with the rows.
+                Ui.Click(form, "resetanglebutton");
+                Assert.Empty(Ui.Find<ComboBox>(form, "selectpatterncomboBox").Items);
             }
         }
 
