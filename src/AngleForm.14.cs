@@ -124,9 +124,9 @@ x0 = centerX;
 						y2 = y0 - Math.Sqrt(tpR*tpR - (xstartplusxtool-x0)*(xstartplusxtool-x0));
      
 					}
-					// After another arc there is no line to trim against, so the start is this
-					// arc's own offset start point.
-					if(cutarray[I-1,0]==2||cutarray[I-1,0]==3){
+					// After another arc, or on the pattern's first row, there is no line to trim
+					// against, so the start is this arc's own offset start point.
+					if(cutarray[I-1,0]==2||cutarray[I-1,0]==3||I==startlinenumber){
 						x1 = startarcx;
 						y1 = startarcy;
 						anglecodetextBox.Text += "cutarray[I - 1, 0] == 2 startarc  ";
@@ -204,14 +204,14 @@ x0 = centerX;
 					{distancex = centerX - x2;
 						anglecodetextBox.Text +="startarc2 x2  ";
 					}
-					if(startarcy - y1<=startarcy - y2)
+					if(Math.Abs(startarcy - y1)<=Math.Abs(startarcy - y2))
 					{distancey = centerY - y1;
 					
 						anglecodetextBox.Text +="startarc1 y1  ";
 					}
-					// J is measured from y1 when y1 >= y2 or the tool is outside. Only an inside
-					// arc with y2 above y1 uses y2.
-					if(startarcy-y1>startarcy-y2)
+					// J is measured from y1 when y1 is the hit nearer the arc's start or the tool is
+					// outside. Only an inside arc with y2 nearer uses y2.
+					if(Math.Abs(startarcy-y1)>Math.Abs(startarcy-y2))
 					{if(outside)
 						distancey = centerY - y1;
 						if(inside)
@@ -222,7 +222,7 @@ x0 = centerX;
 					}
 
 
-							if(cutarray[I-1,0]==2||cutarray[I-1,0]==3)
+							if(cutarray[I-1,0]==2||cutarray[I-1,0]==3||I==startlinenumber)
 							{
 								distancex = centerX - x1;
 								distancey = centerY - y1;
@@ -384,7 +384,7 @@ increment = int.Parse(incrementtextBox.Text);
 						y2 = y0 - Math.Sqrt(tpR*tpR - (xstartplusxtool-x0)*(xstartplusxtool-x0));
      
 					}
-					if(cutarray[I-1,0]==2||cutarray[I-1,0]==3){
+					if(cutarray[I-1,0]==2||cutarray[I-1,0]==3||I==startlinenumber){
 						x1 = startarcx;
 						y1 = startarcy;
 					}
@@ -468,9 +468,9 @@ double x21 = 0;
 							distancey = centerY - y2;
 						}
 											
-							// After another arc, I, J and the end point fall back to the untrimmed
-							// arc, as in the G02 branch.
-							if (cutarray [I - 1, 0] == 2 || cutarray [I - 1, 0] == 3)
+							// After another arc, or on the first row, I, J and the end point fall back
+							// to the untrimmed arc, as in the G02 branch.
+							if (cutarray [I - 1, 0] == 2 || cutarray [I - 1, 0] == 3 || I == startlinenumber)
 							{ 
 
 							distancex = centerX - x1;

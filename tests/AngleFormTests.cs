@@ -489,6 +489,23 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("\nG00 G43 H1  Z1.0\n", code);
             Assert.Contains("7 Run Pattern1   + or - = Plus   Tool Diameter 0.5", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             Assert.EndsWith("\nG01 X0.0 Y0.25 F8.0\nG01 X1.75 F8.0\nG01 X1.75 Y1.0 F8.0\nG01 X1.0825 Y0.625 F8.0\nG03 X-0.625 Y1.0825 I-1.0825 J-0.625 F8.0\n", code);
+            // Arcs first and after lines: CCW (0,0)-(1,1) about (0,1), line to (1,3), CCW about (0,3), line to (-2,4),
+            // CW about (-2,5); Plus (outside the first arc), then Minus; two Make Code runs write them alike.
+            Set(form, "patterntextBox", "arcs"); Press(form, "startpatternbutton");
+            Set(form, "startxtextBox", "0"); Set(form, "startytextBox", "0"); Set(form, "textBox16", "90");
+            foreach (string[] row in new[] { "1 0 1", "line 1 3", "1 0 3", "line -2 4", "0 -2 5" }.Select(r => r.Split(' ')))
+            {
+                Check(form, row[0] == "line" ? "lineradioButton" : "arcradioButton");
+                if (row[0] != "line") Ui.Find<ComboBox>(form, "arccomboBox").SelectedIndex = int.Parse(row[0]);
+                Set(form, "endxtextBox", row[1]); Set(form, "endytextBox", row[2]); Press(form, "drawbutton");
+            }
+            Press(form, "endpatternbutton");
+            foreach (string side in new[] { "plusButton9", "minusButton10" })
+            { Ui.Find<ComboBox>(form, "selectpatterncomboBox").SelectedIndex = 2; Check(form, side); Press(form, "button14"); }
+            Press(form, "anglemakebutton"); Press(form, "anglemakebutton");
+            Assert.Equal(2, Regex.Matches(Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", ""), Regex.Escape("\nG01 X0.0 Y-0.25 F8.0\nG03 X1.25 Y1.0 I0.0 J1.25 F8.0\n"
+                + "G01 X1.25 Y3.0 F8\nG03 X0.0 Y4.25 I-1.25 J0.0 F8.0\nG01 X-2.0 Y4.25 F8.0\nG02 X-2.75 Y5.0 I0.0 J0.75 F8.0\nG01 X0.0 Y0.25 F8.0\nG03 X0.75 Y1.0 I0.0 J0.75 F8.0\n"
+                + "G01 X0.75 Y3.0 F8\nG03 X0.0 Y3.75 I-0.75 J0.0 F8.0\nG01 X-2.0 Y3.75 F8.0\nG02 X-3.25 Y5.0 I0.0 J1.25 F8.0\n")).Count);
             Ui.Modal(form.Close);
         }
 
