@@ -209,6 +209,11 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(() => Menu(form, "saveAsToolStripMenuItem"), Ui.FileName(bin));
             Set(form, "ZlocationtextBox1", "-0.3");
             Click(form, "button9");
+            // A pattern started, drawn and cancelled leaves only the rows before it, listed and saved.
+            Click(form, "startpatternbutton"); Check(form, "lineradioButton");
+            Set(form, "startxtextBox", "0"); Set(form, "startytextBox", "0"); Set(form, "endxtextBox", "2"); Set(form, "endytextBox", "0");
+            Click(form, "drawbutton"); Click(form, "cancelpatternbutton");
+            Assert.EndsWith("\n3 Feed Z-0.3  Feedrate=5.0\r\n", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             Ui.Modal(() => Menu(form, "saveToolStripMenuItem"));
             Ui.Modal(() => Menu(form, "newToolStripMenuItem"));
             Assert.True(form.IsDisposed);
@@ -238,6 +243,9 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Find<ComboBox>(form, "arccomboBox").SelectedIndex = 1;
             Set(form, "endxtextBox", "0"); Set(form, "endytextBox", "1"); Set(form, "textBox16", "90");
             Click(form, "drawbutton");
+            Ui.Find<RadioButton>(form, "lineradioButton").Checked = true;
+            Set(form, "endxtextBox", "1"); Set(form, "endytextBox", "3");
+            Click(form, "drawbutton");
             Click(form, "endpatternbutton");
             var shown = Ui.Modal(() => Menu(form, "saveDrawingAsDxfToolStripMenuItem"), Ui.FileName(dxf10));
             shown.AddRange(Ui.Modal(() => Menu(form, "saveDrawingAs2004DxfToolStripMenuItem"), Ui.FileName(dxf04)));
@@ -247,18 +255,21 @@ namespace CNCCodeShooter3_751.Tests
             string rows = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
             Assert.Contains("1 line startX=0.0 startY=0.0 endX2.0 endY0.0", rows);
             Assert.Contains("<radius=1.0", rows);
-            Assert.Contains("3 Counter startX=0.0 startY=0.0 endX1.0 endY1.0  <radius=1.0  <arc=270.0  end<0.0  sweep<90.0", rows);
+            Assert.Contains("4 Counter startX=0.0 startY=0.0 endX1.0 endY1.0  <radius=1.0  <arc=270.0  end<0.0  sweep<90.0", rows);
             // The imported rows, picked one by one on panel8, make a pattern (after one started and cancelled).
             Set(form, "textBox51", "dxf");
             Action<string> press = name => shown.AddRange(Ui.Modal(() => Click(form, name)));
             press("startpatternbutton"); press("cancelpatternbutton");
             press("button98");
-            foreach (string row in new[] { "1", "2", "3" }) { Set(form, "textBox50", row); press("button100"); press("button102"); }
+            foreach (string row in new[] { "1", "3", "4" }) { Set(form, "textBox50", row); press("button100"); press("button102"); }
             press("button99");
-            Assert.Contains("4 Start Pattern #  1  dxf\r\n5 line startX=0.0 startY=0.0 endX2.0 endY0.0  line<0.0\r\n6 Clock startX=2.0 startY=0.0 endX0.0 endY0.0"
-                + "  <radius=1.0  <arc=0.0  end<180.0  sweep<-180.0\r\n7 Counter startX=0.0 startY=0.0 endX1.0 endY1.0",
+            Assert.Contains("5 Start Pattern #  1  dxf\r\n6 line startX=0.0 startY=0.0 endX2.0 endY0.0  line<0.0\r\n7 Clock startX=2.0 startY=0.0 endX0.0 endY0.0"
+                + "  <radius=1.0  <arc=0.0  end<180.0  sweep<-180.0\r\n8 Counter startX=0.0 startY=0.0 endX1.0 endY1.0",
                 Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             Assert.Equal("1 ** dxf", Ui.Find<ComboBox>(form, "selectpatterncomboBox").Items[0]);
+            // A second DXF pattern whose first element starts away from (0,0) is built as the first was.
+            press("button98"); Set(form, "textBox50", "2"); press("button100"); press("button102"); press("button99");
+            Assert.Contains("10 Start Pattern #  2  dxf\r\n11 line startX=1.0 startY=1.0 endX1.0 endY3.0  line<90.0\r\n12 End Pattern #  2", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             string a = Regex.Replace(File.ReadAllText(dxf10), @"\s+", " "), b = Regex.Replace(File.ReadAllText(dxf04), @"\s+", " ");
             Assert.Contains("$ACADVER 1 AC1024 ", a);
             Assert.Contains("$ACADVER 1 AC1018 ", b);
@@ -493,6 +504,23 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("\nG00 G43 H1  Z1.0\n", code);
             Assert.Contains("7 Run Pattern1   + or - = Plus   Tool Diameter 0.5", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             Assert.EndsWith("\nG01 X0.0 Y0.25 F8.0\nG01 X1.75 F8.0\nG01 X1.75 Y1.0 F8.0\nG01 X1.0825 Y0.625 F8.0\nG03 X-0.625 Y1.0825 I-1.0825 J-0.625 F8.0\n", code);
+            // Arcs first and after lines: CCW (0,0)-(1,1) about (0,1), line to (1,3), CCW about (0,3), line to (-2,4),
+            // CW about (-2,5); Plus (outside the first arc), then Minus; two Make Code runs write them alike.
+            Set(form, "patterntextBox", "arcs"); Press(form, "startpatternbutton");
+            Set(form, "startxtextBox", "0"); Set(form, "startytextBox", "0"); Set(form, "textBox16", "90");
+            foreach (string[] row in new[] { "1 0 1", "line 1 3", "1 0 3", "line -2 4", "0 -2 5" }.Select(r => r.Split(' ')))
+            {
+                Check(form, row[0] == "line" ? "lineradioButton" : "arcradioButton");
+                if (row[0] != "line") Ui.Find<ComboBox>(form, "arccomboBox").SelectedIndex = int.Parse(row[0]);
+                Set(form, "endxtextBox", row[1]); Set(form, "endytextBox", row[2]); Press(form, "drawbutton");
+            }
+            Press(form, "endpatternbutton");
+            foreach (string side in new[] { "plusButton9", "minusButton10" })
+            { Ui.Find<ComboBox>(form, "selectpatterncomboBox").SelectedIndex = 2; Check(form, side); Press(form, "button14"); }
+            Press(form, "anglemakebutton"); Press(form, "anglemakebutton");
+            Assert.Equal(2, Regex.Matches(Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", ""), Regex.Escape("\nG01 X0.0 Y-0.25 F8.0\nG03 X1.25 Y1.0 I0.0 J1.25 F8.0\n"
+                + "G01 X1.25 Y3.0 F8\nG03 X0.0 Y4.25 I-1.25 J0.0 F8.0\nG01 X-2.0 Y4.25 F8.0\nG02 X-2.75 Y5.0 I0.0 J0.75 F8.0\nG01 X0.0 Y0.25 F8.0\nG03 X0.75 Y1.0 I0.0 J0.75 F8.0\n"
+                + "G01 X0.75 Y3.0 F8\nG03 X0.0 Y3.75 I-0.75 J0.0 F8.0\nG01 X-2.0 Y3.75 F8.0\nG02 X-3.25 Y5.0 I0.0 J1.25 F8.0\n")).Count);
             Ui.Modal(form.Close);
         }
 
@@ -551,10 +579,15 @@ namespace CNCCodeShooter3_751.Tests
         public void PrintsTheProgram()
         {
             Form form = Ui.Start("mill");
-            // 130 lines fill two A4 pages of 65 lines (969 / 15 per page, rounded up) and no third.
-            Ui.Find<RichTextBox>(form, "textBox9").Text = "N1 G00 X1.\nN2 G01 Y2." + string.Concat(Enumerable.Repeat("\nG04", 128));
+            // 65 lines and the final line break Make Code writes fill one A4 page (969 / 15 per page, rounded up).
+            Ui.Find<RichTextBox>(form, "textBox9").Text = string.Concat(Enumerable.Repeat("G04\n", 65));
             int pages = 0;
             ((System.Drawing.Printing.PrintDocument)Field(form, "printDocument2")).PrintPage += (s, e) => pages++;
+            Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"));
+            Assert.Equal(1, pages);
+            // 130 lines fill two pages and no third.
+            Ui.Find<RichTextBox>(form, "textBox9").Text = "N1 G00 X1.\nN2 G01 Y2." + string.Concat(Enumerable.Repeat("\nG04", 128)) + "\n";
+            pages = 0;
             var shown = Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"));
             Assert.Equal(new[] { "N1 G00 X1.", "N2 G01 Y2." }, ((string[])Field(form, "plines")).Take(2));
             Assert.Equal(2, pages);
