@@ -575,8 +575,7 @@ namespace CNCCodeShooter3_751
                     precutcode = filecontents.Split(delimiterChars);
 
                     string codeline = precutcode[0];
-                    // This uses the same fixed line layout and prefix lengths as button116_Click,
-                    // but only for the first twelve lines.
+                    // This uses the same fixed line layout and prefix lengths as button116_Click.
                     for (int i = 0; i < precutcode.Length - 1; i++)
                     {
                         helper = precutcode[i];
@@ -640,6 +639,11 @@ namespace CNCCodeShooter3_751
                             helper = helper.Remove(0, 4);
                             iorrtextBox.Text = helper;
                         }
+                        if (helper == precutcode[12])
+                        {
+                            helper = helper.Remove(0, 7);
+                            percentcomboBox.Text = helper;
+                        }
                     }
 
                     workshift = workshifttextBox.Text;
@@ -650,9 +654,7 @@ namespace CNCCodeShooter3_751
                         EorF = "E";
                     if (EorF.IndexOf('F') > -1)
                         EorF = "F";
-                    // Unlike the list loader, this keeps the end code as typed, without adding the
-                    // "\r\n%" tail.
-                    endcodes = endcodetextBox.Text;
+                    endcodes = endcodetextBox.Text + "\r\n%";
                     IorR = iorrtextBox.Text;
                     // If the text holds both letters, "I" wins because it is tested last.
                     if (IorR.IndexOf('R') > -1)
@@ -660,6 +662,24 @@ namespace CNCCodeShooter3_751
                     if (IorR.IndexOf('I') > -1)
                         IorR = "I";
                     oneortwoG71G72 = oneortwolinetextBox.Text;
+                    if (oneortwoG71G72.IndexOf('1') > -1)
+                    {
+                        twolinecannedbool = false;
+                        g76finishcuttextBox.Visible = false;
+                        label247.Visible = false;
+                        g76onelineradioButton.Checked = true;
+                        g76onelineradioButton.Visible = true;
+                        g76twolineradioButton.Visible = false;
+                    }
+                    if (oneortwoG71G72.IndexOf('2') > -1)
+                    {
+                        twolinecannedbool = true;
+                        g76finishcuttextBox.Visible = false;
+                        label247.Visible = false;
+                        g76twolineradioButton.Checked = true;
+                        g76onelineradioButton.Visible = false;
+                        g76twolineradioButton.Visible = true;
+                    }
 
                     string percentagesign = percentcomboBox.Text;
                     if (percentagesign.IndexOf('N') > -1 && percentagesign.IndexOf('o') > -1)

@@ -64,13 +64,25 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("G28 U0", Text("homepositiontextBox"));
             Assert.Equal("M30", Text("endcodetextBox"));
             Set("homepositiontextBox", "G28 U1");
+            Set("oneortwolinetextBox", "1"); Set("percentcomboBox", "Yes"); Set("endcodetextBox", "M02");
             string saved = Path.Combine(dir, "new.lsr");
             Click("button114", Ui.FileName(saved));
             Assert.Contains("XHomepositionG28 U1\n", File.ReadAllText(saved));
             Assert.Contains("new.lsr", Box<ComboBox>("comboBox1").Items.Cast<object>());
-            Set("homepositiontextBox", "");
+            Set("homepositiontextBox", ""); Set("percentcomboBox", "No");
             Click("button113", Ui.FileName(saved));
             Assert.Equal("G28 U1", Text("homepositiontextBox"));
+            // Opening the file makes the program that choosing it and Set make: one-line G76, $ header, % at the end.
+            Set("starttextBox", "1"); Click("button4");
+            foreach (string b in new[] { "g76xstarttextBox", "g76zstarttextBox", "majortextBox", "textBox7", "depthtextBox", "leadintextBox",
+                "g76threadheighttextBox", "pitchtextBox", "g76finishcutstextBox", "g76pullouttextBox", "g76finishcuttextBox", "ZlocaletextBox" }) Set(b, "0.1");
+            Box<RadioButton>("endm05radioButton").Checked = true;
+            Click("button38"); Click("button51");
+            string n = Text("NtextBox"), opened = MakeCode();
+            Set("textBox9", ""); Set("NtextBox", n);
+            Box<ComboBox>("comboBox1").SelectedItem = "new.lsr";
+            Click("button116");
+            Assert.Equal(MakeCode(), opened);
         }
 
         [Fact]
