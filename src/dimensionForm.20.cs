@@ -151,6 +151,9 @@ namespace CNCCodeShooter3_751
                                     EndY -= stockamountZ;
                                 }
                             }
+                            // The path is worked out on the drawn arc and every point written is
+                            // then moved by the stock, as the line rows do.
+                            double stockX = EndX - cutarray[I, 3], stockZ = EndY - cutarray[I, 4];
 
                             // For G02, the cut direction and the side together decide whether the
                             // tool runs inside or outside the arc. When start and end Z are equal,
@@ -294,10 +297,10 @@ namespace CNCCodeShooter3_751
                                 xyradiusofarc = validStartEndRad + PlasmaDiam;
 
                             // Find start
-                            double xtoolstartarc = Math.Sin(sa1 * 0.017453292519943295) * (validStartEndRad - stockamount / 2.0) * 2;
+                            double xtoolstartarc = Math.Sin(sa1 * 0.017453292519943295) * validStartEndRad * 2;
                             // X is handled as a diameter, which is why sine times radius is
-                            // doubled. Z uses the cosine with the offset radius less the Z stock.
-                            double ztoolstart = Math.Cos(sa1 * 0.017453292519943295) * (xyradiusofarc - stockamountZ);
+                            // doubled. Z uses the cosine with the offset radius.
+                            double ztoolstart = Math.Cos(sa1 * 0.017453292519943295) * xyradiusofarc;
                             textBox31.Text += "  beforeztoolstart=" + ztoolstart.ToString() + " \r\n  ";
                             // Both sides add the same X centre, so the start X does not depend on
                             // the side.
@@ -328,8 +331,8 @@ namespace CNCCodeShooter3_751
                             }
 
                             //Find end
-                            double xtoolend = Math.Sin(ea1 * 0.017453292519943295) * (xyradiusofarc - stockamount / 2.0) * 2;
-                            double ztoolend = Math.Cos(ea1 * 0.017453292519943295) * (xyradiusofarc - stockamountZ);
+                            double xtoolend = Math.Sin(ea1 * 0.017453292519943295) * xyradiusofarc * 2;
+                            double ztoolend = Math.Cos(ea1 * 0.017453292519943295) * xyradiusofarc;
                             // Plus pulls the end X in by two tool diameters and minus pushes it
                             // out. The two minus branches compute the same value.
                             if (plus)
@@ -348,15 +351,15 @@ namespace CNCCodeShooter3_751
                             if (negativetooldirectionzero)
                                 ztoolend = zcenterplusvar + ztoolend - PlasmaDiam;
 
-                            string textx1 = " X" + xtoolend.ToString("0.0###");
-                            string textz1 = " Z" + ztoolend.ToString("0.0###");
+                            string textx1 = " X" + (xtoolend + stockX).ToString("0.0###");
+                            string textz1 = " Z" + (ztoolend + stockZ).ToString("0.0###");
 
                             // These copies are overwritten below when the next move needs an
                             // adjusted end. Otherwise they keep the plain arc end.
                             double xtooldummy = xtoolend;
                             double ztooldummy = ztoolend;
-                            double xtooldummy1 = xtoolend;
-                            double ztooldummy1 = ztoolend;
+                            double xtooldummy1 = xtoolend + stockX;
+                            double ztooldummy1 = ztoolend + stockZ;
 
                             double xnextstart = cutarray[I + 1, 1];
                             double znextstart = cutarray[I + 1, 2];
@@ -541,10 +544,10 @@ namespace CNCCodeShooter3_751
                                 }
                             }
 
-                            string textz0 = " Z" + ztoolstart.ToString("0.0##");
-                            string textx0 = " X" + xtoolstartarc.ToString("0.0##");
-                            string textxnextstart = " X" + xnextstart.ToString("0.0###");
-                            string textznextstart = " Z" + znextstart.ToString("0.0###");
+                            string textz0 = " Z" + (ztoolstart + stockZ).ToString("0.0##");
+                            string textx0 = " X" + (xtoolstartarc + stockX).ToString("0.0##");
+                            string textxnextstart = " X" + (xnextstart + stockX).ToString("0.0###");
+                            string textznextstart = " Z" + (znextstart + stockZ).ToString("0.0###");
                             string textxtooldummy1 = " X" + xtooldummy1.ToString("0.0###");
                             string textztooldummy1 = " Z" + ztooldummy1.ToString("0.0###");
 

@@ -217,6 +217,20 @@ namespace CNCCodeShooter3_751.Tests
             Set("startxtextBox", "4"); Set("startytextBox", "-2"); Set("endxtextBox", "4"); Set("endytextBox", "-3");
             Click("drawfinishbutton");
             Assert.Contains("G71 P22 Q26 U0.01 W0.1 F0.01\r\nN22 G01 X-0.03 Z0.0 F0.01\r\nN23 G01 X2.0 F0.01\r\nN24 G01 Z-3.0424 F0.01\r\nN25 G01 X4.0 Z-2.0424 F0.01\r\nN26 G01 Z-3.0 F0.01\r\nN27 G00", MakeCode());
+            // Leave Stock (X .01, Z .005) moves an arc and the move after it as it moves the lines.
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "0", "0", "1.5", "0");
+            Draw("lineradioButton", "1.5", "0", "1.5", "-1");
+            Set("textBox15", "0.25");
+            Draw("arcradioButton", "1.5", "-1", "2", "-1.25");
+            Draw("lineradioButton", "2", "-1.25", "2", "-2");
+            Box<RadioButton>("plusradioButton").Checked = true;
+            Click("endpatternbutton");
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 1;
+            Set("textBox26", "0.005");
+            TurnPattern("radioButton4");
+            Assert.Contains("G01 Z-1.025 F0.01\r\nG02 X1.95 Z-1.245 R0.22 F0.01\r\n G01 X2.01 Z-1.245 F0.01\r\nG01 Z-1.995 F0.01\r\n", MakeCode());
         }
 
         [Fact]
