@@ -1350,10 +1350,9 @@ namespace CNCCodeShooter3_751
                                     }
                                 }
                             }
-                            // The last line before the end row writes its own end point. When the
-                            // pattern is a single line, the start move and this move are both
-                            // skipped, so only the start is written.
-                            if ((I > I1) && (cutarray[I + 1, 0] == 9123))
+                            // The last line before the end row writes its own end point, also
+                            // when it is the pattern's only line.
+                            if ((I >= I1) && (cutarray[I + 1, 0] == 9123))
                             {
                                 if (radioButton18.Checked || incannedcycle)
                                 {

@@ -231,6 +231,16 @@ namespace CNCCodeShooter3_751.Tests
             Set("textBox26", "0.005");
             TurnPattern("radioButton4");
             Assert.Contains("G01 Z-1.025 F0.01\r\nG02 X1.95 Z-1.245 R0.22 F0.01\r\n G01 X2.01 Z-1.245 F0.01\r\nG01 Z-1.995 F0.01\r\n", MakeCode());
+            // A pattern of one line writes its end as well as its start.
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "2", "-2", "2.5", "-2");
+            Box<RadioButton>("plusradioButton").Checked = true;
+            Click("endpatternbutton");
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 2;
+            Set("leavestocktextBox", "0"); Set("textBox26", "0");
+            TurnPattern("radioButton4");
+            Assert.EndsWith("(TURN OD)\r\nG01 X1.97 Z-2.0 F0.01\r\nG01 X2.5 F0.01\r\n", MakeCode());
         }
 
         [Fact]
