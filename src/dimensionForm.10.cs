@@ -68,6 +68,8 @@ namespace CNCCodeShooter3_751
 
         private void button7_Click(object sender, EventArgs e)
         {
+            // A failed parse puts the table back, so the half-filled row is not cut.
+            double[,] cutarraybefore = cutarray;
             try
             {
                 cutarray = new double[linenumber + 1, _maxNumberOfBlinks];
@@ -126,6 +128,7 @@ namespace CNCCodeShooter3_751
             }
             catch (Exception ex)
             {
+                cutarray = cutarraybefore;
                 MessageBox.Show("Value is in incorrest format" + ex);
             }
         }
@@ -728,6 +731,9 @@ namespace CNCCodeShooter3_751
         private void button13_Click(object sender, EventArgs e)
         {
             string tools = "";
+            // A failure takes back every row this click added, the two code lines included.
+            int linenumberbefore = linenumber;
+            double[,] cutarraybefore = cutarray, cutarray2before = cutarray2;
             try
             {
                 if (!zminusradioButton.Checked && !zplusradioButton.Checked)
@@ -914,6 +920,12 @@ namespace CNCCodeShooter3_751
             }
             catch
             {
+                linenumber = linenumberbefore;
+                cutarray = cutarraybefore;
+                cutarray2 = cutarray2before;
+                setlineandangles();
+                angleinfolabel.Text = "Line#" + linenumber.ToString();
+                angleinfotextBox.Text = linesandangles;
                 // tools is still empty when any step up to the radius parse failed, so those
                 // failures all show the radius prompt.
                 if (tools == "")

@@ -512,6 +512,10 @@ namespace CNCCodeShooter3_751.Tests
             m.AddRange(Click("tool2sendbutton"));
             Set("textBox43", "900"); Set("StextBox", "2500"); Set("spindleontextBox", "3");
             Box<RadioButton>("zplusradioButton").Checked = true; Box<RadioButton>("radioButton11").Checked = true;
+            // A refused entry adds no row: a tool with no radius here, a circle with no part radius below.
+            Set("TooldesciptiontextBox", "");
+            Assert.Contains("Enter Tool Radius", string.Join("|", Click("button13")));
+            Set("TooldesciptiontextBox", "0.015");
             m.AddRange(Click("button13"));
             Box<RadioButton>("spindleforwardradioButton").Checked = true; Box<RadioButton>("G97radioButton").Checked = true;
             Set("SpeedtextBox", "800"); m.AddRange(Click("Spindlesendbutton"));
@@ -526,9 +530,11 @@ namespace CNCCodeShooter3_751.Tests
             Set("startangletextBox", "0"); Set("degreestextBox", "-0.5"); Set("XCenterBox", "1"); Set("YCenterBox", "0"); Set("ToolDiameterBox", "0.1"); Set("RadiusOfCircleBox", "1"); Set("FeedRateCircletextBox", "0.01");
             m.AddRange(Click("button7"));
             Box<RadioButton>("endm05radioButton").Checked = true; m.AddRange(Click("button51"));
+            Set("RadiusOfCircleBox", "");
+            Assert.Contains("incorrest format", string.Join("|", Click("button7")));
             Assert.Empty(m);
             string code = MakeCode();
-            Assert.Contains("((T2  FINISH))\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 G97 S800\r\n", code);
+            Assert.Contains(":O3\r\n(())\r\n((T2  FINISH))\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 G97 S800\r\n", code);
             Assert.Contains("G00 X3.0\r\nG00 Z0.1\r\nG01 X2.5 F.005\r\nG01 Z-1.0 F.004\r\n", code);
             Assert.Contains("G28 U0\r\nG90\r\nG28 W0\r\nG90\r\nG28 U0 G28 W0\r\nG90\r\nG40\r\nM08\r\n(CHECK)\r\n", code);
             // An arc left of Z0 is written, in X and Z.
