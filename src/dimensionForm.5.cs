@@ -1176,7 +1176,7 @@ namespace CNCCodeShooter3_751
                             {
                                 try
                                 {
-                                    if ((radioButton18.Checked == true) || (cutarray[currentrun, 10] == 1))
+                                    if (radioButton18.Checked == true)
                                     {
                                         increment = Int32.Parse(incrementtextBox.Text);
 
@@ -1243,10 +1243,8 @@ namespace CNCCodeShooter3_751
                                         }
                                     }
 
-                                    // Runs only when the numbered branch above did not. In that
-                                    // case column 10 cannot be 1, so R is either radius plus
-                                    // offset or 0.
-                                    if ((radioButton18.Checked == false) && (cutarray[currentrun, 10] != 1))
+                                    // Runs only when the numbered branch above did not.
+                                    if (radioButton18.Checked == false)
                                     {
                                         string passcode = "";
 

@@ -529,6 +529,7 @@ namespace CNCCodeShooter3_751.Tests
             Box<RadioButton>("G02radioButton").Checked = true; Box<RadioButton>("outsidecircleradioButton").Checked = true;
             Set("startangletextBox", "0"); Set("degreestextBox", "-0.5"); Set("XCenterBox", "1"); Set("YCenterBox", "0"); Set("ToolDiameterBox", "0.1"); Set("RadiusOfCircleBox", "1"); Set("FeedRateCircletextBox", "0.01");
             m.AddRange(Click("button7"));
+            Box<RadioButton>("insidecircleradioButton").Checked = true; m.AddRange(Click("button7"));
             Box<RadioButton>("endm05radioButton").Checked = true; m.AddRange(Click("button51"));
             Set("RadiusOfCircleBox", "");
             Assert.Contains("incorrest format", string.Join("|", Click("button7")));
@@ -537,8 +538,8 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains(":O3\r\n(())\r\n((T2  FINISH))\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 G97 S800\r\n", code);
             Assert.Contains("G00 X3.0\r\nG00 Z0.1\r\nG01 X2.5 F.005\r\nG01 Z-1.0 F.004\r\n", code);
             Assert.Contains("G28 U0\r\nG90\r\nG28 W0\r\nG90\r\nG28 U0 G28 W0\r\nG90\r\nG40\r\nM08\r\n(CHECK)\r\n", code);
-            // An arc left of Z0 is written, in X and Z.
-            Assert.Contains("G01 X0.0 Z-0.5 F0.01\r\n G02 X1.0 Z0.0 R1.1 F0.01", code);
+            // An arc left of Z0 is written, in X and Z; an inside one is not numbered without line numbers either.
+            Assert.Contains("G01 X0.0 Z-0.5 F0.01\r\n G02 X1.0 Z0.0 R1.1 F0.01\r\nG01 X0.0 Z-0.5 F0.01\r\n G02 X1.0 Z0.0 R0.9 F0.01\r\n", code);
             Assert.EndsWith(" M05\r\nM30\r\n%", code.TrimEnd() );
         }
 
