@@ -68,6 +68,8 @@ namespace CNCCodeShooter3_751
 
         private void button7_Click(object sender, EventArgs e)
         {
+            // A failed parse puts the table back, so the half-filled row is not cut.
+            double[,] cutarraybefore = cutarray;
             try
             {
                 cutarray = new double[linenumber + 1, _maxNumberOfBlinks];
@@ -126,6 +128,7 @@ namespace CNCCodeShooter3_751
             }
             catch (Exception ex)
             {
+                cutarray = cutarraybefore;
                 MessageBox.Show("Value is in incorrest format" + ex);
             }
         }
@@ -575,8 +578,7 @@ namespace CNCCodeShooter3_751
                     precutcode = filecontents.Split(delimiterChars);
 
                     string codeline = precutcode[0];
-                    // This uses the same fixed line layout and prefix lengths as button116_Click,
-                    // but only for the first twelve lines.
+                    // This uses the same fixed line layout and prefix lengths as button116_Click.
                     for (int i = 0; i < precutcode.Length - 1; i++)
                     {
                         helper = precutcode[i];
@@ -640,6 +642,11 @@ namespace CNCCodeShooter3_751
                             helper = helper.Remove(0, 4);
                             iorrtextBox.Text = helper;
                         }
+                        if (helper == precutcode[12])
+                        {
+                            helper = helper.Remove(0, 7);
+                            percentcomboBox.Text = helper;
+                        }
                     }
 
                     workshift = workshifttextBox.Text;
@@ -650,9 +657,7 @@ namespace CNCCodeShooter3_751
                         EorF = "E";
                     if (EorF.IndexOf('F') > -1)
                         EorF = "F";
-                    // Unlike the list loader, this keeps the end code as typed, without adding the
-                    // "\r\n%" tail.
-                    endcodes = endcodetextBox.Text;
+                    endcodes = endcodetextBox.Text + "\r\n%";
                     IorR = iorrtextBox.Text;
                     // If the text holds both letters, "I" wins because it is tested last.
                     if (IorR.IndexOf('R') > -1)
@@ -660,6 +665,24 @@ namespace CNCCodeShooter3_751
                     if (IorR.IndexOf('I') > -1)
                         IorR = "I";
                     oneortwoG71G72 = oneortwolinetextBox.Text;
+                    if (oneortwoG71G72.IndexOf('1') > -1)
+                    {
+                        twolinecannedbool = false;
+                        g76finishcuttextBox.Visible = false;
+                        label247.Visible = false;
+                        g76onelineradioButton.Checked = true;
+                        g76onelineradioButton.Visible = true;
+                        g76twolineradioButton.Visible = false;
+                    }
+                    if (oneortwoG71G72.IndexOf('2') > -1)
+                    {
+                        twolinecannedbool = true;
+                        g76finishcuttextBox.Visible = false;
+                        label247.Visible = false;
+                        g76twolineradioButton.Checked = true;
+                        g76onelineradioButton.Visible = false;
+                        g76twolineradioButton.Visible = true;
+                    }
 
                     string percentagesign = percentcomboBox.Text;
                     if (percentagesign.IndexOf('N') > -1 && percentagesign.IndexOf('o') > -1)
@@ -708,6 +731,9 @@ namespace CNCCodeShooter3_751
         private void button13_Click(object sender, EventArgs e)
         {
             string tools = "";
+            // A failure takes back every row this click added, the two code lines included.
+            int linenumberbefore = linenumber;
+            double[,] cutarraybefore = cutarray, cutarray2before = cutarray2;
             try
             {
                 if (!zminusradioButton.Checked && !zplusradioButton.Checked)
@@ -894,6 +920,12 @@ namespace CNCCodeShooter3_751
             }
             catch
             {
+                linenumber = linenumberbefore;
+                cutarray = cutarraybefore;
+                cutarray2 = cutarray2before;
+                setlineandangles();
+                angleinfolabel.Text = "Line#" + linenumber.ToString();
+                angleinfotextBox.Text = linesandangles;
                 // tools is still empty when any step up to the radius parse failed, so those
                 // failures all show the radius prompt.
                 if (tools == "")

@@ -64,13 +64,25 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("G28 U0", Text("homepositiontextBox"));
             Assert.Equal("M30", Text("endcodetextBox"));
             Set("homepositiontextBox", "G28 U1");
+            Set("oneortwolinetextBox", "1"); Set("percentcomboBox", "Yes"); Set("endcodetextBox", "M02");
             string saved = Path.Combine(dir, "new.lsr");
             Click("button114", Ui.FileName(saved));
             Assert.Contains("XHomepositionG28 U1\n", File.ReadAllText(saved));
             Assert.Contains("new.lsr", Box<ComboBox>("comboBox1").Items.Cast<object>());
-            Set("homepositiontextBox", "");
+            Set("homepositiontextBox", ""); Set("percentcomboBox", "No");
             Click("button113", Ui.FileName(saved));
             Assert.Equal("G28 U1", Text("homepositiontextBox"));
+            // Opening the file makes the program that choosing it and Set make: one-line G76, $ header, % at the end.
+            Set("starttextBox", "1"); Click("button4");
+            foreach (string b in new[] { "g76xstarttextBox", "g76zstarttextBox", "majortextBox", "textBox7", "depthtextBox", "leadintextBox",
+                "g76threadheighttextBox", "pitchtextBox", "g76finishcutstextBox", "g76pullouttextBox", "g76finishcuttextBox", "ZlocaletextBox" }) Set(b, "0.1");
+            Box<RadioButton>("endm05radioButton").Checked = true;
+            Click("button38"); Click("button51");
+            string n = Text("NtextBox"), opened = MakeCode();
+            Set("textBox9", ""); Set("NtextBox", n);
+            Box<ComboBox>("comboBox1").SelectedItem = "new.lsr";
+            Click("button116");
+            Assert.Equal(MakeCode(), opened);
         }
 
         [Fact]
@@ -205,6 +217,30 @@ namespace CNCCodeShooter3_751.Tests
             Set("startxtextBox", "4"); Set("startytextBox", "-2"); Set("endxtextBox", "4"); Set("endytextBox", "-3");
             Click("drawfinishbutton");
             Assert.Contains("G71 P22 Q26 U0.01 W0.1 F0.01\r\nN22 G01 X-0.03 Z0.0 F0.01\r\nN23 G01 X2.0 F0.01\r\nN24 G01 Z-3.0424 F0.01\r\nN25 G01 X4.0 Z-2.0424 F0.01\r\nN26 G01 Z-3.0 F0.01\r\nN27 G00", MakeCode());
+            // Leave Stock (X .01, Z .005) moves an arc and the move after it as it moves the lines.
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "0", "0", "1.5", "0");
+            Draw("lineradioButton", "1.5", "0", "1.5", "-1");
+            Set("textBox15", "0.25");
+            Draw("arcradioButton", "1.5", "-1", "2", "-1.25");
+            Draw("lineradioButton", "2", "-1.25", "2", "-2");
+            Box<RadioButton>("plusradioButton").Checked = true;
+            Click("endpatternbutton");
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 1;
+            Set("textBox26", "0.005");
+            TurnPattern("radioButton4");
+            Assert.Contains("G01 Z-1.025 F0.01\r\nG02 X1.95 Z-1.245 R0.22 F0.01\r\n G01 X2.01 Z-1.245 F0.01\r\nG01 Z-1.995 F0.01\r\n", MakeCode());
+            // A pattern of one line writes its end as well as its start.
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "2", "-2", "2.5", "-2");
+            Box<RadioButton>("plusradioButton").Checked = true;
+            Click("endpatternbutton");
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 2;
+            Set("leavestocktextBox", "0"); Set("textBox26", "0");
+            TurnPattern("radioButton4");
+            Assert.EndsWith("(TURN OD)\r\nG01 X1.97 Z-2.0 F0.01\r\nG01 X2.5 F0.01\r\n", MakeCode());
         }
 
         [Fact]
@@ -476,6 +512,10 @@ namespace CNCCodeShooter3_751.Tests
             m.AddRange(Click("tool2sendbutton"));
             Set("textBox43", "900"); Set("StextBox", "2500"); Set("spindleontextBox", "3");
             Box<RadioButton>("zplusradioButton").Checked = true; Box<RadioButton>("radioButton11").Checked = true;
+            // A refused entry adds no row: a tool with no radius here, a circle with no part radius below.
+            Set("TooldesciptiontextBox", "");
+            Assert.Contains("Enter Tool Radius", string.Join("|", Click("button13")));
+            Set("TooldesciptiontextBox", "0.015");
             m.AddRange(Click("button13"));
             Box<RadioButton>("spindleforwardradioButton").Checked = true; Box<RadioButton>("G97radioButton").Checked = true;
             Set("SpeedtextBox", "800"); m.AddRange(Click("Spindlesendbutton"));
@@ -489,14 +529,17 @@ namespace CNCCodeShooter3_751.Tests
             Box<RadioButton>("G02radioButton").Checked = true; Box<RadioButton>("outsidecircleradioButton").Checked = true;
             Set("startangletextBox", "0"); Set("degreestextBox", "-0.5"); Set("XCenterBox", "1"); Set("YCenterBox", "0"); Set("ToolDiameterBox", "0.1"); Set("RadiusOfCircleBox", "1"); Set("FeedRateCircletextBox", "0.01");
             m.AddRange(Click("button7"));
+            Box<RadioButton>("insidecircleradioButton").Checked = true; m.AddRange(Click("button7"));
             Box<RadioButton>("endm05radioButton").Checked = true; m.AddRange(Click("button51"));
+            Set("RadiusOfCircleBox", "");
+            Assert.Contains("incorrest format", string.Join("|", Click("button7")));
             Assert.Empty(m);
             string code = MakeCode();
-            Assert.Contains("((T2  FINISH))\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 G97 S800\r\n", code);
+            Assert.Contains(":O3\r\n(())\r\n((T2  FINISH))\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 G97 S800\r\n", code);
             Assert.Contains("G00 X3.0\r\nG00 Z0.1\r\nG01 X2.5 F.005\r\nG01 Z-1.0 F.004\r\n", code);
             Assert.Contains("G28 U0\r\nG90\r\nG28 W0\r\nG90\r\nG28 U0 G28 W0\r\nG90\r\nG40\r\nM08\r\n(CHECK)\r\n", code);
-            // An arc left of Z0 is written, in X and Z.
-            Assert.Contains("G01 X0.0 Z-0.5 F0.01\r\n G02 X1.0 Z0.0 R1.1 F0.01", code);
+            // An arc left of Z0 is written, in X and Z; an inside one is not numbered without line numbers either.
+            Assert.Contains("G01 X0.0 Z-0.5 F0.01\r\n G02 X1.0 Z0.0 R1.1 F0.01\r\nG01 X0.0 Z-0.5 F0.01\r\n G02 X1.0 Z0.0 R0.9 F0.01\r\n", code);
             Assert.EndsWith(" M05\r\nM30\r\n%", code.TrimEnd() );
         }
 
