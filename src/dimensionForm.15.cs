@@ -950,9 +950,9 @@ namespace CNCCodeShooter3_751
             {
                 char[] param = { '\n' };
                 if (printDialog2.PrinterSettings.PrintRange == System.Drawing.Printing.PrintRange.Selection)
-                    plines = textBox9.SelectedText.Split(param);
+                    plines = textBox9.SelectedText.TrimEnd(param).Split(param);
                 else
-                    plines = textBox9.Text.Split(param);
+                    plines = textBox9.Text.TrimEnd(param).Split(param);
                 int i = 0;
                 char[] trimParam = { '\r' };
                 foreach (string s in plines)
@@ -976,9 +976,9 @@ namespace CNCCodeShooter3_751
                     // font height.
                     y += _maxNumberOfBlinks;
 
-                    // Once a page is full, printing stops here and linesPrinted is kept so the
-                    // next page carries on from that point.
-                    if (y >= e.MarginBounds.Bottom)
+                    // Once a page is full and lines remain, printing stops here and linesPrinted
+                    // is kept so the next page carries on from that point.
+                    if (y >= e.MarginBounds.Bottom && linesPrinted < plines.Length)
                     {
                         e.HasMorePages = true;
                         return;

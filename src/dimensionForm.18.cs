@@ -495,6 +495,7 @@ namespace CNCCodeShooter3_751
                     }
                     // A cancelled pattern leaves its number's key behind, so it is set, not added.
                     codestrings["patternnumber" + patternint] = patternint;
+                    dxffirstline = 0;
                     // While this flag is set, importing a drawing is refused until the pattern is
                     // ended.
                     startpattern = true;

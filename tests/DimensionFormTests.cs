@@ -409,6 +409,8 @@ namespace CNCCodeShooter3_751.Tests
             Click("button103");
             Assert.Equal("", Text("textBox50"));
             Click("button99");
+            // A second DXF pattern takes its first element as the first did.
+            Assert.Empty(Click("button98")); Set("textBox50", "12"); Click("button100"); Assert.Empty(Click("button102")); Click("button99");
             Click("button101");
             Assert.False(Box<Panel>("panel8").Visible);
             rows = Rows();
@@ -637,6 +639,10 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("Print range", string.Join("\n", Menu("printTapeToolStripMenuItem", Ui.Press("OK"))));
             Assert.Equal(job + 1, LastJob());   // the print after the preview reaches the printer
             Assert.Equal(new[] { "N10 G00 X1.0|N11 M30", "N10 G00 X1.0|N11 M30" }, printed);
+            // 65 lines and the final line break Make G Code writes fill one A4 page, with no blank one after it.
+            Set("textBox9", string.Concat(Enumerable.Repeat("G04\r\n", 65))); printed.Clear();
+            Menu("printPreviewToolStripMenuItem");
+            Assert.Single(printed);
         }
 
         [Fact]
