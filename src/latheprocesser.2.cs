@@ -43,7 +43,8 @@ namespace CNCCodeShooter3_751
                     string zchar = "";
 
 
-                    // Splitting on '\n' alone leaves any '\r' at the end of each line. That is why
+                    // Every line is first made to end in "\r\n" (Return typed into the box gives "\n" alone
+                    // under Mono), so splitting on '\n' leaves a '\r' at the end of each line. That is why
                     // the keyword parsers below take Substring(k, Length - k - 1): it drops one
                     // trailing character. For a 12-character line, Substring(8, 3) keeps
                     // characters 8 to 10 and leaves out character 11.
@@ -53,7 +54,7 @@ namespace CNCCodeShooter3_751
 
 
 
-                    lines = textBox6.Text.Split(delim1);
+                    lines = textBox6.Text.Replace("\r\n", "\n").Replace("\n", "\r\n").Split(delim1);
 
 
 

@@ -65,7 +65,9 @@ namespace CNCCodeShooter3_751
                             string charLowerZ = "";
                             char[] converter = new[] { '\n' };
                             line = "";
-                            lines = this.textBox6.Text.Split(converter);
+                            // Return typed into the box gives "\n" alone under Mono; every line is made to end in
+                            // "\r\n", as the button lines do, since the keyword parsers drop one last character.
+                            lines = this.textBox6.Text.Replace("\r\n", "\n").Replace("\n", "\r\n").Split(converter);
 
                             // The loop stops one short of the last piece, because text after the
                             // final newline is never read. A command therefore takes effect only

@@ -131,6 +131,10 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Matches(@"\nN\d+ G01 Z-0.01 F5.0\r\n", g);
             int last = int.Parse(Ui.Find<TextBox>(form, "NtextBox").Text) - 5;
             Assert.EndsWith("G00 Z0.1\r\nN" + last + " M09\r\n", g);
+            // Return typed into the script box puts "\n" alone under Mono; such lines make the same blocks.
+            Set(form, "NtextBox", "10"); Set(form, "textBox6", "rapid***^X1.0***^Z2.0\nfeed***^X3.0***^Z2.0 F0.01\nendcode\n");
+            Assert.Empty(Ui.Modal(() => g = Make(form)));
+            Assert.Equal("N10 G00 X1.0Z2.0\r\nN15 G01 X3.0Z2.0 F0.01\r\nN20 M30\r\n", g);
             form.Close();
         }
 

@@ -174,6 +174,8 @@ namespace CNCCodeShooter3_751.Tests
                 Set(form, "incrementtextBox", "5");
                 string code = Make(form, "rapid***^X1.0\r\nfeed X2.0 Y3.0 F4.0\r\n\r\nendcode\r\n");
                 Assert.Equal("N10 G00 X1.0\nN15 G01 X2.0 Y3.0 F4.0\nN20 M30\n", code);
+                // Return typed into the script box puts "\n" alone under Mono; such lines make the same blocks.
+                Assert.Equal("N10 G00 X1.0 Y2.0\nN15 G01 X3.0 Y2.0 F12.0\nN20 M30\n", Make(form, "rapid X1.0***^Y2.0\nfeed X3.0 Y2.0 F12.0\nendcode\n"));
             });
         }
 
