@@ -374,47 +374,47 @@ namespace CNCCodeShooter3_751
 
 
 
+
+                if (psrtextBox.Text != "")
+                {
+                    inputstring = psrtextBox.Text;
+                    // The fields are split on '|' and read by position, so the text needs at least
+                    // seven fields. Fewer throws, and the catch below reports it. Field 0 is never read.
+                    sortedstring = inputstring.Split('|');
+
+                    workshift = sortedstring[1];
+                    homecode = sortedstring[2];
+                    offset = sortedstring[3];
+                    // Index 5 is the end codes and index 4 the drill code; the order in the file does
+                    // not follow the order of these assignments.
+                    endcodes = sortedstring[5];
+                    G98code = sortedstring[4];
+                    hasW = sortedstring[6];
+
+                    codetextBox.Text = "Workshift=" + workshift + "\r\nEndcode=" + endcodes +  "\r\nHomecode=" + homecode + "\r\nOffset=" + offset + "\r\nDrillcode=" + G98code + "\r\nhasW=" + hasW;
+
+                    // This is an exact, case-sensitive match. Any other text in field 6 leaves the
+                    // label unchanged. The label is also never cleared when a later file lacks the
+                    // flag.
+                    if (hasW == "hasW")
+                    {
+                        waxislabel.Text = "This machine has a W axis";
+
+                    }
+
+                    if (workshift != "")
+                    {
+                        // The work shift is appended to whatever the start block already holds.
+                        // Loading a second file, or the same one again, adds another copy.
+                        startblocktextBox.Text = startblocktextBox.Text + " " + workshift;
+
+                    }
+
+                }
             }
             catch (Exception er)
             {
                 MessageBox.Show("Failed to open file:" + er.Message);
-            }
-
-            if (psrtextBox.Text != "")
-            {
-                inputstring = psrtextBox.Text;
-                // The fields are split on '|' and read by position, so the text needs at least
-                // seven fields. Fewer throws outside the try above. Field 0 is never read.
-                sortedstring = inputstring.Split('|');
-
-                workshift = sortedstring[1];
-                homecode = sortedstring[2];
-                offset = sortedstring[3];
-                // Index 5 is the end codes and index 4 the drill code; the order in the file does
-                // not follow the order of these assignments.
-                endcodes = sortedstring[5];
-                G98code = sortedstring[4];
-                hasW = sortedstring[6];
-
-                codetextBox.Text = "Workshift=" + workshift + "\r\nEndcode=" + endcodes +  "\r\nHomecode=" + homecode + "\r\nOffset=" + offset + "\r\nDrillcode=" + G98code + "\r\nhasW=" + hasW;
-
-                // This is an exact, case-sensitive match. Any other text in field 6 leaves the
-                // label unchanged. The label is also never cleared when a later file lacks the
-                // flag.
-                if (hasW == "hasW")
-                {
-                    waxislabel.Text = "This machine has a W axis";
-
-                }
-
-                if (workshift != "")
-                {
-                    // The work shift is appended to whatever the start block already holds.
-                    // Loading a second file, or the same one again, adds another copy.
-                    startblocktextBox.Text = startblocktextBox.Text + " " + workshift;
-
-                }
-
             }
         }
 

@@ -93,6 +93,10 @@ namespace CNCCodeShooter3_751.Tests
                 Ui.Find<ComboBox>(form, "comboBox1").SelectedItem = "mill1.psr";
                 Assert.Empty(Ui.Modal(() => Press(form, "button11")));
                 Assert.Equal("G55", Ui.Find<TextBox>(form, "workshifttextBox").Text);
+                // The Start tab lists this file too (at the next start); its Save says it can't read it, and the window stays.
+                ComboBox list = Ui.Find<ComboBox>(form, "filenamecomboBox");
+                list.SelectedIndex = list.Items.Add("mill1.psr");
+                Assert.Contains("Failed to open file:", Assert.Single(Ui.Modal(() => Press(form, "button46"))));
             });
         }
 
