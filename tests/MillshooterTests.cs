@@ -93,6 +93,10 @@ namespace CNCCodeShooter3_751.Tests
                 Ui.Find<ComboBox>(form, "comboBox1").SelectedItem = "mill1.psr";
                 Assert.Empty(Ui.Modal(() => Press(form, "button11")));
                 Assert.Equal("G55", Ui.Find<TextBox>(form, "workshifttextBox").Text);
+                // The Start tab lists this file too (at the next start); its Save says it can't read it, and the window stays.
+                ComboBox list = Ui.Find<ComboBox>(form, "filenamecomboBox");
+                list.SelectedIndex = list.Items.Add("mill1.psr");
+                Assert.Contains("Failed to open file:", Assert.Single(Ui.Modal(() => Press(form, "button46"))));
             });
         }
 
@@ -174,6 +178,8 @@ namespace CNCCodeShooter3_751.Tests
                 Set(form, "incrementtextBox", "5");
                 string code = Make(form, "rapid***^X1.0\r\nfeed X2.0 Y3.0 F4.0\r\n\r\nendcode\r\n");
                 Assert.Equal("N10 G00 X1.0\nN15 G01 X2.0 Y3.0 F4.0\nN20 M30\n", code);
+                // Return typed into the script box puts "\n" alone under Mono; such lines make the same blocks.
+                Assert.Equal("N10 G00 X1.0 Y2.0\nN15 G01 X3.0 Y2.0 F12.0\nN20 M30\n", Make(form, "rapid X1.0***^Y2.0\nfeed X3.0 Y2.0 F12.0\nendcode\n"));
             });
         }
 
