@@ -69,8 +69,7 @@ namespace CNCCodeShooter3_751
 
             try
             {
-                // With no item selected, SelectedItem is null and this throws. The catch reports
-                // it, and the code below still runs against whatever psrtextBox already holds.
+                // With no item selected, SelectedItem is null and this throws. The catch reports it.
                 filename = filenamecomboBox.SelectedItem.ToString();
                 StreamReader sr = new StreamReader(path + filename);
                 filename = sr.ReadLine();
@@ -82,34 +81,33 @@ namespace CNCCodeShooter3_751
                 hasW = sr.ReadLine();
 
                 sr.Close();
+                if (psrtextBox.Text != "")
+                {
+
+
+
+
+                    settings = psrtextBox.Text;
+                    // The settings are separated by '|'. Index 0 is not used, and indexes 1 through 6
+                    // must exist, or the catch below reports the IndexOutOfRangeException.
+                    lines = settings.Split('|');
+                    workshift = lines[1];
+                    homecode = lines[2];
+                    offset = lines[3];
+                    endcodes = lines[5];
+                    G98code = lines[4];
+                    hasW = lines[6];
+                    codetextBox.Text = "Workshift=" + workshift
+                       + "\r\nEndcode=" + endcodes + "\r\nHomecode=" + homecode
+                       + "\r\nOffset=" + offset;
+                    // IorR and EorF are not set in this method. They show whatever values they already
+                    // held.
+                    codetextBox.Text = codetextBox.Text + "\r\nIorR=" + IorR + "\r\nEorF=" + EorF;
+                }
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Failed to open file:" + ex.Message);
-            }
-            if (psrtextBox.Text != "")
-            {
-
-
-
-
-                settings = psrtextBox.Text;
-                // The settings are separated by '|'. Index 0 is not used, and indexes 1 through 6
-                // must exist, or an IndexOutOfRangeException escapes this handler because it is
-                // outside the try.
-                lines = settings.Split('|');
-                workshift = lines[1];
-                homecode = lines[2];
-                offset = lines[3];
-                endcodes = lines[5];
-                G98code = lines[4];
-                hasW = lines[6];
-                codetextBox.Text = "Workshift=" + workshift
-                   + "\r\nEndcode=" + endcodes + "\r\nHomecode=" + homecode
-                   + "\r\nOffset=" + offset;
-                // IorR and EorF are not set in this method. They show whatever values they already
-                // held.
-                codetextBox.Text = codetextBox.Text + "\r\nIorR=" + IorR + "\r\nEorF=" + EorF;
             }
         }
 

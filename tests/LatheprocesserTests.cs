@@ -15,6 +15,8 @@ namespace CNCCodeShooter3_751.Tests
             string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(dir);
             File.WriteAllText(Path.Combine(dir, "t.lsr"), "Lathe\r\nFanuc\r\n|G54|G28 U0 W0|G43|G98|M30|W|\r\n");
+            // A machine file of the lathe window's Set Up tab (key+value lines) is listed too.
+            File.WriteAllText(Path.Combine(dir, "set.lsr"), "baudrate9600\nparityNone\nstopbits1\ndatabits8\nworkshiftG54\n");
             string old = Environment.CurrentDirectory;
             Environment.CurrentDirectory = dir;
             try
@@ -54,6 +56,10 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("Workshift=G54", codes);
             Assert.Contains("Endcode=M30", codes);
             Assert.Contains("Homecode=G28 U0 W0", codes);
+            // A file not in that layout says so, and the window goes on with the codes it had.
+            Ui.Find<ComboBox>(form, "filenamecomboBox").SelectedItem = "set.lsr";
+            Assert.Contains("Failed to open file:", Assert.Single(Ui.Modal(() => Click(form, "button46"))));
+            Assert.Equal(codes, Ui.Find<TextBox>(form, "codetextBox").Text);
             form.Close();
         }
 
