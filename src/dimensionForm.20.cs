@@ -603,6 +603,11 @@ namespace CNCCodeShooter3_751
                                         string[] Ncodes = takeNcodes(2);
                                         textBox9.Text += Ncodes[0] + " " + leadinx + "\r\n " + leadinz + "\r\n" + Ncodes[1] + " " + endarcmove + "\r\n";
                                     }
+                                    if (cutarray[I + 1, 0] == 9123)
+                                    {
+                                        string[] Ncodes = takeNcodes(2);
+                                        textBox9.Text += Ncodes[0] + " G01" + textx0 + textz0 + " F" + thispatternfit.ToString() + "\r\n" + Ncodes[1] + " " + arcmove + "\r\n";
+                                    }
                                 }
                                 if (!radioButton18.Checked && !incannedcycle)
                                     textBox9.Text += "G01" + textx0 + textz0 + " F" + thispatternfit.ToString() + "\r\n" + arcmove + "\r\n";
@@ -634,7 +639,7 @@ namespace CNCCodeShooter3_751
                                             textBox9.Text += Ncodes[0] + " " + arcmove + "\r\n " + nextlinemove + "\r\n";
                                             anglecodetextBox.Text += " Inside=0 90 180 270";
                                         }
-                                        if ((cutarray[I + 1, 0] == 2) || (cutarray[I + 1, 0] == 3))
+                                        if ((cutarray[I + 1, 0] == 2) || (cutarray[I + 1, 0] == 3) || (cutarray[I + 1, 0] == 9123))
                                         {
                                             string[] Ncodes = takeNcodes(1);
                                             textBox9.Text += Ncodes[0] + " " + arcmove + "\r\n";
@@ -665,14 +670,10 @@ namespace CNCCodeShooter3_751
                                             textBox9.Text += arcmove + "\r\n " + nextlinemove + "\r\n";
                                             anglecodetextBox.Text += " Inside=0 90 180 270";
                                         }
-                                        if ((cutarray[I + 1, 0] == 2) || (cutarray[I + 1, 0] == 3))
+                                        if ((cutarray[I + 1, 0] == 2) || (cutarray[I + 1, 0] == 3) || (cutarray[I + 1, 0] == 9123))
                                             textBox9.Text += arcmove + "\r\n";
                                     }
                                     if (outside)
-                                        textBox9.Text += arcmove + "\r\n";
-                                    // An arc followed directly by the end row is written a second
-                                    // time when no numbering is used and the arc is also outside.
-                                    if (cutarray[I + 1, 0] == 9123)
                                         textBox9.Text += arcmove + "\r\n";
                                 }
                             }

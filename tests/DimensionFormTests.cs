@@ -241,6 +241,34 @@ namespace CNCCodeShooter3_751.Tests
             Set("leavestocktextBox", "0"); Set("textBox26", "0");
             TurnPattern("radioButton4");
             Assert.EndsWith("(TURN OD)\r\nG01 X1.97 Z-2.0 F0.01\r\nG01 X2.5 F0.01\r\n", MakeCode());
+            // A last row that is an arc is written once, numbered where the blocks are, and the cycles' Q is its N (tool radius 0).
+            Set("TooldesciptiontextBox", "0"); Set("toolnumbertextBox", "2"); Set("offsettextBox", "2");
+            Assert.Empty(Click("button13"));
+            // Patterns 4-6: lines then an inside arc; a line then an outside arc; one inside arc.
+            for (int p = 0; p < 3; p++)
+            {
+                Set("patterntextBox", "OD");
+                Click("startpatternbutton");
+                if (p == 0) { Draw("lineradioButton", "0", "0", "1.5", "0"); Draw("lineradioButton", "1.5", "0", "1.5", "-1"); }
+                if (p == 1) Draw("lineradioButton", "2", "-1.25", "2", "-2");
+                Box<ComboBox>("arccomboBox").SelectedItem = p == 1 ? "CounterClockwise" : "Clockwise";
+                if (p == 1) Draw("arcradioButton", "2", "-2", "2.5", "-2.25");
+                else Draw("arcradioButton", "1.5", "-1", "2", "-1.25");
+                Box<RadioButton>("plusradioButton").Checked = true;
+                Click("endpatternbutton");
+            }
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 4;
+            TurnPattern("radioButton4");
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 3;
+            TurnPattern("radioButton3");
+            TurnPattern("radioButton9");
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 5;
+            TurnPattern("radioButton9");
+            code = MakeCode();
+            Assert.Matches(@"G71 P(\d+) Q(\d+) U0.0 W0.0 F0.01\r\nN\1 G01 X0.0 Z0.0 F0.01\r\nN\d+ G01 X1.5 F0.01\r\nN\d+ G01 Z-1.0 F0.01\r\nN\2 G02 X2.0 Z-1.25 R0.25 F0.01\r\nN\d+ G00", code);
+            Assert.Matches(@"G70 P(\d+) Q(\d+) F0.01\r\nN\1 G01 X0.0 Z0.0 F0.01\r\nN\d+ G01 X1.5 F0.01\r\nN\d+ G01 Z-1.0 F0.01\r\nN\2 G02 X2.0 Z-1.25 R0.25 F0.01\r\n", code);
+            Assert.Contains("\r\nG01 Z-2.0 F0.01\r\nG03 X2.5 Z-2.25 R0.25 F0.01\r\nN", code);
+            Assert.Matches(@"G70 P(\d+) Q(\d+) F0.01\r\nN\1 G01 X1.5 Z-1.0 F0.01\r\nN\2 G02 X2.0 Z-1.25 R0.25 F0.01\r\n", code);
         }
 
         [Fact]
