@@ -444,11 +444,11 @@ namespace CNCCodeShooter3_751
                                 if (findit > -1 && searchhits > 0)
                                 {
                                     target = textBox9.Text;
-                                    lastposition += findit + lengthoffindtext;
+                                    lastposition += findit + replacestring.Length;
 
                                     tempstring = target.Substring(startsearch, endsearch);
                                     findit = tempstring.IndexOf(findtext);
-                                    startsearch = findit + startsearch + lengthoffindtext;
+                                    startsearch = findit + startsearch + replacestring.Length;
                                     endsearch = target.Length - startsearch - replacementlengthdiffer;
 
                                     searchhits += 1;
@@ -471,7 +471,7 @@ namespace CNCCodeShooter3_751
                                 if (findit > -1)
                                 {
                                     textBox9.Select(findit, lengthoffindtext);
-                                    startsearch = findit + lengthoffindtext;
+                                    startsearch = findit + replacestring.Length;
                                     endsearch = target.Length - startsearch - replacementlengthdiffer;
                                     textBox9.SelectionColor = Color.Blue;
                                     searchhits += 1;
@@ -505,6 +505,8 @@ namespace CNCCodeShooter3_751
         {
             try
             {
+                // A Find for another text than the last one starts from the top.
+                if (findtext != findtextBox.Text) searchhits = 0;
                 findtext = findtextBox.Text;
                 if (findtext != "")
                 {
@@ -565,6 +567,7 @@ namespace CNCCodeShooter3_751
         {
             try
             {
+                if (findtext != findtextBox.Text) searchhits = 0;
                 findtext = findtextBox.Text;
                 replacestring = replacetextBox.Text;
                 if (findtext != "")

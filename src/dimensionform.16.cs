@@ -70,7 +70,7 @@ namespace CNCCodeShooter3_751
                         if (searchhits > 0) {
                             if (findit > -1 && (searchhits) > 0) {
                                 target = textBox9.Text;
-                                lastposition += findit + lengthoffindtext;
+                                lastposition += findit + replacestring.Length;
   
                                 // Only the part after the last match is searched, so text that was
                                 // just replaced is not matched again.
@@ -78,10 +78,10 @@ namespace CNCCodeShooter3_751
 
                                     findit = str.IndexOf(findtext);
                             
-                                // startsearch is moved past the new match in full-text
-                                // coordinates: the window offset plus the match offset plus the
-                                // find length.
-                                startsearch = findit + startsearch + lengthoffindtext;
+                                // startsearch is moved past the match's replacement in
+                                // full-text coordinates: the window offset plus the match offset
+                                // plus the replacement's length.
+                                startsearch = findit + startsearch + replacestring.Length;
                                 endsearch = target.Length - startsearch -z;
                                 
                                 searchhits++;
@@ -105,7 +105,7 @@ namespace CNCCodeShooter3_751
                         
                         if (findit > -1) {
                         textBox9.Select(findit, lengthoffindtext);
-                        startsearch = findit + lengthoffindtext;
+                        startsearch = findit + replacestring.Length;
                         endsearch = target.Length - startsearch - z;
                         // The blue colour is applied to the selection before the text is rebuilt,
                         // and assigning Text afterwards replaces that formatting.
@@ -158,6 +158,8 @@ namespace CNCCodeShooter3_751
             try
             {
 
+                 // A Find for another text than the last one starts from the top.
+                 if (findtext != findtextBox.Text) searchhits = 0;
                  findtext = findtextBox.Text;
                 
                 if (findtext != "") {
@@ -238,6 +240,7 @@ namespace CNCCodeShooter3_751
             {
 
                 
+                if (findtext != findtextBox.Text) searchhits = 0;
                 findtext = findtextBox.Text;
                 replacestring = replacetextBox.Text;
                 

@@ -323,19 +323,31 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "findtextBox", "G00"); Set(form, "replacetextBox", "G0");
             Assert.Contains("1 instances found", Ui.Modal(() => Click(form, "replacebutton"))[0]);
             Assert.Contains("G0X-3.Z2.", code.Text);
-            // Each menu choice starts a new search, and a replacement of another length keeps the next Find in place.
+            // Each menu choice and each new text starts a new search, and a replacement of another length keeps the next Find in place.
             code.Text = FindProgram;
-            Menu(form, "findToolStripMenuItem"); Set(form, "findtextBox", "Z-1.0"); Press(form, "Findbutton");
+            Menu(form, "findToolStripMenuItem"); Set(form, "findtextBox", "F.01"); Press(form, "Findbutton");
             Menu(form, "findAndReplaceToolStripMenuItem1");
             Set(form, "findtextBox", "F.01"); Set(form, "replacetextBox", "F.008");
             Press(form, "Findbutton"); Press(form, "replacebutton");
-            Menu(form, "findAndReplaceToolStripMenuItem1");
             Set(form, "findtextBox", "Z-1.0"); Set(form, "replacetextBox", "Z-9");
             Press(form, "Findbutton"); Press(form, "replacebutton"); Press(form, "Findbutton"); Press(form, "replacebutton");
             Assert.Equal(FindProgram.Replace("Z-1.0 F.01", "Z-9 F.008").Replace("G01 Z-1.0", "G01 Z-9"), code.Text);
             Assert.Contains("No more instances found:", Ui.Modal(() => Click(form, "Findbutton"))[0]);
+            Menu(form, "findToolStripMenuItem"); Set(form, "findtextBox", "G01 Z"); Press(form, "Findbutton");
+            Set(form, "findtextBox", "X1.5"); Press(form, "Findbutton");
+            Assert.Equal(code.Text.IndexOf("X1.5"), code.SelectionStart);
+            // Replace All replaces each instance once, whatever the replacement's length.
+            Menu(form, "replaceAllToolStripMenuItem");
+            Set(form, "findtextBox", "Z-"); Set(form, "replacetextBox", "Z-Z-");
+            string before = code.Text;
+            Assert.Contains("4 instances found:", Ui.Modal(() => Click(form, "replacebutton"))[0]);
+            Assert.Equal(before.Replace("Z-", "Z-Z-"), code.Text);
+            code.Text = "G01X1.0Z1.0\r\nG01 X1.0 Z1.0\r\n";
+            Set(form, "findtextBox", "1.0"); Set(form, "replacetextBox", "1");
+            Assert.Contains("4 instances found:", Ui.Modal(() => Click(form, "replacebutton"))[0]);
+            Assert.Equal("G01X1Z1\r\nG01 X1 Z1\r\n", code.Text);
             Menu(form, "findAllToolStripMenuItem"); Set(form, "findtextBox", "G01");
-            Assert.Contains("3  Instances found.", Ui.Modal(() => Click(form, "Findbutton"))[0]);
+            Assert.Contains("2  Instances found.", Ui.Modal(() => Click(form, "Findbutton"))[0]);
             Menu(form, "expandProgramToolStripMenuItem");
             Assert.Same(form, code.Parent);
             Menu(form, "shrinkProgramToolStripMenuItem");

@@ -700,20 +700,32 @@ namespace CNCCodeShooter3_751.Tests
             Click("Findbutton");
             Click("replacebutton");
             Assert.Equal("G00 X1.0 Z3.0\r\nG01 X1.0 Z-2.0\r\n", Text("textBox9"));
-            // Each menu choice starts a new search, and a replacement of another length keeps the next Find in place.
+            // Each menu choice and each new text starts a new search, and a replacement of another length keeps the next Find in place.
             string find = AngleFormTests.FindProgram;
             Set("textBox9", find);
-            Menu("findToolStripMenuItem"); Set("findtextBox", "Z-1.0"); Click("Findbutton");
+            Menu("findToolStripMenuItem"); Set("findtextBox", "F.01"); Click("Findbutton");
             Menu("findAndReplaceToolStripMenuItem1");
             Set("findtextBox", "F.01"); Set("replacetextBox", "F.008");
             Click("Findbutton"); Click("replacebutton");
-            Menu("findAndReplaceToolStripMenuItem1");
             Set("findtextBox", "Z-1.0"); Set("replacetextBox", "Z-9");
             Click("Findbutton"); Click("replacebutton"); Click("Findbutton"); Click("replacebutton");
             Assert.Equal(find.Replace("Z-1.0 F.01", "Z-9 F.008").Replace("G01 Z-1.0", "G01 Z-9"), Text("textBox9"));
             Assert.Contains("No more instances found:", Click("Findbutton")[0]);
+            Menu("findToolStripMenuItem"); Set("findtextBox", "G01 Z"); Click("Findbutton");
+            Set("findtextBox", "X1.5"); Click("Findbutton");
+            Assert.Equal(Text("textBox9").IndexOf("X1.5"), Box<RichTextBox>("textBox9").SelectionStart);
+            // Replace All replaces each instance once, whatever the replacement's length.
+            Menu("replaceAllToolStripMenuItem");
+            Set("findtextBox", "Z-"); Set("replacetextBox", "Z-Z-");
+            string before = Text("textBox9");
+            Assert.Contains("4 instances found:", Click("replacebutton")[0]);
+            Assert.Equal(before.Replace("Z-", "Z-Z-"), Text("textBox9"));
+            Set("textBox9", "G01X1.0Z1.0\r\nG01 X1.0 Z1.0\r\n");
+            Set("findtextBox", "1.0"); Set("replacetextBox", "1");
+            Assert.Contains("4 instances found:", Click("replacebutton")[0]);
+            Assert.Equal("G01X1Z1\r\nG01 X1 Z1\r\n", Text("textBox9"));
             Menu("findAllToolStripMenuItem"); Set("findtextBox", "G01");
-            Assert.Contains("3  Instances found.", Click("Findbutton")[0]);
+            Assert.Contains("2  Instances found.", Click("Findbutton")[0]);
             // The X of a comment is no axis word.
             Set("textBox9", "G00 X1.0 Z3.0\r\n(MAX DEPTH)\r\nG01 X1.0 Z-2.0\r\n");
             Menu("suToolStripMenuItem");
