@@ -307,19 +307,20 @@ namespace CNCCodeShooter3_751
                 patterntextBox.Visible = true;
 
                 // Rewinds linenumber to the line where the current pattern started. The arrays are
-                // then reallocated at that size and only the rows before that Start row copied back.
+                // then reallocated at that size, linenumber rows as after any other step, and only
+                // the rows before that Start row copied back.
                 linenumber = (int)codestrings["startpattern" + patternint] ;
-                cutarray = new double[linenumber + 1, _maxNumberOfBlinks];
+                cutarray = new double[linenumber, _maxNumberOfBlinks];
                 if (linenumber == 1)
                 {
-                    cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
+                    cutarray2 = new double[linenumber, _maxNumberOfBlinks];
                 }
                 if (linenumber > 1)
                 {
                    Array.Copy(cutarray2, cutarray, (linenumber - 1) * _maxNumberOfBlinks);
                 }
 
-                cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
+                cutarray2 = new double[linenumber, _maxNumberOfBlinks];
 
                 Array.Copy(cutarray, cutarray2, (linenumber - 1) * _maxNumberOfBlinks);
                 setlineandangles();

@@ -772,19 +772,19 @@ namespace CNCCodeShooter3_751
                 // linenumber goes back to the line where this pattern started, so that start row
                 // and every line after it will be overwritten by the next entry.
                 linenumber = (int)codestrings[("startpattern" + patternint)];
-                // Rebuilding at the restored size drops the rows beyond it, and the snapshot is
-                // then resized to match.
-                cutarray = new double[linenumber + 1, _maxNumberOfBlinks];
+                // Rebuilding at the restored size, linenumber rows as after any other step, drops
+                // the start row and the rows beyond it, and the snapshot is then resized to match.
+                cutarray = new double[linenumber, _maxNumberOfBlinks];
                 if (linenumber == 1)
                 {
-                    cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
+                    cutarray2 = new double[linenumber, _maxNumberOfBlinks];
                 }
 
                 if (linenumber > 1)
                 {
-                    System.Array.Copy(cutarray2, cutarray, cutarray.Length);
+                    System.Array.Copy(cutarray2, cutarray, (linenumber - 1) * _maxNumberOfBlinks);
                 }
-                cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
+                cutarray2 = new double[linenumber, _maxNumberOfBlinks];
                 System.Array.Copy(cutarray, cutarray2, cutarray.Length);
 
                 setlineandangles();

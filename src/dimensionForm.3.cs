@@ -101,6 +101,8 @@ namespace CNCCodeShooter3_751
             isclosedtextBox.Text = "";
             anglecodetextBox.Text = "";
             angleinfotextBox.Text = "";
+            selectpatterncomboBox.Items.Clear();
+            patternint = 1;
             textBox9.Text = "";
             textBox11.Text = "0";
             debugcodex = "";

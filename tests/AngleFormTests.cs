@@ -209,11 +209,13 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(() => Menu(form, "saveAsToolStripMenuItem"), Ui.FileName(bin));
             Set(form, "ZlocationtextBox1", "-0.3");
             Click(form, "button9");
-            // A pattern started, drawn and cancelled leaves only the rows before it, listed and saved.
+            // A pattern started, drawn and cancelled leaves only the rows before it, listed, made and saved; the next row is row 4.
             Click(form, "startpatternbutton"); Check(form, "lineradioButton");
             Set(form, "startxtextBox", "0"); Set(form, "startytextBox", "0"); Set(form, "endxtextBox", "2"); Set(form, "endytextBox", "0");
             Click(form, "drawbutton"); Click(form, "cancelpatternbutton");
             Assert.EndsWith("\n3 Feed Z-0.3  Feedrate=5.0\r\n", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
+            Ui.Modal(() => Click(form, "anglemakebutton"));
+            Assert.EndsWith("\nG01 Z-0.3 F5.0\n", Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", ""));
             Ui.Modal(() => Menu(form, "saveToolStripMenuItem"));
             Ui.Modal(() => Menu(form, "newToolStripMenuItem"));
             Assert.True(form.IsDisposed);
@@ -222,6 +224,9 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(() => Menu(form, "openToolStripMenuItem"), Ui.FileName(bin));
             string rows = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
             Assert.Equal("1 Program# 1234 Program Comments ((TEST))\r\n2 Feed Z-0.1  Feedrate=5.0\r\n3 Feed Z-0.3  Feedrate=5.0\r\n", rows);
+            Set(form, "ZlocationtextBox1", "-0.5"); Set(form, "feedratetextBox22", "5");
+            Click(form, "button9");
+            Assert.EndsWith("\n3 Feed Z-0.3  Feedrate=5.0\r\n4 Feed Z-0.5  Feedrate=5.0\r\n", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             Ui.Modal(form.Close);
         }
 
@@ -533,6 +538,20 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal(2, Regex.Matches(Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", ""), Regex.Escape("\nG01 X0.0 Y-0.25 F8.0\nG03 X1.25 Y1.0 I0.0 J1.25 F8.0\n"
                 + "G01 X1.25 Y3.0 F8\nG03 X0.0 Y4.25 I-1.25 J0.0 F8.0\nG01 X-2.0 Y4.25 F8.0\nG02 X-2.75 Y5.0 I0.0 J0.75 F8.0\nG01 X0.0 Y0.25 F8.0\nG03 X0.75 Y1.0 I0.0 J0.75 F8.0\n"
                 + "G01 X0.75 Y3.0 F8\nG03 X0.0 Y3.75 I-0.75 J0.0 F8.0\nG01 X-2.0 Y3.75 F8.0\nG02 X-3.25 Y5.0 I0.0 J1.25 F8.0\n")).Count);
+            // Reset All empties the pattern list with the rows; a new pattern is listed and cut as before.
+            Press(form, "resetanglebutton");
+            ComboBox patterns = Ui.Find<ComboBox>(form, "selectpatterncomboBox");
+            Assert.Empty(patterns.Items);
+            Set(form, "patterntextBox", "L"); Press(form, "startpatternbutton");
+            Check(form, "lineradioButton");
+            Set(form, "startxtextBox", "0"); Set(form, "startytextBox", "0"); Set(form, "endxtextBox", "2"); Set(form, "endytextBox", "0");
+            Press(form, "drawbutton");
+            Set(form, "endxtextBox", "2"); Set(form, "endytextBox", "2");
+            Press(form, "drawbutton"); Press(form, "endpatternbutton");
+            patterns.SelectedIndex = 0; Check(form, "plusButton9"); Press(form, "button14");
+            Press(form, "anglemakebutton");
+            Assert.Equal(new object[] { "1 ** L" }, patterns.Items.Cast<object>());
+            Assert.EndsWith("\nG01 X0.0 Y0.25 F8.0\nG01 X1.75 F8.0\nG01 X1.75 Y2.0 F8.0\n", Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", ""));
             Ui.Modal(form.Close);
         }
 

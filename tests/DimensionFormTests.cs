@@ -392,6 +392,14 @@ namespace CNCCodeShooter3_751.Tests
             Click("endpatternbutton");
             Assert.Equal(new[] { "1 Start Pattern #  1  OD", "2 line startX=0.0 startZ=0.0 endX2.0 endZ0.0  <1=90.0", "3 End Pattern #  1  OD OD" }, Rows());
             Assert.Equal("1 ** OD", Box<ComboBox>("selectpatterncomboBox").Items[0].ToString());
+            // Reset All empties the pattern list with the rows; the next pattern is listed alone.
+            Click("resetanglebutton");
+            Assert.Empty(Box<ComboBox>("selectpatterncomboBox").Items);
+            Set("patterntextBox", "ID");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "1", "0", "1", "-2");
+            Click("endpatternbutton");
+            Assert.Equal(new object[] { "1 ** ID" }, Box<ComboBox>("selectpatterncomboBox").Items.Cast<object>());
         }
 
         [Fact]
@@ -477,8 +485,15 @@ namespace CNCCodeShooter3_751.Tests
             Set("textBox9", "");
             Menu("openTapeFileToolStripMenuItem", Ui.FileName(tape));
             Assert.Equal("G00 X1", Text("textBox9"));
-            Assert.Empty(Menu("saveAsToolStripMenuItem", Ui.FileName(session)));
+            // A pattern started, drawn and cancelled leaves only the rows before it, listed and saved.
             string[] rows = Rows();
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "0", "0", "1", "0");
+            Draw("lineradioButton", "1", "0", "1", "-1");
+            Click("cancelpatternbutton");
+            Assert.Equal(rows, Rows());
+            Assert.Empty(Menu("saveAsToolStripMenuItem", Ui.FileName(session)));
             Form first = form;
             form = Ui.Start("lathe");
             try
@@ -493,7 +508,7 @@ namespace CNCCodeShooter3_751.Tests
                 // New rows take codestrings keys after the opened ones.
                 Set("commenttextBox1", "NEXT");
                 Assert.Empty(Click("commentbutton1"));
-                Assert.Contains("Comments= NEXT", Rows().Last());
+                Assert.Equal((rows.Length + 1) + " Comments= NEXT", Rows().Last());
                 Set("patterntextBox", "ID");
                 Click("startpatternbutton");
                 Assert.Contains("Start Pattern #  2  ID", Rows().Last());
