@@ -688,8 +688,9 @@ namespace CNCCodeShooter3_751 {
                         }
                     } catch {
                         // Any parse failure in any branch ends up here and skips the rest of this
-                        // block. The rebuild below still runs if the flag was already set.
+                        // block. The flag is cleared so the rebuild below does not run.
                         MessageBox.Show("TextBox Value is in incorrest format " + ex);
+                        createobjectonblinkandinsertintoarray = false;
                     }
 
                     try {
