@@ -394,7 +394,7 @@ namespace CNCCodeShooter3_751
                         edit6.Visible = true;
 
 
-                        edit3.Text = cutarray[editnumber, 5].ToString();
+                        edit3.Text = cutarray[editnumber, 4].ToString();
                         edit4.Text = cutarray[editnumber, 5].ToString();
                         edit6.Text = cutarray[editnumber, 6].ToString();
                     }
@@ -976,13 +976,14 @@ namespace CNCCodeShooter3_751
                         label73.Text = "Edit Mode   Rapid W & Z";
                         edit3label.Visible = true;
                         edit3label.Text = "W position";
-                        edit3.Text = cutarray[editnumber, 5].ToString();
-                        edit4.Visible = true;
+                        edit3.Visible = true;
+                        edit3.Text = cutarray[editnumber, 4].ToString();
+                        edit4label.Visible = true;
                         edit4label.Text = "Z position";
 
                         edit4.Visible = true;
 
-                        edit4.Text = cutarray[editnumber, 6].ToString();
+                        edit4.Text = cutarray[editnumber, 5].ToString();
                     }
                     // Column 12 values 6, 7 and 8 pick the A, B or C rotary axis. The rapid step
                     // reads that axis value from column 8.
