@@ -193,8 +193,8 @@ namespace CNCCodeShooter3_751
 						cutarray[editnumber,11]=2;
 						cutarray[editnumber,7] = editnumber+1;}
 					if (cutarray[editnumber,11]==3){
-						line1startx = float.Parse(edit4.Text);
-						line1starty = float.Parse(edit5.Text);
+						line1startx = float.Parse(edit3.Text);
+						line1starty = float.Parse(edit4.Text);
 						cutarray[editnumber,0] = 0;
 						cutarray[editnumber,4] = line1startx;
 						cutarray[editnumber,5] = line1starty;
@@ -271,8 +271,8 @@ namespace CNCCodeShooter3_751
 						cutarray[editnumber,6] = radians;
 						cutarray[editnumber,7] = editnumber+1;}
 					  if (cutarray[editnumber,11]==3){
-						line1startx = float.Parse(edit4.Text);
-						line1starty = float.Parse(edit5.Text);
+						line1startx = float.Parse(edit3.Text);
+						line1starty = float.Parse(edit4.Text);
 						radians = float.Parse(edit6.Text);
 						cutarray[editnumber,0] = 111;
 						cutarray[editnumber,4] = line1startx;
@@ -280,7 +280,7 @@ namespace CNCCodeShooter3_751
 						cutarray[editnumber,11]=3;
 						cutarray[editnumber,6] = radians;
 						cutarray[editnumber,7] = editnumber+1;}
-					  if(cutarray[editnumber,11]==6){
+					  if(cutarray[editnumber,12]==6){
 						line1starty = float.Parse(edit5.Text);
 						radians = float.Parse(edit6.Text);
 						cutarray[editnumber,0] = 111;
@@ -288,7 +288,7 @@ namespace CNCCodeShooter3_751
 						cutarray[editnumber,12]=6;
 						cutarray[editnumber,6] = radians;
 						cutarray[editnumber,7] = editnumber+1;}
-					  if(cutarray[editnumber,11]==7){
+					  if(cutarray[editnumber,12]==7){
 						line1starty = float.Parse(edit5.Text);
 						radians = float.Parse(edit6.Text);
 						cutarray[editnumber,0] = 111;
@@ -296,7 +296,7 @@ namespace CNCCodeShooter3_751
 						cutarray[editnumber,12]=7;
 						cutarray[editnumber,6] = radians;
 						cutarray[editnumber,7] = editnumber+1;}
-					  if(cutarray[editnumber,11]==8){
+					  if(cutarray[editnumber,12]==8){
 						line1starty = float.Parse(edit5.Text);
 						radians = float.Parse(edit6.Text);
 						cutarray[editnumber,0] = 111;
