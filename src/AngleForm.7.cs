@@ -679,7 +679,7 @@ namespace CNCCodeShooter3_751
                         // at (centerX - radius, centerY + radius) in program units, then mapped
                         // like a line point. Example: center (0,0), radius 5, zoom 10, screenhalfw
                         // 400, screenhalfh 300 gives a box at (350, 250), 100 by 100 pixels.
-                        g.DrawArc(p, screenhalfw + zoom * (line1startx - (float)(radius1 - differencex)), screenhalfh - (line1starty + (float)(radius1 + differencey)) * zoom, (float)(radius1 * 2)*zoom, (float)(radius1 * 2)*zoom, (float)startangle, (float)end1); 
+                        g.DrawArc(p, screenhalfw + zoom * (line1startx - (float)(radius1 - differencex)), screenhalfh - (line1starty + (float)(radius1 + differencey) + shifty) * zoom, (float)(radius1 * 2)*zoom, (float)(radius1 * 2)*zoom, (float)startangle, (float)end1); 
 
                     }// end of if == 2 or 3
 
