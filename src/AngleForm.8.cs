@@ -22,6 +22,7 @@ namespace CNCCodeShooter3_751
 
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            bool savefailed = false;
 
             try
             {
@@ -114,6 +115,7 @@ namespace CNCCodeShooter3_751
                         catch (Exception except)
                         {
                             MessageBox.Show("1Failed to Save CodeString:" + except.Message);
+                            savefailed = true;
                         }
 
 
@@ -128,11 +130,13 @@ namespace CNCCodeShooter3_751
             catch (Exception except)
             {
                 MessageBox.Show("Failed to Save file:" + except.Message);
+                savefailed = true;
             }
             finally
             {
                 this.anglecodetextBox.Text += cutarray.Length;
-                sessionchanged = false;
+                if (!savefailed && strsessionname != "")
+                    sessionchanged = false;
 
             }
 
@@ -153,10 +157,8 @@ namespace CNCCodeShooter3_751
 
                 try
                 {
-                    strsessionname = openFile1.FileName;
-                    FileStream fs = new FileStream(strsessionname, FileMode.Open,
+                    FileStream fs = new FileStream(openFile1.FileName, FileMode.Open,
                     FileAccess.Read);
-                    filelabel.Text = strsessionname;
                     BinaryFormatter bf = new BinaryFormatter();
                     items = (ArrayList)bf.Deserialize(fs);
                     sum = items.Count;
@@ -197,6 +199,8 @@ namespace CNCCodeShooter3_751
                     Array.Copy(cutarray, cutarray2, cutarray.Length);
 
 
+                    strsessionname = openFile1.FileName;
+                    filelabel.Text = strsessionname;
                     linenumber = sum;
                     setlineandangles();
 
