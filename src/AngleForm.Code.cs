@@ -45,23 +45,23 @@ namespace CNCCodeShooter3_751 {
         // codeint and patternint go in as boxed ints. tooltext and the delete handler unbox them
         // with (int), so the stored type has to stay int.
         codestrings["codeint"] = codeint;
-        codestrings["ranpstartxtextBox"] = rampstartxtextBox.Text;
-        codestrings["ranpstartytextBox"] = rampstartytextBox.Text;
-        codestrings["ranpstartztextBox"] = rampstartztextBox.Text;
+        codestrings["rampstartxtextBox"] = rampstartxtextBox.Text;
+        codestrings["rampstartytextBox"] = rampstartytextBox.Text;
+        codestrings["rampstartztextBox"] = rampstartztextBox.Text;
 
-        codestrings["ranpfinishxtextBox"] = rampfinishxtextBox.Text;
-        codestrings["ranpfinishytextBox"] = rampfinishytextBox.Text;
-        codestrings["ranpfinishztextBox"] = rampfinishztextBox.Text;
+        codestrings["rampfinishxtextBox"] = rampfinishxtextBox.Text;
+        codestrings["rampfinishytextBox"] = rampfinishytextBox.Text;
+        codestrings["rampfinishztextBox"] = rampfinishztextBox.Text;
 
-        codestrings["ranpx2textBox"] = rampx2textBox.Text;
-        codestrings["ranpy2textBox"] = rampy2textBox.Text;
+        codestrings["rampx2textBox"] = rampx2textBox.Text;
+        codestrings["rampy2textBox"] = rampy2textBox.Text;
 
-        codestrings["ranpx3textBox"] = rampx3textBox.Text;
-        codestrings["ranpy3textBox"] = rampy3textBox.Text;
+        codestrings["rampx3textBox"] = rampx3textBox.Text;
+        codestrings["rampy3textBox"] = rampy3textBox.Text;
 
-        codestrings["ranpcutstextBox"] = rampcutstextBox.Text;
-        codestrings["ranpfeedtextBox"] = rampfeedtextBox.Text;
-        codestrings["ranpx2textBox"] = rampx2textBox.Text;
+        codestrings["rampcutstextBox"] = rampcutstextBox.Text;
+        codestrings["rampfeedtextBox"] = rampfeedtextBox.Text;
+        codestrings["rampx2textBox"] = rampx2textBox.Text;
 
         codestrings["patternint"] = patternint;
 
@@ -467,9 +467,9 @@ namespace CNCCodeShooter3_751 {
           {
             if (i != testpat)
             {
-              string comment1 = (string)codestrings["patterncomment" + patternint];
+              string comment1 = (string)codestrings["patterncomment" + i];
 
-              selectpatterncomboBox.Items.Add(patternint + " * " + comment1);
+              selectpatterncomboBox.Items.Add(i + " * " + comment1);
             }
           }
         }
