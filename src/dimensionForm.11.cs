@@ -199,7 +199,7 @@ namespace CNCCodeShooter3_751
                     }
 
                 }
-                programchanged = false;
+                if (strfilename != "") programchanged = false;
             }
 
             catch (Exception exx)
@@ -485,6 +485,7 @@ namespace CNCCodeShooter3_751
                             codestrings.Add("endpattern" + patternint, (int)linenumber);
                         }
                     }
+                    System.Array.Copy(cutarray, cutarray2, cutarray.Length);
                     linenumber++;
 
                     setlineandangles();
@@ -624,6 +625,11 @@ namespace CNCCodeShooter3_751
 
                         Double moveto = Double.Parse(textBox22.Text);
                         Double toollength = Double.Parse(textBox23.Text);
+                        if (radioButton3.Checked)
+                        {
+                            Double.Parse(textBox27.Text);
+                            Double.Parse(textBox24.Text);
+                        }
 
                         cutarray = new double[linenumber + 1, _maxNumberOfBlinks];
                         if (linenumber == 1)
