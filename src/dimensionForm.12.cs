@@ -347,13 +347,13 @@ namespace CNCCodeShooter3_751
                                         outside = false;
                                     }
 
-                                    if (((starty == endy) && (startx > endx)) && (plus == true))
+                                    if ((starty == endy) && (startx > endx))
                                     {
                                         inside = true;
                                         outside = false;
                                     }
 
-                                    if (((starty == endy) && (startx < endx)) && (plus == true))
+                                    if ((starty == endy) && (startx < endx))
                                     {
                                         inside = false;
                                         outside = true;
