@@ -56,21 +56,21 @@ namespace CNCCodeShooter3_751
                     this.selectpatterncomboBox.Items.Clear();
                     mostRecentPatternNumber = (int)this.cutarray[this.editnumber - 1, 12];
                     this.startpatternbutton.Visible = true;
-                    // The check uses patternint while the removal uses the number read from the
-                    // row, so the key removed is the one belonging to the deleted row.
-                    if (this.codestrings["startpattern" + this.patternint] != null)
+                    // The check and the removal both use the number read from the row, so the
+                    // keys removed are the ones belonging to the deleted row.
+                    if (this.codestrings["startpattern" + mostRecentPatternNumber] != null)
                     {
                         this.codestrings.Remove("startpattern" + mostRecentPatternNumber);
                     }
 
-                    if (this.codestrings["patterncomment" + this.patternint] != null)
+                    if (this.codestrings["patterncomment" + mostRecentPatternNumber] != null)
                     {
-                        this.codestrings.Remove("patterncomment" + this.patternint);
+                        this.codestrings.Remove("patterncomment" + mostRecentPatternNumber);
                     }
 
-                    if (this.codestrings["patterncomment" + this.patternint] != null)
+                    if (this.codestrings["patterncomment" + mostRecentPatternNumber] != null)
                     {
-                        this.codestrings.Remove("patterncomment" + this.patternint);
+                        this.codestrings.Remove("patterncomment" + mostRecentPatternNumber);
                     }
                     
                     this.startpattern = false;
