@@ -38,8 +38,8 @@ namespace CNCCodeShooter3_751
                 double ss;
                 
 
-                // A parse failure here is caught and reported, but the splice below still runs
-                // using whatever insert values were left from the last segment.
+                // A parse failure here is caught and reported, and the method then returns
+                // without changing the table.
                 try
 
                  {
@@ -519,8 +519,8 @@ namespace CNCCodeShooter3_751
                         // the sweep in column 11 and the end angle in column 12. redraw reads them
                         // back in that layout.
                         insert6 = 0;//feedrate
-                        insert8 = xc;
-                        insert9 = zc;
+                        insert8 = zc;
+                        insert9 = xc * 2;
                         insert10 = length;
                         insert11 = arcangle;
                         insert12 = endangle;
@@ -529,6 +529,7 @@ namespace CNCCodeShooter3_751
                 catch
                 {
                     MessageBox.Show("TextBox Value is in incorrest format " + ex);
+                    return;
                 }
 
                 try
@@ -562,7 +563,7 @@ namespace CNCCodeShooter3_751
                             nalist.Add(cutarray[x - 1, 14]);
                         }
 
-                        if (x == insertnum)
+                        if (x == insertnum || (insertnum == 0 && x == 1))
                         {
                             nalist.Add(insert0);
                             nalist.Add(insert1);
@@ -591,8 +592,8 @@ namespace CNCCodeShooter3_751
 
                         // Rows from editnumber onward are copied after the new row. Because
                         // insertnum is editnumber - 1, the new row ends up just before the
-                        // selected row. If 1 is selected, insertnum is 0 and the new row is never
-                        // added.
+                        // selected row. If 1 is selected, insertnum is 0 and the new row is added
+                        // at x 1, ahead of row 1.
                         if (x >= editnumber)
                         {
                             nalist.Add(cutarray[x - 1, 0]);
