@@ -53,9 +53,15 @@ namespace CNCCodeShooter3_751
                     _graphics.DrawString("- X    270  deg", font1, SolidBrushWhite1, stringXT3, stringYT3);
                     SizeF stringSize = new SizeF();
                     GraphicsPath graphPath = new System.Drawing.Drawing2D.GraphicsPath();
+                    graphPath.Dispose();
+                    SolidBrushWhite1.Dispose();
 
                 }
 
+                BlackBrush.Dispose();
+                font1.Dispose();
+                solidBrushBlack.Dispose();
+                format1.Dispose();
                 p11.Dispose();
             }
            
@@ -83,7 +89,12 @@ namespace CNCCodeShooter3_751
                     _graphics.DrawString("- X    270  deg", font1, solidBrushBlack, stringXT3, stringYT3);
                     SizeF stringSize = new SizeF();
                     GraphicsPath graphPath = new System.Drawing.Drawing2D.GraphicsPath();
+                    graphPath.Dispose();
                 }
+                brush2.Dispose();
+                font1.Dispose();
+                solidBrushBlack.Dispose();
+                format1.Dispose();
                 p11.Dispose();
             }
            
