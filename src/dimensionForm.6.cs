@@ -676,9 +676,8 @@ if ((cutarray[editnumber, 0] == 1003))
 	edit1label.Visible = true;
 	edit1label.Text = "Spindle Speed";
 	edit1.Visible = true;
-	// The spindle speed is read from the row at linenumber - 1, not from editnumber. When
-	// linenumber is 0, this index is -1 and the read throws into the catch.
-	edit1.Text = (cutarray[(linenumber - 1), 3]).ToString();
+	// The spindle speed is read from column 3 of the selected row.
+	edit1.Text = (cutarray[editnumber, 3]).ToString();
 }
 
 // z home
@@ -781,8 +780,8 @@ if ((cutarray[editnumber, 0] == 0))
 		edit4.Visible = true;
 		edit4.Text = (cutarray[editnumber, 5]).ToString();
 	}
-	// For a W and Z rapid, column 5 is shown under the "Z position" label and column 6 goes into
-	// edit2 with no label.
+	// For a W and Z rapid, column 5 is shown under the "Z position" label and column 4 goes into
+	// edit2 under the "W position" label.
 	if ((cutarray[editnumber, 11]) == 3) {
 		label73.Visible = true;
 		label73.Text = "Edit Mode   Rapid W & Z";
@@ -790,8 +789,10 @@ if ((cutarray[editnumber, 0] == 0))
 		edit1label.Text = "Z position";
 		edit1.Visible = true;
 		edit1.Text = (cutarray[editnumber, 5]).ToString();
+		edit2label.Visible = true;
+		edit2label.Text = "W position";
 		edit2.Visible = true;
-		edit2.Text = (cutarray[editnumber, 6]).ToString();
+		edit2.Text = (cutarray[editnumber, 4]).ToString();
 	}
     
 	if ((cutarray[editnumber, 12]) == 6) {
