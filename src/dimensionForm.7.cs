@@ -538,19 +538,19 @@ namespace CNCCodeShooter3_751
                     cutarray[editnumber, 11] = double.Parse(edit9.Text);
                     if (edit1radioButton.Checked)
                     {
-                        cutarray[editnumber, 0] = 73;
+                        cutarray[editnumber, 0] = 273;
                     }
                     if (edit2radioButton.Checked)
                     {
-                        cutarray[editnumber, 0] = 81;
+                        cutarray[editnumber, 0] = 281;
                     }
                     if (edit3radioButton.Checked)
                     {
-                        cutarray[editnumber, 0] = 83;
+                        cutarray[editnumber, 0] = 283;
                     }
                     if (edit4radioButton.Checked)
                     {
-                        cutarray[editnumber, 0] = 84;
+                        cutarray[editnumber, 0] = 284;
                     }
                     // Column 6 becomes 1 or 100 from the mode buttons, and keeps its old value
                     // when neither is checked.
