@@ -245,10 +245,10 @@ namespace CNCCodeShooter3_751
                                     pos++;
                                 }
                             }
-                            // The length runs from M through the digits plus two more characters,
-                            // so trailing text on the line becomes part of segmentm. The exact
-                            // comparisons below match only when those characters are absent.
-                            segmentm = FormatNumeric.Substring(MPOS, ((pos + 2) - (MPOS)));     //parameter M
+                            // The length runs from M through the last digit, so trailing text on
+                            // the line is not part of segmentm. The exact comparisons below then
+                            // match the code alone.
+                            segmentm = FormatNumeric.Substring(MPOS, ((pos) - (MPOS)));     //parameter M
                             if (segmentm == "M01" || segmentm == "M1")
                             {
 
@@ -459,10 +459,9 @@ namespace CNCCodeShooter3_751
                                 }
 
                             }
-                            // The Z text runs from Z to one character past the digits. Trim('Z')
-                            // removes only the letter. Any trailing space is then accepted by
-                            // double.Parse.
-                            segmentz = FormatNumeric.Substring(ZPOS, (pos + 1) - ZPOS);     //parameter Z
+                            // The Z text runs from Z through the last digit. Trim('Z') removes
+                            // only the letter.
+                            segmentz = FormatNumeric.Substring(ZPOS, (pos) - ZPOS);     //parameter Z
                             segmentz = segmentz.Trim('Z');
                             textBox14.Text = segmentz;
                             // zh holds the Z depth for this line only. It is reset to 0 at the
@@ -577,10 +576,9 @@ namespace CNCCodeShooter3_751
                             FormatNumeric += " ";
                             pos = 0;
                             JJBegin = JPOS + 1;
-                            // The number of scan steps is bounded by line, which holds
-                            // lines[lines.Length - 2] after the loop at 101. If that line is
-                            // shorter than the J number, the scan stops early.
-                            while (pos < line.Length)
+                            // The number of scan steps is bounded by the length of the active
+                            // block text.
+                            while (pos < FormatNumeric.Length)
                             {
 
                                 Jinput = FormatNumeric.Substring(JJBegin, 1);
