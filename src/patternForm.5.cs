@@ -160,6 +160,8 @@ namespace CNCCodeShooter3_751
                                 // "patterncolor2" from codestrings.
                                 if (cutarray[anglelengthcounter, 0] == 1123)
                                 {
+                                    f.DrawPath(pen3, pa);
+                                    pa.Reset();
                                     colorval = (int)(cutarray[anglelengthcounter, 12]);
                                 }
                                 // A colour name that matches none of the checks below leaves the
@@ -281,7 +283,7 @@ namespace CNCCodeShooter3_751
                                 // with a radius of 2 and the centre 1 unit right of the start, x
                                 // is start - (2 - 1), one radius left of the centre.
                                 pa.AddArc(screenhalfw + (zoom *(line1startx - (float)(arcradius - arcdiffX))),
-                                    screenhalfh - (line1starty + (float)(arcradius + arcdiffY)) * zoom,
+                                    screenhalfh - (line1starty + shifty + (float)(arcradius + arcdiffY)) * zoom,
                                     (float)(arcradius * 2) * zoom, (float)(arcradius * 2) * zoom,
                                     (float)(arcstartangle), (float)(arcangle));
                             }
