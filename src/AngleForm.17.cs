@@ -147,7 +147,7 @@ namespace CNCCodeShooter3_751
                         // That makes the rectangle's left edge arcx - radius and its top edge arcy
                         // + radius, which is the circle's bounding square. A centre of (10, 5)
                         // with radius 3 gives a 6 by 6 square from X 7 to 13 and Y 2 to 8.
-                        g.DrawArc(pen, screenhalfw + zoom * (line1startx - (float)(radius - meanderi)), screenhalfh - (line1starty + (float)(radius + meanderj)) * zoom, (float)(radius * 2) * zoom, (float)(radius * 2) * zoom, (float)startangle, (float)sweepangle);
+                        g.DrawArc(pen, screenhalfw + zoom * (line1startx - (float)(radius - meanderi)), screenhalfh - (line1starty + (float)(radius + meanderj) + shifty) * zoom, (float)(radius * 2) * zoom, (float)(radius * 2) * zoom, (float)startangle, (float)sweepangle);
 
                     }
 

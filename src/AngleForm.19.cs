@@ -190,7 +190,7 @@ namespace CNCCodeShooter3_751
                         // clockwise on a y-down screen, so a start of 30 and a sweep of 60 become
                         // −30 and −60.
                         Graph.DrawArc(aPen, screenhalfw + zoom * (line1startx - (float)(radius - xdistance)),
-                            screenhalfh - (line1starty + (float)(radius + ydistance)) * zoom, (float)(radius * 2) * zoom, (float)(radius * 2) * zoom, (float)blah, (float)sweepangle);
+                            screenhalfh - (line1starty + (float)(radius + ydistance) + shifty) * zoom, (float)(radius * 2) * zoom, (float)(radius * 2) * zoom, (float)blah, (float)sweepangle);
                         button102.Show();
 
 

@@ -651,7 +651,7 @@ namespace CNCCodeShooter3_751
 							// The bounding box is a square of side 2·radius. Its top-left corner
 							// is (centreX - radius, centreY + radius), mapped through the same
 							// screen transform that the lines use.
-							graphicsPath.AddArc((float)this.screenhalfw + (float)this.zoom * (this.line1startx - (float)(arcRadius - offsetX)), (float)this.screenhalfh - (this.line1starty + (float)(arcRadius + offsetY)) * (float)this.zoom, (float)(arcRadius * 2.0) * (float)this.zoom, (float)(arcRadius * 2.0) * (float)this.zoom, (float)startAngle, (float)sweepAngle);
+							graphicsPath.AddArc((float)this.screenhalfw + (float)this.zoom * (this.line1startx - (float)(arcRadius - offsetX)), (float)this.screenhalfh - (this.line1starty + (float)(arcRadius + offsetY) + (float)this.shifty) * (float)this.zoom, (float)(arcRadius * 2.0) * (float)this.zoom, (float)(arcRadius * 2.0) * (float)this.zoom, (float)startAngle, (float)sweepAngle);
 						}
 						i++;
 					}

@@ -215,7 +215,7 @@ namespace CNCCodeShooter3_751
                         double sweepangle = -1 * startangle - cutarray[i, 11];
                         double differx = (cutarray[i, 8] - line1startx);
                         double differy = (cutarray[i, 9] - line1starty);
-                        gp.AddArc(screenhalfw + zoom * (line1startx - ((float)(radius - differx))), screenhalfh - ((line1starty + ((float)(radius + differy))) * zoom), (float)(radius * 2) * zoom, (float)(radius * 2) * zoom, (float)startangle, (float)sweepangle);
+                        gp.AddArc(screenhalfw + zoom * (line1startx - ((float)(radius - differx))), screenhalfh - ((line1starty + ((float)(radius + differy)) + shifty) * zoom), (float)(radius * 2) * zoom, (float)(radius * 2) * zoom, (float)startangle, (float)sweepangle);
                     }
                 }
                 g.DrawPath(pn, gp);
