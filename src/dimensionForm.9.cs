@@ -73,7 +73,7 @@ namespace CNCCodeShooter3_751
         /// </summary>
         private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            
+            bool savefailed = false;
             try
             {
                 Stream file1;
@@ -193,6 +193,7 @@ namespace CNCCodeShooter3_751
                                 // A failure here is reported separately and does not reach the
                                 // outer handler.
                                 MessageBox.Show("1Failed to Save CodeString:" + g.Message);
+                                savefailed = true;
                             }
 
 
@@ -213,13 +214,14 @@ namespace CNCCodeShooter3_751
                 catch (Exception ex)
                 {
                     MessageBox.Show("Failed to Save file:" + ex.Message);
+                    savefailed = true;
                 }
             }
             finally
             {
-                // The changed flag is cleared in finally, so it is reset even when the save failed
-                // or the dialog was cancelled.
-                sessionchanged = false;
+                // The changed flag stays set when the save failed or the dialog was cancelled.
+                if (!savefailed && strsessionname != "")
+                    sessionchanged = false;
             }
 
         }
@@ -252,9 +254,7 @@ namespace CNCCodeShooter3_751
                     isclosedtextBox.Text = "";
                     textBox31.Text = "";
                     button1.Visible = true;
-                    strsessionname = ofd.FileName;
-                    FileStream file = new FileStream(strsessionname, FileMode.Open, FileAccess.Read);
-                    filelabel.Text = strsessionname;
+                    FileStream file = new FileStream(ofd.FileName, FileMode.Open, FileAccess.Read);
                     BinaryFormatter bformatter = new BinaryFormatter();
                     // The binder must be set before the first Deserialize call so both objects in
                     // the stream are checked.
@@ -292,6 +292,8 @@ namespace CNCCodeShooter3_751
                     // cutarray2 is kept as an identical copy, because the append handlers grow the
                     // table by copying from cutarray2.
                     Array.Copy(cutarray, cutarray2, cutarray.Length);
+                    strsessionname = ofd.FileName;
+                    filelabel.Text = strsessionname;
                     // linenumber is set to the row count, so the next append writes into row
                     // linenumber minus 1, which is a new row past the loaded ones.
                     linenumber = inttemp1;
