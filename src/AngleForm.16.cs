@@ -92,12 +92,12 @@ namespace CNCCodeShooter3_751
                     selectpatterncomboBox.Items.Clear();
                     r = (int)cutarray[editnumber - 1, 12];//store pattern number
                     startpatternbutton.Visible = true;
-                    if (codestrings["startpattern" + patternint.ToString()] != null)//erase the linenumber of the startpattern form codestrings
+                    if (codestrings["startpattern" + r.ToString()] != null)//erase the linenumber of the startpattern form codestrings
                     { codestrings.Remove("startpattern" + r.ToString()); }
-                    if (codestrings["patterncomment" + patternint.ToString()] != null)//erase the pattern comment from codestrings
-                    { codestrings.Remove("patterncomment" + patternint.ToString()); }
-                    if (codestrings["patterncomment" + patternint.ToString()] != null)//erase the pattern comment from codestrings
-                    { codestrings.Remove("patterncomment" + patternint.ToString()); }
+                    if (codestrings["patterncomment" + r.ToString()] != null)//erase the pattern comment from codestrings
+                    { codestrings.Remove("patterncomment" + r.ToString()); }
+                    if (codestrings["patterncomment" + r.ToString()] != null)//erase the pattern comment from codestrings
+                    { codestrings.Remove("patterncomment" + r.ToString()); }
                    
                     startpattern = false;
                     if (patternint > 1)//reset the pattern count
