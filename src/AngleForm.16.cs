@@ -858,7 +858,7 @@ namespace CNCCodeShooter3_751
                             substitutearray.Add(cutarray[i - 1, 14]);
 
                         }
-                        if (i == insertnum)
+                        if (i == insertnum || (insertnum == 0 && i == 1))
                         {
 
                             substitutearray.Add(insert0);
