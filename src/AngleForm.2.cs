@@ -254,7 +254,13 @@ namespace CNCCodeShooter3_751
                     g.DrawString("- Y    270  deg", font3, brush, X1Y, Y1Y);
                     SizeF stringSize = new SizeF();
                     GraphicsPath gridPath = new GraphicsPath();
+                    gridPath.Dispose();
+                    brush.Dispose();
+                    font3.Dispose();
                 }
+                c.Dispose();
+                b.Dispose();
+                stringFormatX.Dispose();
                 p.Dispose();
             }
             if (white == true)
@@ -282,6 +288,11 @@ namespace CNCCodeShooter3_751
                 }
                 SizeF stringSize = new SizeF();
                 GraphicsPath gridPath = new GraphicsPath();
+                gridPath.Dispose();
+                c.Dispose();
+                font3.Dispose();
+                b.Dispose();
+                stringFormatX.Dispose();
                 p.Dispose();
             }
         }

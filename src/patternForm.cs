@@ -56,7 +56,11 @@ namespace CNCCodeShooter3_751
 
 
             GraphicsPath gpath = new GraphicsPath();
-            
+            gpath.Dispose();
+            myBrush1.Dispose();
+            myfont.Dispose();
+            myBrush.Dispose();
+            drawFormat.Dispose();
 
             drawPen.Dispose();
         }
