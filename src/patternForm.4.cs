@@ -538,6 +538,8 @@ namespace CNCCodeShooter3_751
 							// colour lookup that follows.
 							if (this.cutarray[i, 0] == 1123.0)
 							{
+								graphics.DrawPath(pen, graphicsPath);
+								graphicsPath.Reset();
 								patternNumber = (int)this.cutarray[i, 12];
 							}
 							// A missing key yields null, which matches none of the names below, so
