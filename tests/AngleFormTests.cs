@@ -100,6 +100,13 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("8 Counter startX=0.866 startY=0.5 endX-0.5 endY0.866  <radius=1.0  <arc=30.0  end<120.0", drawn);
             for (int i = 5; i < 8; i++) { line.SelectedIndex = i; Press(form, "drawstartbutton"); Press(form, "drawsavebutton"); }
             Assert.Equal(drawn, rows.Text);
+            // A row put in before row 1 becomes row 1.
+            line.SelectedIndex = 0;
+            Press(form, "drawinsertbutton");
+            Check(form, "lineradioButton");
+            Set(form, "startxtextBox", "-1"); Set(form, "startytextBox", "0"); Set(form, "endxtextBox", "0"); Set(form, "endytextBox", "0");
+            Press(form, "drawfinishbutton");
+            Assert.StartsWith("1 line startX=-1.0", rows.Text);
             Assert.Equal("", msgs);
             Ui.Modal(form.Close);
         }
@@ -189,6 +196,21 @@ namespace CNCCodeShooter3_751.Tests
             string code = Ui.Find<RichTextBox>(form, "textBox9").Text;
             Assert.Equal("1 Program# 1234 Program Comments ((TEST))\r\n2 Feed A45.0  Feedrate=10.0\r\n3 Feed Z-0.2  Feedrate=5.0\r\n", rows);
             Assert.EndsWith("(TEST)\nG01 A45.0 F10.0\nG01 Z-0.2 F5.0\n", code.Replace("\r", ""));
+            // The fourth-axis feed takes its new A position when edited.
+            line.SelectedIndex = 1;
+            Click(form, "angleeditbutton");
+            Set(form, "edit5", "30");
+            Click(form, "editsetbutton");
+            Assert.Contains("\n2 Feed A30.0  Feedrate=10.0\r\n", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
+            // An insert whose number does not read adds no row.
+            rows = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
+            line.SelectedIndex = 1;
+            Click(form, "insertbutton");
+            Click(form, "insert1button");
+            Ui.Find<RadioButton>(form, "edit1radioButton").Checked = true;
+            Set(form, "edit5", "x"); Set(form, "edit6", "10");
+            Assert.Contains("incorrest format", string.Join("|", Ui.Modal(() => Click(form, "finishinsertbutton"))));
+            Assert.Equal(rows, Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             Ui.Modal(form.Close);
         }
 
@@ -206,7 +228,9 @@ namespace CNCCodeShooter3_751.Tests
             Form form = StartWithProcessor(dir);
             Set(form, "ZlocationtextBox1", "-0.1"); Set(form, "feedratetextBox22", "5");
             Click(form, "button9");
+            Set(form, "rampcutstextBox", "5");
             Ui.Modal(() => Menu(form, "saveAsToolStripMenuItem"), Ui.FileName(bin));
+            Set(form, "rampcutstextBox", "7");
             Set(form, "ZlocationtextBox1", "-0.3");
             Click(form, "button9");
             // A pattern started, drawn and cancelled leaves only the rows before it, listed, made and saved; the next row is row 4.
@@ -224,10 +248,24 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(() => Menu(form, "openToolStripMenuItem"), Ui.FileName(bin));
             string rows = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
             Assert.Equal("1 Program# 1234 Program Comments ((TEST))\r\n2 Feed Z-0.1  Feedrate=5.0\r\n3 Feed Z-0.3  Feedrate=5.0\r\n", rows);
+            // The ramp settings come back as the second save left them.
+            Assert.Equal("7", Ui.Find<TextBox>(form, "rampcutstextBox").Text);
             Set(form, "ZlocationtextBox1", "-0.5"); Set(form, "feedratetextBox22", "5");
             Click(form, "button9");
             Assert.EndsWith("\n3 Feed Z-0.3  Feedrate=5.0\r\n4 Feed Z-0.5  Feedrate=5.0\r\n", Ui.Find<TextBox>(form, "angleinfotextBox").Text);
-            Ui.Modal(form.Close);
+            // A file that does not open as a session leaves the session's name: Save writes the session, not that file.
+            string notes = Path.Combine(dir, "notes.txt");
+            File.WriteAllText(notes, "G01 X1");
+            Ui.Modal(() => Menu(form, "openToolStripMenuItem"), Ui.FileName(notes));
+            Assert.Empty(Ui.Modal(() => Menu(form, "saveToolStripMenuItem")));
+            Assert.Equal("G01 X1", File.ReadAllText(notes));
+            Assert.Empty(Ui.Modal(() => Menu(form, "newToolStripMenuItem")));
+            // A Save whose file dialog is cancelled leaves the session marked as changed.
+            form = Application.OpenForms[Application.OpenForms.Count - 1];
+            Set(form, "ZlocationtextBox1", "-0.1"); Set(form, "feedratetextBox22", "5");
+            Click(form, "button9");
+            Ui.Modal(() => Menu(form, "saveToolStripMenuItem"));
+            Assert.Contains("Do you want to save changes to your session?", string.Join("|", Ui.Modal(form.Close)));
         }
 
         // Job 10: the drawn line and arc saved as 2010 and 2004 DXF, then opened as rows marked 313.

@@ -198,6 +198,13 @@ namespace CNCCodeShooter3_751.Tests
             Click("xhome");
             Box<ComboBox>("draweditcomboBox").SelectedIndex = 9;
             Click("drawdeletebutton");
+            // A multiple-cut run whose end does not read adds neither of its rows.
+            string[] rows = Rows();
+            Set("textBox27", "x");
+            Box<RadioButton>("radioButton3").Checked = true;
+            Assert.Contains("incorrest format", string.Join("|", Click("button14")));
+            Assert.Equal(rows, Rows());
+            Set("textBox27", "0.02");
             TurnPattern("radioButton4");
             TurnPattern("radioButton3");
             TurnPattern("radioButton9");
@@ -505,6 +512,10 @@ namespace CNCCodeShooter3_751.Tests
                 Assert.Equal("2.5", Text("textBox42"));
                 Processor();
                 Assert.Equal(code, MakeCode());
+                // A file that does not open as a session leaves the session's name: Save writes the session, not that file.
+                Menu("openToolStripMenuItem", Ui.FileName(tape));
+                Assert.Empty(Menu("saveToolStripMenuItem"));
+                Assert.Equal("G00 X1", File.ReadAllText(tape));
                 // New rows take codestrings keys after the opened ones.
                 Set("commenttextBox1", "NEXT");
                 Assert.Empty(Click("commentbutton1"));
@@ -586,6 +597,10 @@ namespace CNCCodeShooter3_751.Tests
             // An arc left of Z0 is written, in X and Z; an inside one is not numbered without line numbers either.
             Assert.Contains("G01 X0.0 Z-0.5 F0.01\r\n G02 X1.0 Z0.0 R1.1 F0.01\r\nG01 X0.0 Z-0.5 F0.01\r\n G02 X1.0 Z0.0 R0.9 F0.01\r\n", code);
             Assert.EndsWith(" M05\r\nM30\r\n%", code.TrimEnd() );
+            // Editing the spindle row, not the last one, shows its own speed.
+            Box<ComboBox>("angleeditcomboBox").SelectedIndex = Array.FindIndex(Rows(), r => r.Contains(" Spindle "));
+            Click("angleeditbutton");
+            Assert.Equal("800", Text("edit1"));
         }
 
         [Fact]

@@ -146,10 +146,13 @@ namespace CNCCodeShooter3_751.Tests
                 Assert.Equal("0.0", Ui.Find<TextBox>(form, "textBox7").Text);
                 // A word needs no space after it.
                 Ui.Find<TextBox>(form, "textBox11").Text = "0";
-                Ui.Find<RichTextBox>(form, "textBox9").Text = "G01X25Y30\n";
+                Ui.Find<RichTextBox>(form, "textBox9").Text = "G01X25Y30Z-1F5\nM08\n";
                 Assert.Empty(Ui.Modal(() => Ui.Click(form, "angleshowcutbutton")));
                 Assert.Equal("25", Ui.Find<TextBox>(form, "textBox6").Text);
                 Assert.Equal("30", Ui.Find<TextBox>(form, "textBox7").Text);
+                Assert.Equal("-1", Ui.Find<TextBox>(form, "textBox14").Text);
+                Assert.Empty(Ui.Modal(() => Ui.Click(form, "angleshowcutbutton")));
+                Assert.Equal("Coolant On", Ui.Find<Label>(form, "coolantlabel").Text);
             }
         }
 
