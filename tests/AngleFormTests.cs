@@ -33,7 +33,7 @@ namespace CNCCodeShooter3_751.Tests
             button.PerformClick();
         }
 
-        // Job 1: a line, an angle line and an arc from the Draw tab are listed as rows.
+        // A line, an angle line and an arc from the Draw tab are listed as rows.
         [Fact]
         public void DrawsLinesAnglesAndArcs()
         {
@@ -63,7 +63,7 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(form.Close);
         }
 
-        // Job 1, the Draw tab's own edit: Save Edit keeps a line's direction, Finish Insert lists the
+        // The Draw tab's own edit: Save Edit keeps a line's direction, Finish Insert lists the
         // new row before the chosen one, and the rows drawn next keep it.
         [Fact]
         public void DrawTabEditsRows()
@@ -136,7 +136,7 @@ namespace CNCCodeShooter3_751.Tests
             return form;
         }
 
-        // Job 2: numbered G-code from the rows once a processor is set and a program number sent.
+        // Numbered G-code from the rows once a processor is set and a program number sent.
         [Fact]
         public void MakesNumberedGcode()
         {
@@ -166,7 +166,7 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(form.Close);
         }
 
-        // Job 6: rows inserted from the insert palette (a fourth-axis feed, an M code), one deleted.
+        // Rows inserted from the insert palette (a fourth-axis feed, an M code), one deleted.
         [Fact]
         public void EditsInsertsAndDeletesRows()
         {
@@ -220,7 +220,7 @@ namespace CNCCodeShooter3_751.Tests
             ((ToolStripMenuItem)field.GetValue(form)).PerformClick();
         }
 
-        // Job 8: a session saved as .bin and opened again in a new window keeps its rows and program number.
+        // A session saved as .bin and opened again in a new window keeps its rows and program number.
         [Fact]
         public void SavesAndOpensSessions()
         {
@@ -268,7 +268,7 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("Do you want to save changes to your session?", string.Join("|", Ui.Modal(form.Close)));
         }
 
-        // Job 10: the drawn line and arc saved as 2010 and 2004 DXF, then opened as rows marked 313.
+        // The drawn line and arc saved as 2010 and 2004 DXF, then opened as rows marked 313.
         [Fact]
         public void SavesAndOpensDxf()
         {
@@ -322,7 +322,7 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(form.Close);
         }
 
-        // Job 12: the program box utilities.
+        // The program box utilities.
         [Fact]
         public void ProgramBoxUtilities()
         {
@@ -406,7 +406,7 @@ namespace CNCCodeShooter3_751.Tests
 
         static void Check(Form form, string name) { Ui.Find<RadioButton>(form, name).Checked = true; }
 
-        // Job 3: blocks sent from the Programming tab reach the G-code; a G-code repeat keeps the text it was sent with.
+        // Blocks sent from the Programming tab reach the G-code; a G-code repeat keeps the text it was sent with.
         [Fact]
         public void ProgrammingBlocksReachTheGcode()
         {
@@ -442,7 +442,7 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(form.Close);
         }
 
-        // Job 4: engraving text (code 1001) becomes numbered moves through arialfont.
+        // Engraving text (code 1001) becomes numbered moves through arialfont.
         [Fact]
         public void EngravesText()
         {
@@ -459,7 +459,7 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(form.Close);
         }
 
-        // Job 9: the program box saved as a tape file, saved again, and opened.
+        // The program box saved as a tape file, saved again, and opened.
         [Fact]
         public void SavesAndOpensTapeFiles()
         {
@@ -479,7 +479,7 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(form.Close);
         }
 
-        // Job 15: the Help menu and the feed rate buttons open their windows.
+        // The Help menu and the feed rate buttons open their windows.
         [Fact]
         public void HelpWindowsOpen()
         {
@@ -500,7 +500,7 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(form.Close);
         }
 
-        // Job 14: RPM and surface speed, in inches and after the switch to metric (which also rewrites the table).
+        // RPM and surface speed, in inches and after the switch to metric (which also rewrites the table).
         [Fact]
         public void FeedsAndSpeeds()
         {
@@ -523,7 +523,7 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(form.Close);
         }
 
-        // Job 5: a pattern drawn between Start and End Pattern, put into the program, is expanded into moves.
+        // A pattern drawn between Start and End Pattern, put into the program, is expanded into moves.
         [Fact]
         public void PatternsGoIntoTheProgram()
         {
@@ -598,7 +598,7 @@ namespace CNCCodeShooter3_751.Tests
             return typeof(AngleForm).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(form);
         }
 
-        // Job 7: the backplot steps through the program on its timer; Stop, the speed slider, Reset, zoom and pan.
+        // The backplot steps through the program on its timer; Stop, the speed slider, Reset, zoom and pan.
         [Fact]
         public void Backplot()
         {
@@ -626,7 +626,7 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(form.Close);
         }
 
-        // Job 13: the Set Up tab fills the tool boxes from the tool list and writes the setup sheet.
+        // The Set Up tab fills the tool boxes from the tool list and writes the setup sheet.
         [Fact]
         public void SetupSheetAndToolList()
         {
@@ -643,7 +643,7 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(form.Close);
         }
 
-        // Job 11: print preview, page setup and print of the program box (to the CUPS printer under Mono).
+        // Print preview, page setup and print of the program box (to the CUPS printer under Mono).
         [Fact]
         public void PrintsTheProgram()
         {
@@ -668,7 +668,7 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(form.Close);
         }
 
-        // Job 6, the rest of the insert palette: each button labels the fields its row needs and Finish Insert adds the row.
+        // The rest of the insert palette: each button labels the fields its row needs and Finish Insert adds the row.
         [Fact]
         public void InsertPaletteAddsEachKindOfRow()
         {
