@@ -25,10 +25,10 @@ namespace CNCCodeShooter3_751
                 startpattern = false;
                 // cutarray always has one row more than linenumber, and the row being written is
                 // linenumber − 1. cutarray2 is the snapshot that the next resize copies back from.
-                cutarray = new double[(linenumber) + 1, 15];
+                cutarray = new double[(linenumber) + 1, _maxNumberOfBlinks];
                 if (linenumber == 1)
                 {
-                    cutarray2 = new double[linenumber + 1, 15];
+                    cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
                 }
                 if (linenumber > 1)
                 {
@@ -55,7 +55,7 @@ namespace CNCCodeShooter3_751
                 cutarray[linenumber - 1, 12] = patternint;
                 // Snapshot the grown array so the next step can reallocate one row larger without
                 // losing this row.
-                cutarray2 = new double[(linenumber) + 1, 15];
+                cutarray2 = new double[(linenumber) + 1, _maxNumberOfBlinks];
                 Array.Copy(cutarray, cutarray2, cutarray.Length);
                 string pattercomment_text = "";
                 // The key "endpattern" + pattern number maps to the line number of this end row.
@@ -216,7 +216,7 @@ namespace CNCCodeShooter3_751
                     cutarray[numberseclected - 1, 0] == 2 ||
                     cutarray[numberseclected - 1, 0] == 3) && cutarray[numberseclected - 1, 14] == 313)
                 {
-                    cutarray = new double[(linenumber) + 1, 15];
+                    cutarray = new double[(linenumber) + 1, _maxNumberOfBlinks];
                     try
                     {
                         if (linenumber > 1)
@@ -251,7 +251,7 @@ namespace CNCCodeShooter3_751
                         cutarray[linenumber - 1, 13] = cutarray[numberseclected - 1, 13];
                         cutarray[linenumber - 1, 14] = cutarray[numberseclected - 1, 14];
 
-                        cutarray2 = new double[(linenumber) + 1, 15];
+                        cutarray2 = new double[(linenumber) + 1, _maxNumberOfBlinks];
                         Array.Copy(cutarray, cutarray2, cutarray.Length);
 
                     }
@@ -302,7 +302,7 @@ namespace CNCCodeShooter3_751
                             cutarray[linenumber - 1, 13] = cutarray[numberseclected - 1, 12];
                             cutarray[linenumber - 1, 14] = cutarray[numberseclected - 1, 14];
                         }
-                        cutarray2 = new double[(linenumber) + 1, 15];
+                        cutarray2 = new double[(linenumber) + 1, _maxNumberOfBlinks];
                         Array.Copy(cutarray, cutarray2, cutarray.Length);
                     }
 
@@ -380,10 +380,10 @@ namespace CNCCodeShooter3_751
                 if (dlg.ShowDialog(this) != DialogResult.OK) return;
                 try
                 {
-                    cutarray = new double[(linenumber) + 1, 15];
+                    cutarray = new double[(linenumber) + 1, _maxNumberOfBlinks];
                     if (linenumber == 1)
                     {
-                        cutarray2 = new double[linenumber + 1, 15];
+                        cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
                     }
                     if (linenumber > 1)
                     {
@@ -412,7 +412,7 @@ namespace CNCCodeShooter3_751
                     {
                         // Every entity grows the array by one row and copies the snapshot back, so
                         // lines take the first rows and arcs follow them in file order.
-                        cutarray = new double[(linenumber) + 1, 15];
+                        cutarray = new double[(linenumber) + 1, _maxNumberOfBlinks];
                         Array.Copy(cutarray2, cutarray, cutarray2.Length);
                         s5 = s5 + item.StartPoint.Y;
                         // Coordinates pass through a string into float, so they keep only float
@@ -487,7 +487,7 @@ namespace CNCCodeShooter3_751
                         // those rows, so loaded geometry is never written back.
                         cutarray[linenumber - 1, 14] = 313;
 
-                        cutarray2 = new double[(linenumber) + 1, 15];
+                        cutarray2 = new double[(linenumber) + 1, _maxNumberOfBlinks];
                         Array.Copy(cutarray, cutarray2, cutarray.Length);
 
                         path.AddLine(screenhalfw + line1startx * zoom, screenhalfh - (line1starty + shifty) * zoom,
@@ -507,7 +507,7 @@ namespace CNCCodeShooter3_751
 
                     foreach (netDxf.Entities.Arc item in arcs)
                     {
-                        cutarray = new double[(linenumber) + 1, 15];
+                        cutarray = new double[(linenumber) + 1, _maxNumberOfBlinks];
                         Array.Copy(cutarray2, cutarray, cutarray2.Length);
                         double Rad = item.Radius;
                         double angl1 = item.StartAngle;
@@ -551,7 +551,7 @@ namespace CNCCodeShooter3_751
                         cutarray[linenumber - 1, 13] = item.EndAngle;
                         cutarray[linenumber - 1, 14] = 313;
 
-                        cutarray2 = new double[(linenumber) + 1, 15];
+                        cutarray2 = new double[(linenumber) + 1, _maxNumberOfBlinks];
                         Array.Copy(cutarray, cutarray2, cutarray.Length);
 
                         setlineandangles();
@@ -605,7 +605,7 @@ namespace CNCCodeShooter3_751
                     ArrayList lines_arcs = new ArrayList();
                     // Gives the row count. The last row, at index linenumber, is never written and
                     // stays type 0, so the loop skips it.
-                    cutarraylength = cutarray.Length / 15;
+                    cutarraylength = cutarray.Length / _maxNumberOfBlinks;
                     string s5 = Convert.ToString(cutarraylength);
                     netDxf.Tables.Layer layerx = new netDxf.Tables.Layer("linenumberdxf");
                     layerx.Color = AciColor.Yellow;
@@ -700,7 +700,7 @@ namespace CNCCodeShooter3_751
                     myDxf.DrawingVariables.AcadVer = netDxf.Header.DxfVersion.AutoCad2004;
                     myDxf.Save(file);
                     ArrayList lines_arcs = new ArrayList();
-                    cutarraylength = cutarray.Length / 15;
+                    cutarraylength = cutarray.Length / _maxNumberOfBlinks;
                     string s5 = Convert.ToString(cutarraylength);
                     netDxf.Tables.Layer layerx = new netDxf.Tables.Layer("linenumberdxf");
                     layerx.Color = AciColor.Yellow;

@@ -131,7 +131,7 @@ namespace CNCCodeShooter3_751
         /// For straight segments column 8 is 1 for end-point entry and 2 for angle-and-length
         /// entry. For arcs, 8-13 hold center X/Y, radius, signed sweep, start angle and end angle.
         /// </summary>
-        private double[,] cutarray = new double[0, 15];
+        private double[,] cutarray = new double[0, _maxNumberOfBlinks];
 
         private int linenumber = 1;
 

@@ -571,7 +571,7 @@ namespace CNCCodeShooter3_751
                 // The row count assumes exactly 15 columns per row, so it must agree with
                 // linenumber used by setlineandangles. The loop stops at j - 1, so the final row
                 // is never visited here.
-                int j = cutarray.Length / 15;
+                int j = cutarray.Length / _maxNumberOfBlinks;
                 /////////
                 for (int k = 0; k < j - 1; k++)
                 {

@@ -111,7 +111,7 @@ namespace CNCCodeShooter3_751
                 System.Collections.ArrayList tempArrayList = new System.Collections.ArrayList();
                 // cutarraylength is the row count before deletion (Length counts every cell, 15
                 // per row), so from here on the new count is cutarraylength - 1.
-                this.cutarraylength = this.cutarray.Length / 15;
+                this.cutarraylength = this.cutarray.Length / _maxNumberOfBlinks;
                 for (int i = 1; i <= this.cutarraylength; i++)
                 {
                     if (i != this.editnumber)
@@ -136,7 +136,7 @@ namespace CNCCodeShooter3_751
 
                 int arrayWidth = tempArrayList.Count;
                 arrayWidth = arrayWidth / 15;
-                this.cutarray = new double[arrayWidth, 15];
+                this.cutarray = new double[arrayWidth, _maxNumberOfBlinks];
                 double g = 0;
                 int horizontalposition = 0;
                 // Flat index i maps to row i / 15 and column i % 15. For example, i = 17 goes to
@@ -181,9 +181,9 @@ namespace CNCCodeShooter3_751
                 // linenumber and both table copies are resized to the post-delete count, and
                 // cutarray2 keeps a same-sized snapshot that the save handler copies back from.
                 this.linenumber = this.cutarraylength - 1;
-                this.cutarray2 = new double[this.cutarraylength - 1, 15];
+                this.cutarray2 = new double[this.cutarraylength - 1, _maxNumberOfBlinks];
                 System.Array.Copy(this.cutarray, this.cutarray2, this.cutarray.Length);
-                this.cutarray = new double[this.cutarraylength - 1, 15];
+                this.cutarray = new double[this.cutarraylength - 1, _maxNumberOfBlinks];
                 System.Array.Copy(this.cutarray2, this.cutarray, this.cutarray2.Length);
                 // The item removed is an int value, so it matches only if the angle combo box
                 // holds boxed ints rather than strings.
@@ -396,10 +396,10 @@ namespace CNCCodeShooter3_751
                 string comangle = string.Empty;
                 // The new array is all zeros. With linenumber of 1 or less nothing is copied back,
                 // so the rows start empty.
-                this.cutarray = new double[this.linenumber + 1, 15];
+                this.cutarray = new double[this.linenumber + 1, _maxNumberOfBlinks];
                 if (this.linenumber == 1)
                 {
-                    this.cutarray2 = new double[this.linenumber + 1, 15];
+                    this.cutarray2 = new double[this.linenumber + 1, _maxNumberOfBlinks];
                 }
 
                 if (this.linenumber > 1)
@@ -467,7 +467,7 @@ namespace CNCCodeShooter3_751
                     this.cutarray[this.editnumber, 12] = 0;
                     // The snapshot is refreshed after every write so the next save starts from the
                     // edited table.
-                    this.cutarray2 = new double[this.linenumber + 1, 15];
+                    this.cutarray2 = new double[this.linenumber + 1, _maxNumberOfBlinks];
                     System.Array.Copy(this.cutarray, this.cutarray2, this.cutarray.Length);
                     // The end point is moved into the start boxes so the next segment joins on
                     // from this one.
@@ -547,7 +547,7 @@ namespace CNCCodeShooter3_751
                         this.cutarray[this.editnumber, 10] = 1.0;
                         this.cutarray[this.editnumber, 11] = 1;
                         this.cutarray[this.editnumber, 12] = 1;
-                        this.cutarray2 = new double[this.linenumber + 1, 15];
+                        this.cutarray2 = new double[this.linenumber + 1, _maxNumberOfBlinks];
                         System.Array.Copy(this.cutarray, this.cutarray2, this.cutarray.Length);
                     }
                     catch (System.Exception error)
@@ -823,7 +823,7 @@ namespace CNCCodeShooter3_751
                     this.cutarray[this.editnumber, 10] = r;
                     this.cutarray[this.editnumber, 12] = angle;
                     this.cutarray[this.editnumber, 13] = angle1;
-                    this.cutarray2 = new double[this.linenumber + 1, 15];
+                    this.cutarray2 = new double[this.linenumber + 1, _maxNumberOfBlinks];
                     System.Array.Copy(this.cutarray, this.cutarray2, this.cutarray.Length);
                     this.startxtextBox.Text = x2.ToString();
                     this.startytextBox.Text = y2.ToString();

@@ -47,13 +47,13 @@ namespace CNCCodeShooter3_751
                         // The cut list is rebuilt one row larger than linenumber. cutarray2 holds
                         // the last committed copy, so every row added earlier is copied back
                         // before the new rows go in.
-                        cutarray = new double[linenumber + 1, 15];
+                        cutarray = new double[linenumber + 1, _maxNumberOfBlinks];
                         // On the first row there is nothing to copy, so cutarray2 is created empty
                         // at the same size. This keeps later Array.Copy calls from failing on a
                         // missing source.
                         if (linenumber == 1)
                         {
-                            cutarray2 = new double[linenumber + 1, 15];
+                            cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
                         }
                         if (linenumber > 1)
                         {
@@ -99,7 +99,7 @@ namespace CNCCodeShooter3_751
                                 // Each kept row regrows the array and copies cutarray2 back, so
                                 // rows added earlier in this loop survive. The row is then
                                 // committed to cutarray2 before linenumber moves on.
-                                cutarray = new double[linenumber + 1, 15];
+                                cutarray = new double[linenumber + 1, _maxNumberOfBlinks];
                                 Array.Copy(cutarray2, cutarray, cutarray2.Length);
                                 // Row layout: column 0 is the move type (1 for a line), columns
                                 // 1-4 are start X, start Y, end X, end Y, column 5 is the angle,
@@ -119,7 +119,7 @@ namespace CNCCodeShooter3_751
                                 cutarray[linenumber - 1, 11] = 1;
                                 cutarray[linenumber - 1, 12] = 0;
                                 cutarray[linenumber - 1, 14] = 313;
-                                cutarray2 = new double[linenumber + 1, 15];
+                                cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
                                 Array.Copy(cutarray, cutarray2, cutarray.Length);
                                 // setlineandangles runs before linenumber is raised, so the text
                                 // it builds covers the row just written.
@@ -167,7 +167,7 @@ namespace CNCCodeShooter3_751
                             codedircode = 03;
                             stringcode = "  G03   ";
                             if ((startx > -.03) || (endx > -0.03)) {
-                                cutarray = new double[linenumber + 1, 15];
+                                cutarray = new double[linenumber + 1, _maxNumberOfBlinks];
                                 Array.Copy(cutarray2, cutarray, cutarray2.Length);
                                 // Arc rows keep the center in columns 8-9 (Y already doubled), the
                                 // radius in 10, the swept angle in 11, and the start and end
@@ -187,7 +187,7 @@ namespace CNCCodeShooter3_751
                                 cutarray[linenumber - 1, 12] = arc.StartAngle;
                                 cutarray[linenumber - 1, 13] = arc.EndAngle;
                                 cutarray[linenumber - 1, 14] = 313;
-                                cutarray2 = new double[linenumber + 1, 15];
+                                cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
                                 Array.Copy(cutarray, cutarray2, cutarray.Length);
                                 setlineandangles();
                                 linenumber += 1;
@@ -244,7 +244,7 @@ namespace CNCCodeShooter3_751
                     ArrayList dxfarray = new ArrayList();
                     // Each row has 15 columns, so Length / 15 gives the row count. This includes
                     // the blank last row, whose type 0 matches no branch.
-                    cutarraylength = (cutarray.Length / 15);
+                    cutarraylength = (cutarray.Length / _maxNumberOfBlinks);
                     String showraysize = cutarraylength.ToString();
                     Layer numberdxf = new Layer("numberdxf");
                     numberdxf.Color = AciColor.Yellow;
@@ -359,7 +359,7 @@ namespace CNCCodeShooter3_751
                     netDxf.DxfDocument dxf = new netDxf.DxfDocument();
                     dxf.DrawingVariables.AcadVer = dxfsaveversion;
                     ArrayList dxfarray = new ArrayList();
-                    cutarraylength = (cutarray.Length / 15);
+                    cutarraylength = (cutarray.Length / _maxNumberOfBlinks);
                     String showraysize = cutarraylength.ToString();
                     Layer numberdxf = new Layer("numberdxf");
                     numberdxf.Color = AciColor.Yellow;
@@ -445,10 +445,10 @@ namespace CNCCodeShooter3_751
             {
                 try
                 {
-                    cutarray = new double[linenumber + 1, 15];
+                    cutarray = new double[linenumber + 1, _maxNumberOfBlinks];
                     if (linenumber == 1)
                     {
-                        cutarray2 = new double[linenumber + 1, 15];
+                        cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
                     }
                     try
                     {
@@ -475,7 +475,7 @@ namespace CNCCodeShooter3_751
                     cutarray[linenumber - 1, 11] = 1;
                     cutarray[linenumber - 1, 12] = patternint;
 
-                    cutarray2 = new double[linenumber + 1, 15];
+                    cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
                     Array.Copy(cutarray, cutarray2, cutarray.Length);
 
                     String patterncomment = textBox51.Text;
@@ -533,10 +533,10 @@ namespace CNCCodeShooter3_751
                     patterntextBox.Visible = true;
                     drawbutton.Visible = false;
                     startpattern = false;
-                    cutarray = new double[linenumber + 1, 15];
+                    cutarray = new double[linenumber + 1, _maxNumberOfBlinks];
                     if (linenumber == 1)
                     {
-                        cutarray2 = new double[linenumber + 1, 15];
+                        cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
                     }
                     if (linenumber > 1)
                     {
@@ -558,7 +558,7 @@ namespace CNCCodeShooter3_751
 
                     // cutarray2 is committed before column 1 is set to +2 or -2 below, so the
                     // committed copy keeps 0 in that column for this row.
-                    cutarray2 = new double[linenumber + 1, 15];
+                    cutarray2 = new double[linenumber + 1, _maxNumberOfBlinks];
                     Array.Copy(cutarray, cutarray2, cutarray.Length);
                     String patterncomment = "";
                     if (plusradioButton.Checked)

@@ -32,7 +32,7 @@ namespace CNCCodeShooter3_751
                     doc.DrawingVariables.AcadVer = DxfVersion.AutoCad2010;
                     // cutarray is a two-dimensional array with 15 columns per cut, so Length / 15
                     // gives the number of rows; for a 10 x 15 array, 150 / 15 = 10 cuts.
-                    cutarraylength = cutarray.Length / 15;
+                    cutarraylength = cutarray.Length / _maxNumberOfBlinks;
                     var cutlength = cutarraylength.ToString();
                     var layer = new Layer("numberdxf");
                     layer.Color = AciColor.Yellow;

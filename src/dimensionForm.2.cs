@@ -251,7 +251,7 @@ public bool plusfeedcolor = true;
 	/// <summary>
 	/// Rows are segments and the 15 columns are their stored values. The array starts with no rows.
 	/// </summary>
-	private double[,] cutarray = new double[0, 15]; 
+	private double[,] cutarray = new double[0, _maxNumberOfBlinks]; 
 	   private System.ComponentModel.IContainer components = null;		
 	        public dimensionForm()
         {
