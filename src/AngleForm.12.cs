@@ -17,7 +17,7 @@ namespace CNCCodeShooter3_751 {
                     MessageBox.Show("You must make sure everything is selected " + ex);
                 }
                 if (insertcode != 7777) {
-                    ArrayList ab61 = new ArrayList();
+                    ArrayList newrows = new ArrayList();
                     panel2.Visible = false;
                     insertlabel.Visible = false;
                     insertbutton.Visible = true;
@@ -706,21 +706,21 @@ namespace CNCCodeShooter3_751 {
                             // match 0; inserting at line 1 has to put the new row first here, and
                             // every old row then goes through the shifted branch.
                             if (insertnum == 0) {
-                                ab61.Add(insert0);
-                                ab61.Add(insert1);
-                                ab61.Add(insert2);
-                                ab61.Add(insert3);
-                                ab61.Add(insert4);
-                                ab61.Add(insert5);
-                                ab61.Add(insert6);
-                                ab61.Add(insert7);
-                                ab61.Add(insert8);
-                                ab61.Add(insert9);
-                                ab61.Add(insert10);
-                                ab61.Add(insert11);
-                                ab61.Add(insert12);
-                                ab61.Add(insert13);
-                                ab61.Add(insert14);
+                                newrows.Add(insert0);
+                                newrows.Add(insert1);
+                                newrows.Add(insert2);
+                                newrows.Add(insert3);
+                                newrows.Add(insert4);
+                                newrows.Add(insert5);
+                                newrows.Add(insert6);
+                                newrows.Add(insert7);
+                                newrows.Add(insert8);
+                                newrows.Add(insert9);
+                                newrows.Add(insert10);
+                                newrows.Add(insert11);
+                                newrows.Add(insert12);
+                                newrows.Add(insert13);
+                                newrows.Add(insert14);
                             }
 
                             // Splices the new row in while copying. Rows before editnumber are
@@ -730,70 +730,70 @@ namespace CNCCodeShooter3_751 {
                             // row, row1, row2.
                             for (int iii = 1; iii <= cutarraylength; iii++) {
                                 if (iii < editnumber) {
-                                    ab61.Add(cutarray[iii - 1, 0]);
-                                    ab61.Add(cutarray[iii - 1, 1]);
-                                    ab61.Add(cutarray[iii - 1, 2]);
-                                    ab61.Add(cutarray[iii - 1, 3]);
-                                    ab61.Add(cutarray[iii - 1, 4]);
-                                    ab61.Add(cutarray[iii - 1, 5]);
-                                    ab61.Add(cutarray[iii - 1, 6]);
-                                    ab61.Add(cutarray[iii - 1, 7]);
-                                    ab61.Add(cutarray[iii - 1, 8]);
-                                    ab61.Add(cutarray[iii - 1, 9]);
-                                    ab61.Add(cutarray[iii - 1, 10]);
-                                    ab61.Add(cutarray[iii - 1, 11]);
-                                    ab61.Add(cutarray[iii - 1, 12]);
-                                    ab61.Add(cutarray[iii - 1, 13]);
-                                    ab61.Add(cutarray[iii - 1, 14]);
+                                    newrows.Add(cutarray[iii - 1, 0]);
+                                    newrows.Add(cutarray[iii - 1, 1]);
+                                    newrows.Add(cutarray[iii - 1, 2]);
+                                    newrows.Add(cutarray[iii - 1, 3]);
+                                    newrows.Add(cutarray[iii - 1, 4]);
+                                    newrows.Add(cutarray[iii - 1, 5]);
+                                    newrows.Add(cutarray[iii - 1, 6]);
+                                    newrows.Add(cutarray[iii - 1, 7]);
+                                    newrows.Add(cutarray[iii - 1, 8]);
+                                    newrows.Add(cutarray[iii - 1, 9]);
+                                    newrows.Add(cutarray[iii - 1, 10]);
+                                    newrows.Add(cutarray[iii - 1, 11]);
+                                    newrows.Add(cutarray[iii - 1, 12]);
+                                    newrows.Add(cutarray[iii - 1, 13]);
+                                    newrows.Add(cutarray[iii - 1, 14]);
                                 }
 
                                 // A chosen line past row count + 1 never matches iii, so no new
                                 // row is added. Line row count + 1 matches on the last pass and
                                 // appends at the end.
                                 if (iii == insertnum) {
-                                    ab61.Add(insert0);
-                                    ab61.Add(insert1);
-                                    ab61.Add(insert2);
-                                    ab61.Add(insert3);
-                                    ab61.Add(insert4);
-                                    ab61.Add(insert5);
-                                    ab61.Add(insert6);
-                                    ab61.Add(insert7);
-                                    ab61.Add(insert8);
-                                    ab61.Add(insert9);
-                                    ab61.Add(insert10);
-                                    ab61.Add(insert11);
-                                    ab61.Add(insert12);
-                                    ab61.Add(insert13);
-                                    ab61.Add(insert14);
+                                    newrows.Add(insert0);
+                                    newrows.Add(insert1);
+                                    newrows.Add(insert2);
+                                    newrows.Add(insert3);
+                                    newrows.Add(insert4);
+                                    newrows.Add(insert5);
+                                    newrows.Add(insert6);
+                                    newrows.Add(insert7);
+                                    newrows.Add(insert8);
+                                    newrows.Add(insert9);
+                                    newrows.Add(insert10);
+                                    newrows.Add(insert11);
+                                    newrows.Add(insert12);
+                                    newrows.Add(insert13);
+                                    newrows.Add(insert14);
                                 }
 
                                 if (iii >= editnumber) {
-                                    ab61.Add(cutarray[iii - 1, 0]);
-                                    ab61.Add(cutarray[iii - 1, 1]);
-                                    ab61.Add(cutarray[iii - 1, 2]);
-                                    ab61.Add(cutarray[iii - 1, 3]);
-                                    ab61.Add(cutarray[iii - 1, 4]);
-                                    ab61.Add(cutarray[iii - 1, 5]);
-                                    ab61.Add(cutarray[iii - 1, 6]);
+                                    newrows.Add(cutarray[iii - 1, 0]);
+                                    newrows.Add(cutarray[iii - 1, 1]);
+                                    newrows.Add(cutarray[iii - 1, 2]);
+                                    newrows.Add(cutarray[iii - 1, 3]);
+                                    newrows.Add(cutarray[iii - 1, 4]);
+                                    newrows.Add(cutarray[iii - 1, 5]);
+                                    newrows.Add(cutarray[iii - 1, 6]);
                                     // Column 7 of every row from the insertion point on is raised
                                     // by one so it keeps pace with the row's new position. The new
                                     // row itself takes insertnum in that column where a branch
                                     // sets insert7.
-                                    ab61.Add(cutarray[iii - 1, 7] + 1);
-                                    ab61.Add(cutarray[iii - 1, 8]);
-                                    ab61.Add(cutarray[iii - 1, 9]);
-                                    ab61.Add(cutarray[iii - 1, 10]);
-                                    ab61.Add(cutarray[iii - 1, 11]);
-                                    ab61.Add(cutarray[iii - 1, 12]);
-                                    ab61.Add(cutarray[iii - 1, 13]);
-                                    ab61.Add(cutarray[iii - 1, 14]);
+                                    newrows.Add(cutarray[iii - 1, 7] + 1);
+                                    newrows.Add(cutarray[iii - 1, 8]);
+                                    newrows.Add(cutarray[iii - 1, 9]);
+                                    newrows.Add(cutarray[iii - 1, 10]);
+                                    newrows.Add(cutarray[iii - 1, 11]);
+                                    newrows.Add(cutarray[iii - 1, 12]);
+                                    newrows.Add(cutarray[iii - 1, 13]);
+                                    newrows.Add(cutarray[iii - 1, 14]);
                                 }
                             }
 
                             // Each row adds exactly 15 values (columns 0 to 14), so this reshape
                             // lines up only while _maxNumberOfBlinks is 15.
-                            int newlength = ab61.Count;
+                            int newlength = newrows.Count;
                             newlength = newlength / _maxNumberOfBlinks;
                             cutarray = new double[newlength, _maxNumberOfBlinks];
 
@@ -802,7 +802,7 @@ namespace CNCCodeShooter3_751 {
                             double ab1;
                             int ab2 = 0;
                             int ab3 = 0;
-                            for (int i = 0; i < ab61.Count; i++) {
+                            for (int i = 0; i < newrows.Count; i++) {
 
                                 // This is integer division, so Math.Floor changes nothing. With 15
                                 // columns, i = 31 gives row 2 and column 31 - 30 = 1.
@@ -813,9 +813,9 @@ namespace CNCCodeShooter3_751 {
 
                                 ab3 = i - (ab2 * _maxNumberOfBlinks);
                                 // This unboxing only works when the element is a boxed double.
-                                // Adding an int or float to ab61 would throw InvalidCastException,
+                                // Adding an int or float to newrows would throw InvalidCastException,
                                 // which the catch below reports, and no row is inserted.
-                                double ab4 = (double)ab61[i];
+                                double ab4 = (double)newrows[i];
 
                                 cutarray[ab2, ab3] = ab4;
 

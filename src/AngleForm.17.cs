@@ -141,13 +141,13 @@ namespace CNCCodeShooter3_751
                         // and -90.
                         sweepangle = -1 * sweepangle;
                         double startangle = -1 * cutarray[i, 12];
-                        double meanderi = arcx - line1startx;
-                        double meanderj = arcy - line1starty;
-                        // meanderi and meanderj are the centre's offsets from the start point.
+                        double centeroffsetx = arcx - line1startx;
+                        double centeroffsety = arcy - line1starty;
+                        // centeroffsetx and centeroffsety are the centre's offsets from the start point.
                         // That makes the rectangle's left edge arcx - radius and its top edge arcy
                         // + radius, which is the circle's bounding square. A centre of (10, 5)
                         // with radius 3 gives a 6 by 6 square from X 7 to 13 and Y 2 to 8.
-                        g.DrawArc(pen, screenhalfw + zoom * (line1startx - (float)(radius - meanderi)), screenhalfh - (line1starty + (float)(radius + meanderj) + shifty) * zoom, (float)(radius * 2) * zoom, (float)(radius * 2) * zoom, (float)startangle, (float)sweepangle);
+                        g.DrawArc(pen, screenhalfw + zoom * (line1startx - (float)(radius - centeroffsetx)), screenhalfh - (line1starty + (float)(radius + centeroffsety) + shifty) * zoom, (float)(radius * 2) * zoom, (float)(radius * 2) * zoom, (float)startangle, (float)sweepangle);
 
                     }
 

@@ -175,13 +175,13 @@ namespace CNCCodeShooter3_751
                             line1endy = (float)(centery + radius * (Math.Sin(endangle / 57.29577951308232)));
 
                         }
-                        double blah = -1 * cutarray[numberseclectedinlist - 1, 12];
+                        double drawstartangle = -1 * cutarray[numberseclectedinlist - 1, 12];
                         if (cutarray[numberseclectedinlist - 1, 0] == 3)
                         {
                         }
                         double xdistance = centerx - line1startx;
                         double ydistance = centery - line1starty;
-                        isclosedtextBox.Text = isclosedtextBox.Text + "Start<" + blah.ToString() + "  End<" + endangle.ToString();
+                        isclosedtextBox.Text = isclosedtextBox.Text + "Start<" + drawstartangle.ToString() + "  End<" + endangle.ToString();
                         // The rectangle passed to DrawArc is the bounding box of the arc's circle,
                         // because xdistance and ydistance cancel the start point: its left edge is
                         // centerx − radius and its top is centery + radius, both in drawing units.
@@ -190,7 +190,7 @@ namespace CNCCodeShooter3_751
                         // clockwise on a y-down screen, so a start of 30 and a sweep of 60 become
                         // −30 and −60.
                         Graph.DrawArc(aPen, screenhalfw + zoom * (line1startx - (float)(radius - xdistance)),
-                            screenhalfh - (line1starty + (float)(radius + ydistance) + shifty) * zoom, (float)(radius * 2) * zoom, (float)(radius * 2) * zoom, (float)blah, (float)sweepangle);
+                            screenhalfh - (line1starty + (float)(radius + ydistance) + shifty) * zoom, (float)(radius * 2) * zoom, (float)(radius * 2) * zoom, (float)drawstartangle, (float)sweepangle);
                         button102.Show();
 
 

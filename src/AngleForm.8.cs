@@ -181,7 +181,7 @@ namespace CNCCodeShooter3_751
                     int index2 = 0;
 
 
-                    double var = 0;
+                    double cellvalue = 0;
                     int i;
 
                     for (i = 0; i < items.Count; i = i + 1)
@@ -192,9 +192,9 @@ namespace CNCCodeShooter3_751
                         index2 = i - (grouping2 * _maxNumberOfBlinks);
 
 
-                        var = (double)items[i];
-                        cutarray[grouping2, index2] = var;
-                        anglecodetextBox.Text += "\r\n" + sum + " " + grouping2 + " cuts " + index2 + "=" + var;
+                        cellvalue = (double)items[i];
+                        cutarray[grouping2, index2] = cellvalue;
+                        anglecodetextBox.Text += "\r\n" + sum + " " + grouping2 + " cuts " + index2 + "=" + cellvalue;
                     }
                     Array.Copy(cutarray, cutarray2, cutarray.Length);
 

@@ -712,10 +712,10 @@ namespace CNCCodeShooter3_751
                 // Refresh clears the form before anything is drawn. Graphics from CreateGraphics
                 // are not kept, so the next paint erases them.
                 this.Refresh();
-                int demo2 = (cutarray.Length / _maxNumberOfBlinks);
+                int rowcount = (cutarray.Length / _maxNumberOfBlinks);
 
-                // The loop stops one row short of the last row, so the final row is never drawn.
-                for (int x = 0; x  < demo2 - 1; x++)
+                // The last row is the table's spare row, so the loop stops before it.
+                for (int x = 0; x  < rowcount - 1; x++)
                 {
 
                     // A row with type 1123 changes tools. Its column 12 holds the tool number,

@@ -36,7 +36,7 @@ namespace CNCCodeShooter3_751
             float Xinputz, Jinputz;
             string Iinput, Jinput;
             double rr;
-            string snil;
+            string toolchar;
             string cv;
 
             int status;
@@ -184,8 +184,8 @@ namespace CNCCodeShooter3_751
                         // either stays at TPOS + 1 or grows by POSCLOSE - TPOS.
                         for (rr = TPOS; rr < POSCLOSE; rr++)
                         {
-                            snil = FormatNumeric.Substring(TPOS, 1);
-                            if (snil == "O" || snil == "L" || snil == "T" || snil == "D" || snil == "I" || snil == "A" || snil == "M" || snil == "E" || snil == "R" || snil == "S" || snil == "C" || snil == "P" || snil == "N" || snil == "=" || snil == " " || snil == "0" || snil == "1" || snil == "2" || snil == "3" || snil == "4" || snil == "5" || snil == "6" || snil == "7" || snil == "8" || snil == "9" || snil == ".")
+                            toolchar = FormatNumeric.Substring(TPOS, 1);
+                            if (toolchar == "O" || toolchar == "L" || toolchar == "T" || toolchar == "D" || toolchar == "I" || toolchar == "A" || toolchar == "M" || toolchar == "E" || toolchar == "R" || toolchar == "S" || toolchar == "C" || toolchar == "P" || toolchar == "N" || toolchar == "=" || toolchar == " " || toolchar == "0" || toolchar == "1" || toolchar == "2" || toolchar == "3" || toolchar == "4" || toolchar == "5" || toolchar == "6" || toolchar == "7" || toolchar == "8" || toolchar == "9" || toolchar == ".")
                             {
                                 TOOLDIAMPOS++;
                             }
