@@ -194,8 +194,7 @@ namespace CNCCodeShooter3_751{
 			}
 
 // A line is processed only when it starts with N, holds '#', or has an address letter outside or
-// before its comment. Blank and comment-only lines draw nothing, leave arrayindex unchanged and do
-// not stop the timer.
+// before its comment. Blank and comment-only lines draw nothing and leave arrayindex unchanged.
 if(Nint==0||(leftPint<0&&Gint>-1)||(leftPint>-1&&Gint<leftPint&&Gint>-1)||(leftPint<0&&Mint>-1)||(leftPint>-1&&Mint<leftPint&&Mint>-1)||(leftPint<0&&Hint>-1)||(leftPint>-1&&Hint<leftPint&&Hint>-1)||(leftPint<0&&Xint>-1)||(leftPint>-1&&Xint<leftPint&&Xint>-1)||(leftPint<0&&Zint>-1)||(leftPint>-1&&Zint<leftPint&&Zint>-1)||(leftPint<0&&Wint>-1)||(leftPint>-1&&Wint<leftPint&&Wint>-1)||(leftPint<0&&Iint>-1)||(leftPint>-1&&Iint<leftPint&&Iint>-1)||(leftPint<0&&Yint>-1)||(leftPint>-1&&Yint<leftPint&&Yint>-1)||(leftPint<0&&Jint>-1)||(leftPint>-1&&Jint<leftPint&&Jint>-1)||(leftPint<0&&Sint>-1)||(leftPint>-1&&Sint<leftPint&&Sint>-1)||(leftPint<0&&Fint>-1)||(leftPint>-1&&Fint<leftPint&&Fint>-1)||(leftPint<0&&Eint>-1)||(leftPint>-1&&Eint<leftPint&&Eint>-1)||(leftPint>-1&&Pint<leftPint&&Pint>-1)||Pint>-1){
 	
 			if(Nint>-1){ isN=true;}
@@ -507,11 +506,12 @@ if(Nint==0||(leftPint<0&&Gint>-1)||(leftPint>-1&&Gint<leftPint&&Gint>-1)||(leftP
 
 				if(endD>-1){
 			
-					strs = stemp.Substring(endD, endstrs - endD);
+					// endD and endstrs count in the G piece, not in the whole line.
+					strs = strs.Substring(endD, endstrs - endD);
 					strs = strs.Trim(new char[] { '#' });
 					int macrint=int.Parse(strs);
 						
-					label17.Text=	stemp.Substring(endD+1,endstrs-endD-1)+"Zint"+macrint;
+					label17.Text=	strs+"Zint"+macrint;
 				
 					strs=(string) macronumbers["macro#"+macrint];
 				}
@@ -1680,9 +1680,10 @@ if(Nint==0||(leftPint<0&&Gint>-1)||(leftPint>-1&&Gint<leftPint&&Gint>-1)||(leftP
 			arrayindex=arrayindex+1;
 			feedpen.Dispose();
 
-			// Stepping stops once the line just shown is the last entry of Lines.
-			if(linecounter3==Lines.Length){timer01.Enabled = false;}
 			}
+			// Stepping stops once the line just shown is the last entry of Lines, whether or not
+			// that line drew anything.
+			if(linecounter3==Lines.Length){timer01.Enabled = false;}
 			}catch(Exception ex){
 				timer01.Enabled=false;
 				System.Windows.Forms.MessageBox.Show("Invalid Input at end:" + ex.Message);

@@ -62,6 +62,7 @@ namespace CNCCodeShooter3_751
         {
             try
             {
+                safestring = textBox9.Text;
                 int i = int.Parse(NtextBox.Text);
                 string gtemp1 = "N" + i.ToString();
 
@@ -88,7 +89,6 @@ namespace CNCCodeShooter3_751
                 second = "";
                 ngcode1 = "";
                 ngcode = "";
-                safestring = textBox9.Text;
                 first = textBox9.Text; // up to slected
                 int selIndex = this.textBox9.SelectionStart;
                 int seLength = this.textBox9.SelectionStart + this.textBox9.SelectionLength;

@@ -103,6 +103,10 @@ namespace CNCCodeShooter3_751
 
                         if (radioButton3.Checked)
                         {
+                            // The first pass's pattern line takes the chosen pattern's start and
+                            // end lines too, not those of an earlier call.
+                            startpatternint = (int)codestrings["startpattern" + insertint];
+                            endpattern = (int)codestrings["endpattern" + insertint];
                             double xposition = double.Parse(textBox22.Text);
                             double yposition = double.Parse(textBox23.Text);
                             double startz = double.Parse(textBox24.Text);

@@ -649,6 +649,13 @@ namespace CNCCodeShooter3_751
         {
             try
             {
+                // Without a cut side, column 10 would keep 0 instead of 1 (inside) or 2 (outside),
+                // so no row is added.
+                if (!insidecircleradioButton.Checked && !outsidecircleradioButton.Checked)
+                {
+                    MessageBox.Show("You must chose inside circle or outside circle");
+                    return;
+                }
                 cutarray = new double[linenumber + 1, _maxNumberOfBlinks];
                 if (linenumber == 1)
                 {
@@ -672,12 +679,6 @@ namespace CNCCodeShooter3_751
                 {
                     cutarray[linenumber - 1, 0] = 333;
                     tempcircleclock = "CounterClockwise";
-                }
-                // This only warns. The row is still stored, and column 10 keeps 0 instead of 1
-                // (inside) or 2 (outside).
-                if (!insidecircleradioButton.Checked && !outsidecircleradioButton.Checked)
-                {
-                    MessageBox.Show("You must chose inside circle or outside circle");
                 }
                 if (insidecircleradioButton.Checked)
                 {

@@ -883,11 +883,13 @@ namespace CNCCodeShooter3_751
             }
         }
         /// <summary>
-        /// Numbers the program from N10, stepping by incrementtextBox. That box is parsed outside
-        /// the try, so it must hold an integer.
+        /// Numbers the program from N10, stepping by incrementtextBox. A step that is no integer
+        /// shows the failure message and leaves the program as it was.
         /// </summary>
         private void button53_Click(object sender, EventArgs e)
         {
+            try
+            {
             int overridechars = int.Parse(this.incrementtextBox.Text);
             int n = 1;
             string number = "1";
@@ -901,8 +903,6 @@ namespace CNCCodeShooter3_751
             newtext = "";
             string[] lines = textBox9.Text.Split(param);
             
-            try
-            {
                 for (i = 0; i < lines.Length; i++)
                 {
                     // n starts at 0 and "N" counts as a digit here, so the old N and its number

@@ -160,6 +160,8 @@ namespace CNCCodeShooter3_751
                     FileStream fs = new FileStream(openFile1.FileName, FileMode.Open,
                     FileAccess.Read);
                     BinaryFormatter bf = new BinaryFormatter();
+                    // The lathe's binder: only the list, the Hashtable and plain values are read.
+                    bf.Binder = new dimensionForm.sessionBinder();
                     items = (ArrayList)bf.Deserialize(fs);
                     sum = items.Count;
 

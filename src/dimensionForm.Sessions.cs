@@ -20,7 +20,7 @@ namespace CNCCodeShooter3_751
         /// framework primitives and collections; any other type name throws before an instance is
         /// created.
         /// </summary>
-        sealed class sessionBinder : SerializationBinder
+        internal sealed class sessionBinder : SerializationBinder
         {
             /// <summary>
             /// Names are compared to the full type name as written in the stream, so each array

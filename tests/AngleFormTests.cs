@@ -259,6 +259,10 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(() => Menu(form, "openToolStripMenuItem"), Ui.FileName(notes));
             Assert.Empty(Ui.Modal(() => Menu(form, "saveToolStripMenuItem")));
             Assert.Equal("G01 X1", File.ReadAllText(notes));
+            // A file whose list holds other than plain values is refused by its type.
+            string other = Path.Combine(dir, "other.bin");
+            using (var stream = File.Create(other)) new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(stream, new System.Collections.ArrayList { new Version(1, 0) });
+            Assert.Contains("Type not allowed in session file: System.Version", string.Join("|", Ui.Modal(() => Menu(form, "openToolStripMenuItem"), Ui.FileName(other))));
             Assert.Empty(Ui.Modal(() => Menu(form, "newToolStripMenuItem")));
             // A Save whose file dialog is cancelled leaves the session marked as changed.
             form = Application.OpenForms[Application.OpenForms.Count - 1];
@@ -345,6 +349,11 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "NtextBox", "abc"); string kept = code.Text;
             Ui.Modal(() => Click(form, "button49"));
             Assert.Equal(kept, code.Text);
+            // So does Renumber Selected; a step that is no number is reported by Add Numbers.
+            Ui.Modal(() => Menu(form, "renumberSelectedToolStripMenuItem"));
+            Assert.Equal(kept, code.Text);
+            Set(form, "incrementtextBox", "x");
+            Assert.Contains("Failed to Add numbers", string.Join("|", Ui.Modal(() => Click(form, "button53"))));
             Set(form, "NtextBox", "100"); Set(form, "incrementtextBox", "5");
             Click(form, "button49");
             Assert.EndsWith("\n%\r\n", code.Text);
@@ -418,6 +427,12 @@ namespace CNCCodeShooter3_751.Tests
             Press(form, "button13");
             Check(form, "spindleforwardradioButton"); Set(form, "SpeedtextBox", "1200"); Press(form, "Spindlesendbutton");
             Press(form, "zhome");
+            // A circle with no cut side is refused and adds no row.
+            string rows = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
+            Check(form, "G02radioButton");
+            foreach (string box in new[] { "startangletextBox", "degreestextBox", "XCenterBox", "YCenterBox", "ToolDiameterBox", "RadiusOfCircleBox", "FeedRateCircletextBox" }) Set(form, box, "1");
+            Assert.Contains("You must chose inside circle or outside circle", string.Join("|", Ui.Modal(() => Click(form, "button7"))));
+            Assert.Equal(rows, Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             Set(form, "G15textBox", "M08"); Press(form, "button28");
             Check(form, "G81radioButton"); Check(form, "singleradioButton");
             Set(form, "textBox4", "1"); Set(form, "textBox17", "2"); Set(form, "Zdrilldepth", "-0.5");
@@ -623,6 +638,14 @@ namespace CNCCodeShooter3_751.Tests
             Press(form, "button48");
             Assert.Equal("0", Ui.Find<TextBox>(form, "textBox11").Text);
             Assert.Equal("", msgs);
+            // Without M30 the run stops after the last line; a G word from a macro reads that macro.
+            Ui.Find<RichTextBox>(form, "textBox9").Text = "G00 X1. Y1.\n#5=1\nX2. G#5 Y1.\n";
+            Press(form, "angleshowcutbutton");
+            msgs += string.Join("|", Ui.Modal(() => { for (int i = 0; i < 300 && timer.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); } }));
+            Assert.False(timer.Enabled);
+            Assert.Equal("4", Ui.Find<TextBox>(form, "textBox11").Text);
+            Assert.Equal("5Zint5", Ui.Find<Label>(form, "label17").Text);
+            Assert.Equal("", msgs);
             Ui.Modal(form.Close);
         }
 
@@ -652,12 +675,12 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Find<RichTextBox>(form, "textBox9").Text = string.Concat(Enumerable.Repeat("G04\n", 65));
             int pages = 0;
             ((System.Drawing.Printing.PrintDocument)Field(form, "printDocument2")).PrintPage += (s, e) => pages++;
-            Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"));
+            Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"), Ui.Until(() => pages > 0));
             Assert.Equal(1, pages);
             // 130 lines fill two pages and no third.
             Ui.Find<RichTextBox>(form, "textBox9").Text = "N1 G00 X1.\nN2 G01 Y2." + string.Concat(Enumerable.Repeat("\nG04", 128)) + "\n";
             pages = 0;
-            var shown = Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"));
+            var shown = Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"), Ui.Until(() => pages > 0));
             Assert.Equal(new[] { "N1 G00 X1.", "N2 G01 Y2." }, ((string[])Field(form, "plines")).Take(2));
             Assert.Equal(2, pages);
             shown.AddRange(Ui.Modal(() => Menu(form, "pageSetupToolStripMenuItem")));

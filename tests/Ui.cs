@@ -70,6 +70,16 @@ namespace CNCCodeShooter3_751.Tests
             };
         }
 
+        // An answer for Modal that lets the window work (a print preview draws its pages) until done, then closes it.
+        public static Func<Form, bool> Until(Func<bool> done)
+        {
+            return f =>
+            {
+                for (var until = DateTime.Now.AddSeconds(10); !done() && DateTime.Now < until; System.Threading.Thread.Sleep(10)) Application.DoEvents();
+                return false;
+            };
+        }
+
         // An answer for Modal that presses the button with this caption (e.g. "Yes" on a message box).
         public static Func<Form, bool> Press(string caption)
         {
