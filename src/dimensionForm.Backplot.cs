@@ -284,19 +284,18 @@ namespace CNCCodeShooter3_751
                         if (((this.xy.IndexOf("M") > -1) && (this.xy.IndexOf("(") == -1)) || (((this.xy.IndexOf("(") > -1) && (this.xy.IndexOf("M") < this.xy.IndexOf("("))) && (this.xy.IndexOf("M") > -1)))
                         {
                             this.xy = this.xy + " ";
-                            // mEnd is reset to mPos + 1 on every pass, so the loop never advances.
-                            // segmentm is always the M plus the next two characters: "M8 " for
-                            // "M8", "M08" for "M08". The match lists below include both forms.
+                            // mEnd advances over the digits after the M, so segmentm is the M word
+                            // alone: "M8" for "M8 X1", "M08" for "M08".
+                            mEnd = mPos + 1;
                             for (int i = 0; i < this.xy.Length; i++)
                             {
-                                mEnd = mPos + 1;
                                 mChar = this.xy.Substring(mEnd, 1);
                                 if (mChar == "1" || mChar == "2" || mChar == "3" || mChar == "4" || mChar == "5" || mChar == "6" || mChar == "7" || mChar == "8" || mChar == "9" || mChar == "0" || mChar == "." || mChar == "-")
                                 {
                                     mEnd++;
                                 }
                             }
-                            this.segmentm = this.xy.Substring(mPos, (mEnd + 1) - mPos);
+                            this.segmentm = this.xy.Substring(mPos, mEnd - mPos);
                             if (((this.segmentm == "M08") || (this.segmentm == "M8")) || (this.segmentm == "M8 "))
                             {
                                 this.coolantlabel.Text = "Coolant On";

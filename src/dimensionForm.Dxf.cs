@@ -566,9 +566,7 @@ namespace CNCCodeShooter3_751
                         cutarray[linenumber - 1, 1] = 2;
                         if (codestrings["plusorminus" + patternint] != null)
                         {
-                            // When the key already exists, this branch stores -2 even though the
-                            // plus side was chosen. Only a newly added key gets +2.
-                            codestrings["plusorminus" + patternint] = -2;
+                            codestrings["plusorminus" + patternint] = 2;
                             codestrings["endpattern" + patternint] = linenumber;
                         }
                         if (codestrings["plusorminus" + patternint] == null)

@@ -106,8 +106,10 @@ namespace CNCCodeShooter3_751
 
             try
             {
-                // A non-numeric start value throws here, before textBox9 is touched, so the catch
-                // has nothing to undo.
+                // Keeps the full text so the catch block can restore it if anything fails, the
+                // parse of a non-numeric start value included. It is cleared again once the method
+                // ends.
+                safestring = textBox9.Text;
                 int recentN = int.Parse(NtextBox.Text);
                 string strrecentN = "N" + (recentN).ToString();
                 bool errorinput = false;
@@ -132,10 +134,6 @@ namespace CNCCodeShooter3_751
                 string Renumbered2;
                 Original1 = "";
                 Renumbered2 = "";
-
-                // Keeps the full text so the catch block can restore it if anything fails partway
-                // through. It is cleared again once the method ends.
-                safestring = textBox9.Text;
 
                 Original1 = textBox9.Text;
                 Original1 = textBox9.Text;

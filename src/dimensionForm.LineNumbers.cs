@@ -622,7 +622,7 @@ namespace CNCCodeShooter3_751
                 textBox9.Text = setupstr + "\f";
             }
 
-            if (textBox9.Text != "")
+            else
             {
                 textBox9.Text = orig + "\r\n\f" + setupstr + "\f";
             }
@@ -850,6 +850,9 @@ namespace CNCCodeShooter3_751
             //Renumber
             try
             {
+                // The original text is kept so a failure, a start or step that is no number
+                // included, can restore it in the catch.
+                safestring = textBox9.Text;
 
                 int N = int.Parse(NtextBox.Text);
                 string Nx = "N" + N;
@@ -874,10 +877,6 @@ namespace CNCCodeShooter3_751
                     string text = "";
                     string[] result1 = textBox9.Text.Split(charSeparators2);
                     string add_N = result1[0];
-
-                    // The original text is kept so a failure part way through can restore it in
-                    // the catch.
-                    safestring = textBox9.Text;
 
                     foreach (string s in result1)
                     {
@@ -1043,11 +1042,16 @@ namespace CNCCodeShooter3_751
                             for (int ix = 0; ix < result.Length; ix++)
                             {
 
-                                s3 = result.Substring(i, 1);
-
-                                if ((s3 == "1") || (s3 == "2") || (s3 == "3") || (s3 == "4") || (s3 == "5") || (s3 == "6") || (s3 == "7") || (s3 == "8") || (s3 == "9") || (s3 == "0"))
+                                // As in Renumber, the guard stops Substring from reading past the
+                                // end when a line is N followed only by digits.
+                                if (i < result.Length)
                                 {
-                                    i++;
+                                    s3 = result.Substring(i, 1);
+
+                                    if ((s3 == "1") || (s3 == "2") || (s3 == "3") || (s3 == "4") || (s3 == "5") || (s3 == "6") || (s3 == "7") || (s3 == "8") || (s3 == "9") || (s3 == "0"))
+                                    {
+                                        i++;
+                                    }
                                 }
 
                             }

@@ -464,7 +464,9 @@ namespace CNCCodeShooter3_751
                                             acutecoodnextG02g2 = true;
                                             textBox31.Text += " G02 acute   tangentangle=" + priorangle.ToString("0.0##") + " cutarray[I, 13]" + cutarray[I, 13].ToString("0.0##");
                                         }
-                                        if ((priorangle < 180) && ((cutarray[I + 1, 5] > priorangle) || (cutarray[I + 1, 5] < 360 - (180 - priorangle))) || ((priorangle > 180) && ((cutarray[I + 1, 5] > priorangle) || (cutarray[I + 1, 5] > 180 - (360 - priorangle)))))
+                                        // The two tests overlap, so the obtuse one is taken only
+                                        // where the acute one is not.
+                                        else if ((priorangle < 180) && ((cutarray[I + 1, 5] > priorangle) || (cutarray[I + 1, 5] < 360 - (180 - priorangle))) || ((priorangle > 180) && ((cutarray[I + 1, 5] > priorangle) || (cutarray[I + 1, 5] > 180 - (360 - priorangle)))))
                                         {
                                             xnextstart = xnextstart1;
                                             znextstart = znextstart1;
@@ -481,10 +483,11 @@ namespace CNCCodeShooter3_751
                                             obtusecoodnextG02g2 = true;
                                         }
                                         // notacuteG03 is false exactly when the G03 acute-corner
-                                        // condition holds.
+                                        // condition holds. That condition overlaps the obtuse one
+                                        // above, which then wins.
                                         bool notacuteG03 = (!(priorangle < 180) || !(cutarray[I + 1, 5] > priorangle) && !(cutarray[I + 1, 5] < 360 - (180 - priorangle)))
                                             && (!(priorangle > 180) || !(cutarray[I + 1, 5] > priorangle) && !(cutarray[I + 1, 5] < 180 - (360 - priorangle)));
-                                        if (!notacuteG03)
+                                        if (!notacuteG03 && !obtusecoodnextG02g2)
                                         {
                                             if ((Math.Abs(StartY - Tz3) - Math.Abs(StartX - Tx3)) < (Math.Abs(StartY - Tz2) - Math.Abs(StartX - Tx2)))
                                             {

@@ -91,8 +91,13 @@ namespace CNCCodeShooter3_751
                     cutarray[linenumber - 1, 0] = 333;
                     direction = "CounterClockwise";
                 }
+                // Without a cut side no arc row is added, and the table is put back.
                 if (!insidecircleradioButton.Checked && !outsidecircleradioButton.Checked)
+                {
                     MessageBox.Show("You must chose inside circle or outside circle");
+                    cutarray = cutarraybefore;
+                    return;
+                }
                 // Column 10 marks the cut side, 1 for inside the circle and 2 for outside.
                 if (insidecircleradioButton.Checked)
                     cutarray[linenumber - 1, 10] = 1;

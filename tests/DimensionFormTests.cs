@@ -276,6 +276,19 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Matches(@"G70 P(\d+) Q(\d+) F0.01\r\nN\1 G01 X0.0 Z0.0 F0.01\r\nN\d+ G01 X1.5 F0.01\r\nN\d+ G01 Z-1.0 F0.01\r\nN\2 G02 X2.0 Z-1.25 R0.25 F0.01\r\n", code);
             Assert.Contains("\r\nG01 Z-2.0 F0.01\r\nG03 X2.5 Z-2.25 R0.25 F0.01\r\nN", code);
             Assert.Matches(@"G70 P(\d+) Q(\d+) F0.01\r\nN\1 G01 X1.5 Z-1.0 F0.01\r\nN\2 G02 X2.0 Z-1.25 R0.25 F0.01\r\n", code);
+            // An inside clockwise arc, then a line below its tangent angle: the arc and the line are written once.
+            Set("patterntextBox", "OD");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "1.5", "0", "1.5", "-1");
+            Box<ComboBox>("arccomboBox").SelectedItem = "Clockwise";
+            Draw("arcradioButton", "1.5", "-1", "2", "-1.25");
+            Draw("lineradioButton", "2", "-1.25", "2.5", "-1");
+            Box<RadioButton>("plusradioButton").Checked = true;
+            Click("endpatternbutton");
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 6;
+            Set("textBox9", "");
+            TurnPattern("radioButton4");
+            Assert.EndsWith("(TURN OD)\r\nG01 X1.5 Z0.0 F0.01\r\nG01 Z-1.0 F0.01\r\nG02 X2.0 Z-1.25 R0.25 F0.01\r\n G01 X2.0 Z-1.25 F0.01\r\nG01 X2.5 Z-1.0 F0.01\r\n", MakeCode());
         }
 
         [Fact]
@@ -582,8 +595,13 @@ namespace CNCCodeShooter3_751.Tests
             m.AddRange(Click("xhome")); m.AddRange(Click("zhome")); m.AddRange(Click("button16"));
             m.AddRange(Click("button34")); m.AddRange(Click("button32"));
             Set("commenttextBox1", "CHECK"); m.AddRange(Click("commentbutton1"));
-            Box<RadioButton>("G02radioButton").Checked = true; Box<RadioButton>("outsidecircleradioButton").Checked = true;
+            Box<RadioButton>("G02radioButton").Checked = true;
             Set("startangletextBox", "0"); Set("degreestextBox", "-0.5"); Set("XCenterBox", "1"); Set("YCenterBox", "0"); Set("ToolDiameterBox", "0.1"); Set("RadiusOfCircleBox", "1"); Set("FeedRateCircletextBox", "0.01");
+            // A circle with no cut side is refused and adds no row.
+            string[] rows = Rows();
+            Assert.Contains("You must chose inside circle or outside circle", string.Join("|", Click("button7")));
+            Assert.Equal(rows, Rows());
+            Box<RadioButton>("outsidecircleradioButton").Checked = true;
             m.AddRange(Click("button7"));
             Box<RadioButton>("insidecircleradioButton").Checked = true; m.AddRange(Click("button7"));
             Box<RadioButton>("endm05radioButton").Checked = true; m.AddRange(Click("button51"));
@@ -667,6 +685,14 @@ namespace CNCCodeShooter3_751.Tests
             int h = Field<int>("screenh");
             Click("upbutton");
             Assert.Equal(h - 10, Field<int>("screenh"));
+            // M words of one digit: M8 turns the coolant on and M2 ends the run.
+            Set("textBox9", "G00 X1.0 Z1.0\r\nM8\r\nM2\r\nG00 X2.0 Z2.0\r\n");
+            Click("button48");
+            Assert.Empty(Click("angleshowcutbutton"));
+            until = DateTime.Now.AddSeconds(20);
+            while (timer.Enabled && DateTime.Now < until) Application.DoEvents();
+            Assert.Equal("3", Text("textBox11"));
+            Assert.Equal("Coolant On", Text("coolantlabel"));
         }
 
         // The number of the last job of the CUPS printer null (.ci/run); each job sent takes the next number.
@@ -692,14 +718,14 @@ namespace CNCCodeShooter3_751.Tests
                 return;
             }
             Assert.Contains("Page Setup", setup);
-            Assert.Contains("Close", string.Join("\n", Menu("printPreviewToolStripMenuItem")));
+            Assert.Contains("Close", string.Join("\n", Menu("printPreviewToolStripMenuItem", Ui.Until(() => printed.Count > 0))));
             int job = LastJob();
             Assert.Contains("Print range", string.Join("\n", Menu("printTapeToolStripMenuItem", Ui.Press("OK"))));
             Assert.Equal(job + 1, LastJob());   // the print after the preview reaches the printer
             Assert.Equal(new[] { "N10 G00 X1.0|N11 M30", "N10 G00 X1.0|N11 M30" }, printed);
             // 65 lines and the final line break Make G Code writes fill one A4 page, with no blank one after it.
             Set("textBox9", string.Concat(Enumerable.Repeat("G04\r\n", 65))); printed.Clear();
-            Menu("printPreviewToolStripMenuItem");
+            Menu("printPreviewToolStripMenuItem", Ui.Until(() => printed.Count > 0));
             Assert.Single(printed);
         }
 
@@ -716,6 +742,16 @@ namespace CNCCodeShooter3_751.Tests
             Assert.StartsWith("N10 G00 X1.0 Z2.0\nN20 G01 X1.0 Z-1.0\n", Text("textBox9").Replace("\r", ""));
             Click("button52");
             Assert.DoesNotContain("N", Text("textBox9"));
+            // A last line of N and digits alone has its number removed too; a start that is no number leaves the program as it was.
+            Set("textBox9", "N10 G00 X1.0\r\nN20");
+            Assert.Empty(Click("button52"));
+            Assert.Equal(" G00 X1.0", Text("textBox9").Split('\r')[0]);
+            Assert.DoesNotContain("N", Text("textBox9"));
+            Set("textBox9", program); Set("NtextBox", "x");
+            Assert.Contains("Failed to Renumber", string.Join("|", Click("button49")));
+            Assert.Contains("Failed to Renumber", string.Join("|", Menu("renumberSelectedToolStripMenuItem")));
+            Assert.Equal(program, Text("textBox9"));
+            Set("NtextBox", "10");
             Set("textBox9", program);
             // A Find before Replace All or Replace leaves no position behind for them.
             Menu("findToolStripMenuItem");
@@ -790,6 +826,10 @@ namespace CNCCodeShooter3_751.Tests
             Click("setupsendbutton");
             Assert.Contains("Customer - ACME\r\n", Text("textBox9"));
             Assert.Contains("\r\n1|   OD TURN|   ROUGH\r\n", Text("textBox9"));
+            // Into an empty box the sheet goes first, with no break before it.
+            Set("textBox9", "");
+            Click("setupsendbutton");
+            Assert.StartsWith("Customer - ACME\r\n", Text("textBox9"));
         }
 
         [Fact]
