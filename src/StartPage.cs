@@ -13,8 +13,9 @@ namespace CNCCodeShooter3_751
             InitializeComponent();
             // Incoming serial data reuses the Receive button's handler. Each call appends only the
             // bytes that ReadExisting has buffered so far, so one program can arrive over several
-            // calls.
-            porttoport.DataReceived += new SerialDataReceivedEventHandler(buttonrecieve_Click);
+            // calls. The port raises the event on its own thread, so the handler is run on the
+            // window's thread.
+            porttoport.DataReceived += (s, a) => BeginInvoke(new EventHandler(buttonrecieve_Click), s, a);
         }
         SerialPort porttoport = new SerialPort();
         public SerialPortProgram Port;

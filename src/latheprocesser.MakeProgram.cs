@@ -1123,9 +1123,9 @@ namespace CNCCodeShooter3_751
                             segmentz = xy.Substring(zcap, zend - zcap);
                             axismove = axismove + segmentz; ;
                         }
-                        // A '~' runs the same scan from the Z position. Without a Z in the line,
-                        // zcap is -1, so the scan starts at position 0.
-                        if (xy.IndexOf("~") > -1)
+                        // A '~' runs the same scan from the Z position, so only in a line that
+                        // holds a Z.
+                        if (xy.IndexOf("~") > -1 && zcap > -1)
                         {
                             int zend = zcap + 1;
                             ts = 0;

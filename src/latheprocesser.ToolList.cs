@@ -310,7 +310,7 @@ namespace CNCCodeShooter3_751
 		{
 			string temp1 = richTextBox1.Text;
 			//进行编辑记录,每一次都添加一起编辑记录
-			temp1 = temp1 + "Customer - " + customertextBox.Text + "\r\n" +
+			temp1 = "Customer - " + customertextBox.Text + "\r\n" +
 				"Tape # " + tapetextBox.Text + "\r\n" +
 				"Date " + datetextBox.Text + "\r\n" +
 				"Part # " + parttextBox.Text + "\r\n" +
@@ -356,11 +356,9 @@ namespace CNCCodeShooter3_751
 			}
 
 			else if (richTextBox1.Text != ""){
-				// When the box already holds text, the new value is a leading line break and form
-				// feed plus temp1 and a closing form feed. Because temp1 already begins with the
-				// old box text, the earlier content is kept and only the separator in front of it
-				// changes.
-				richTextBox1.Text = "\r\n" + "\f" + temp1 + "\f";
+				// When the box already holds text, the sheet follows it after a line break and form
+				// feed, and ends with a closing form feed.
+				richTextBox1.Text = richTextBox1.Text + "\r\n" + "\f" + temp1 + "\f";
 			}
 
 

@@ -683,7 +683,7 @@ namespace CNCCodeShooter3_751
             
             
             
-            program2path = program2path + 
+            program2path = 
                 "Customer - " + customertextBox.Text +
                 "\r\nTape # " + tapetextBox.Text +
 			    "\r\nDate " + datetextBox.Text +
@@ -713,9 +713,9 @@ namespace CNCCodeShooter3_751
             {
                 richTextBox1.Text = (program2path + "\f");
             }
-            if(richTextBox1.Text != "")
+            else
             {
-            	richTextBox1.Text = ("\r\n" + "\f" + program2path + "\f");
+            	richTextBox1.Text = (richTextBox1.Text + "\r\n" + "\f" + program2path + "\f");
             }
         
 			

@@ -758,9 +758,7 @@ namespace CNCCodeShooter3_751
 			{
 				try
 				{
-					this.strfilename = openFileDialog.FileName;
-					global::System.IO.FileStream fileStream = new global::System.IO.FileStream(this.strfilename, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Read);
-					this.filelabel.Text = this.strfilename;
+					global::System.IO.FileStream fileStream = new global::System.IO.FileStream(openFileDialog.FileName, global::System.IO.FileMode.Open, global::System.IO.FileAccess.Read);
 					global::System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter = new global::System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 					// The binder must be set before Deserialize is called, or the type check is
 					// never applied.
@@ -772,6 +770,10 @@ namespace CNCCodeShooter3_751
 					count = arrayList.Count;
 					countText = count.ToString();
 					fileStream.Close();
+					// The name is kept only for a file that loaded, so a later Save never writes
+					// over a file that is no pattern.
+					this.strfilename = openFileDialog.FileName;
+					this.filelabel.Text = this.strfilename;
 				}
 				catch (global::System.Exception ex)
 				{

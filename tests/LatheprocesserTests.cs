@@ -141,6 +141,10 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "NtextBox", "10"); Set(form, "textBox6", "rapid***^X1.0***^Z2.0\nfeed***^X3.0***^Z2.0 F0.01\nendcode\n");
             Assert.Empty(Ui.Modal(() => g = Make(form)));
             Assert.Equal("N10 G00 X1.0Z2.0\r\nN15 G01 X3.0Z2.0 F0.01\r\nN20 M30\r\n", g);
+            // A line holding a '~' but no Z is made as any other.
+            Set(form, "NtextBox", "10"); Set(form, "textBox6", "rapid***^X1.0 ~\nendcode\n");
+            Assert.Empty(Ui.Modal(() => g = Make(form)));
+            Assert.Equal("N10 G00 X1.0\r\nN15 M30\r\n", g);
             form.Close();
         }
 
@@ -164,6 +168,9 @@ namespace CNCCodeShooter3_751.Tests
             string sheet = Ui.Find<TextBox>(form, "richTextBox1").Text;
             Assert.StartsWith("Customer - ACME\r\n", sheet);
             Assert.Contains("\r\n1|   OD TURN|   ROUGH\r\n", sheet);
+            // A second sheet follows the first past a line break and form feed.
+            Click(form, "setupsendbutton");
+            Assert.StartsWith(sheet + "\r\n\fCustomer - ACME\r\n", Ui.Find<TextBox>(form, "richTextBox1").Text);
             form.Close();
         }
 

@@ -205,6 +205,14 @@ namespace CNCCodeShooter3_751.Tests
                 Ui.Modal(() => Press(form, "loadsessionbutton"), Ui.FileName(msf));
                 Assert.Equal("ACME", Ui.Find<TextBox>(form, "customertextBox").Text);
                 Assert.Equal(".5 .5 .5", string.Join(" ", new[] { "td1textBox", "td2textBox", "td3textBox" }.Select(b => Ui.Find<TextBox>(form, b).Text)));
+                // The setup sheet goes into an empty tape first, and after a program past a line break and form feed.
+                RichTextBox tape = Field<RichTextBox>(form, "richTextBox1");
+                tape.Text = "";
+                Press(form, "setupsendbutton");
+                Assert.StartsWith("Customer - ACME", tape.Text);
+                tape.Text = "G00 X1.0";
+                Press(form, "setupsendbutton");
+                Assert.StartsWith("G00 X1.0\n\fCustomer - ACME", tape.Text.Replace("\r", ""));
             });
         }
 

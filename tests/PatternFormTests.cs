@@ -228,9 +228,10 @@ namespace CNCCodeShooter3_751.Tests
         [Fact]
         public void OpenKeepsThePatternWhenCancelledOrUnreadable()
         {
-            string text = Temp("notes.cps");
+            string text = Temp("notes.cps"), square = Temp("square.cps");
             File.WriteAllText(text, "not a pattern");
-            using (Form form = Open(Square))
+            File.Copy(Square, square);
+            using (Form form = Open(square))
             {
                 string listing = Listing(form);
                 Assert.Single(Ui.Modal(() => Menu(form, "openToolStripMenuItem")));
@@ -240,6 +241,9 @@ namespace CNCCodeShooter3_751.Tests
                 Assert.Contains("Failed to Open file", shown[1]);
                 Assert.Equal(listing, Listing(form));
                 Assert.Equal(6, Ui.Find<ComboBox>(form, "angleeditcomboBox").Items.Count);
+                // Save then writes the pattern's own file, not the one that did not open.
+                Assert.Empty(Ui.Modal(() => Menu(form, "saveToolStripMenuItem")));
+                Assert.Equal("not a pattern", File.ReadAllText(text));
             }
         }
     }
