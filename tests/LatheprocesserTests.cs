@@ -192,7 +192,7 @@ namespace CNCCodeShooter3_751.Tests
                 return;
             }
             Assert.Contains("Page Setup", setup);
-            string preview = string.Join("\n", Ui.Modal(() => file.DropDownItems["printPreviewToolStripMenuItem"].PerformClick()));
+            string preview = string.Join("\n", Ui.Modal(() => file.DropDownItems["printPreviewToolStripMenuItem"].PerformClick(), Ui.Until(() => printed.Count > 0)));
             Assert.Contains("Close", preview);
             string print = string.Join("\n", Ui.Modal(() => file.DropDownItems["printToolStripMenuItem"].PerformClick(), Ui.Press("OK")));
             Assert.Contains("Print range", print);

@@ -245,7 +245,9 @@ namespace CNCCodeShooter3_751.Tests
             {
                 RichTextBox program = Field<RichTextBox>(form, "richTextBox1");
                 program.Text = "N1 G00 X1.0\nN2 G01 Y2.0";
-                Assert.Single(Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem")));
+                int pages = 0;
+                Field<System.Drawing.Printing.PrintDocument>(form, "printDocument1").PrintPage += (s, e) => pages++;
+                Assert.Single(Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"), Ui.Until(() => pages > 0)));
                 Assert.Single(Ui.Modal(() => Menu(form, "printSetupToolStripMenuItem")));
                 Assert.Single(Ui.Modal(() => Menu(form, "printToolStripMenuItem")));
                 Set(form, "NtextBox", "100");
