@@ -255,7 +255,8 @@ namespace CNCCodeShooter3_751
                 int zend = 0;
                 int yindex = 0; int yend = 0;
 
-                lines = textBox9.Text.Split('\n');
+                // A last line without a line break gets one, so it is shifted as the others are.
+                lines = (textBox9.Text.EndsWith("\n") || textBox9.Text == "" ? textBox9.Text : textBox9.Text + "\n").Split('\n');
                 int g = 0;
                 string line = lines[0];
 
@@ -696,7 +697,8 @@ namespace CNCCodeShooter3_751
                             double arcendx = arccenterx + arracrad * System.Math.Cos((arcendangle / 180d) * System.Math.PI);
                             double arcendy = arccentery + arracrad * System.Math.Sin((arcendangle / 180d) * System.Math.PI);
                             string tempstring = "";
-                            double tempsweep = System.Math.Abs(arcendangle - arcstartangle);
+                            // DXF arcs run counterclockwise, so a span across 0 (350 to 10) sweeps 20.
+                            double tempsweep = ((arcendangle - arcstartangle) % 360 + 360) % 360;
                             double tempsweep2 = System.Math.Abs(arc.EndAngle - arc.StartAngle);
 
 
@@ -732,8 +734,8 @@ namespace CNCCodeShooter3_751
                             angleinfotextBox.Text = linesandangles;
                             angleinfotextBox_TextChanged(sender, e);
 
-                            startxtextBox.Text = (line1endx).ToString("0.0####");
-                            startytextBox.Text = (line1endy).ToString("0.0####");
+                            startxtextBox.Text = (arcendx).ToString("0.0####");
+                            startytextBox.Text = (arcendy).ToString("0.0####");
                         }
                         panel8.Show();
                         angleinfotextBox.Text = linesandangles;
@@ -817,7 +819,7 @@ namespace CNCCodeShooter3_751
                                     startangle = cutarray[i - 1, 13];//13
                                     endangle = cutarray[i - 1, 12];
                                 }
-                                netDxf.Vector3 anormal = new netDxf.Vector3(1, 1, 1);
+                                netDxf.Vector3 anormal = new netDxf.Vector3(0, 0, 1);
                                 netDxf.Vector3 acenter = new netDxf.Vector3(acenterx, acentery, 1);
                                 
                                 netDxf.Entities.Arc arc1 = new netDxf.Entities.Arc(acenter, aradi, startangle, endangle);//12 13

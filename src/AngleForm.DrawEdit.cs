@@ -651,6 +651,12 @@ namespace CNCCodeShooter3_751
                 string ziedit = "";
                 double n; double g;
 
+                // drawinsertbutton clears all three mode buttons, so a new entry needs one again.
+                if (!lineradioButton.Checked && !angleradioButton.Checked && !arcradioButton.Checked)
+                {
+                    System.Windows.Forms.MessageBox.Show("You must choose line, angle or arc");
+                    return;
+                }
                 try
                 {
                     if (lineradioButton.Checked == true)
@@ -826,7 +832,7 @@ namespace CNCCodeShooter3_751
 
                     }
                 }
-                catch { System.Windows.Forms.MessageBox.Show("TextBox Value is in incorrest format " + ex); }
+                catch { System.Windows.Forms.MessageBox.Show("TextBox Value is in incorrest format " + ex); return; }
 
                 string ds;
                 int i;

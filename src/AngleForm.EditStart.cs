@@ -1017,8 +1017,8 @@ namespace CNCCodeShooter3_751
                 }
 
 
-                // Codes 2 and 3 are arc steps. Columns 8 and 9 fill the end fields, and columns 11
-                // and 12 are read as the centre.
+                // Codes 2 and 3 are arc steps. Columns 8 and 9, the centre, fill the end fields, and
+                // columns 11 and 12 hold the end and start angles.
                 if (cutarray[editnumber, 0] == 2 || cutarray[editnumber, 0] == 3)
                 {
                     endxtextBox.Text = cutarray[editnumber, 8].ToString();
@@ -1026,8 +1026,8 @@ namespace CNCCodeShooter3_751
                     double xcent = cutarray[editnumber, 11];
                     double ycent = cutarray[editnumber, 12];
                     double rad = 0;
-                    // textBox16 receives 0 minus column 12 minus column 11. With column 11 = 2 and
-                    // column 12 = 3 it shows -5; with both at 0 it shows 0.
+                    // textBox16 receives 0 minus column 12 minus column 11, the rotation that was
+                    // drawn: start 45 and end -135 give 90.
                     rad = 0 - ycent - xcent;
                     double rad2 = rad;
                     textBox16.Text = rad2.ToString();

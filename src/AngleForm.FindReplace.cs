@@ -224,7 +224,7 @@ namespace CNCCodeShooter3_751
                 while (linesPrinted < plines.Length)
                 {
                     e.Graphics.DrawString(plines[linesPrinted++], textBox9.Font, brush, left, top);
-                    top += _maxNumberOfBlinks;
+                    top += (int)textBox9.Font.GetHeight(e.Graphics);
                     // The line is drawn before this check, so the last line on a page can start
                     // just above the bottom margin.
                     if (top >= e.MarginBounds.Bottom && linesPrinted < plines.Length) //make another page if more text remains

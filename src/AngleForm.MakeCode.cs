@@ -1416,7 +1416,7 @@ namespace CNCCodeShooter3_751
 
 												txtHoleend = nval + " X" + jack1.ToString() + "  Y" + jock1.ToString() + "\r\nN" + five1 + " " + mm + " " + nodak + " F" + feedstring1 + " Z" + zvalu1.ToString("0.0###") + " R" + rdsecond1 + " Q" + dccic1.ToString() + "\r\n" + txtHolepat + "N" + eight + " G80\r\n";
 											
-												NtextBox.Text = (increment + N + increment * num1).ToString();
+												NtextBox.Text = (increment + N + increment * (num1 + 1)).ToString();
 												
 											}
 										}

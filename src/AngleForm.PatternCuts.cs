@@ -21,7 +21,8 @@ namespace CNCCodeShooter3_751
                  // Checked after plus, so minus (111) wins if both are set.
                  if (minusButton10.Checked)               {coolant = 111;}
             
-                 if (tooldescription != null)
+                 // Without a tool diameter nothing is added; the message below asks for one.
+                 if (tooldescription != null && tooldiameter != 0)
                  {
 
                     // A pattern line is only added when a mode and a coolant choice are both set.

@@ -839,8 +839,8 @@ if (minus&&I==startlinenumber) {
 										debugcodex =" 38"+ xcode;
 									}
 									if (nextAngle > angleG01 && nextAngle >= angleG01 + 180) {
-										finishx = endX + interY;
-										xcode = " X" + (endX + interY).ToString ("0.0###");
+										finishx = endX - interX;
+										xcode = " X" + (endX - interX).ToString ("0.0###");
 										debugcodex =" 39"+ xcode;
 									}
 								}

@@ -65,12 +65,11 @@ namespace CNCCodeShooter3_751
               
                Brush brush = new SolidBrush(textBox9.ForeColor);
 
-               // Each line moves the next one down by _maxNumberOfBlinks. That field therefore
-               // acts as the printed line height here.
+               // Each line moves the next one down by the height of the program box's font.
                while (linesPrinted < plines.Length)
                {
                    e.Graphics.DrawString(plines[linesPrinted++], textBox9.Font, brush, x, y);
-                   y += _maxNumberOfBlinks;
+                   y += (int)textBox9.Font.GetHeight(e.Graphics);
                    // Once y reaches the bottom margin, the page is finished and the framework
                    // calls this method again for the next page.
                    if (y >= e.MarginBounds.Bottom)
@@ -394,7 +393,7 @@ namespace CNCCodeShooter3_751
                                // FileMode.Create overwrites any existing file at strfilename.
                                saveFile =
                                new StreamWriter(new FileStream(this.strfilename, FileMode.Create, FileAccess.Write));
-                               saveFile.Write(this.angleinfotextBox.Text);
+                               saveFile.Write(this.textBox9.Text);
                                saveFile.Close();
                            }
                            if(this.strfilename == "")
@@ -409,14 +408,14 @@ namespace CNCCodeShooter3_751
                                    this.label82.Text = this.strfilename;
                                    saveFile =
                                    new StreamWriter(fname);
-                                   saveFile.Write(this.angleinfotextBox.Text);
+                                   saveFile.Write(this.textBox9.Text);
                                    saveFile.Close();
                                }
                            }
                           
-                           // This also runs when the save dialog is cancelled, so the exit below
-                           // goes ahead without writing.
-                           this.programchanged = false;
+                           // A cancelled save dialog leaves the name empty, so the program stays
+                           // marked and the exit below does not run.
+                           this.programchanged = this.strfilename == "";
                        }
                    }
                    catch(Exception ex)

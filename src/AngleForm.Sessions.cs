@@ -487,12 +487,16 @@ namespace CNCCodeShooter3_751
                                 oSW.Close();
                             }
                         }
-                        programchanged = false;
+                        // A cancelled save dialog leaves the name empty, and the window then stays
+                        // open with its text.
+                        ea.Cancel = strfilename == "";
+                        programchanged = ea.Cancel;
                     }
 
                     catch (Exception except)
                     {
                         MessageBox.Show("Failed to Save file:" + except.Message);
+                        ea.Cancel = true;
                     }
                 }
                 else

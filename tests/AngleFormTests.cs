@@ -82,6 +82,12 @@ namespace CNCCodeShooter3_751.Tests
             Press(form, "drawstartbutton"); Press(form, "drawsavebutton");
             line.SelectedIndex = 2;
             Press(form, "drawinsertbutton");
+            // Insert clears the line, angle and arc choice; Finish Insert without one adds no row.
+            string drawn3 = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
+            Press(form, "drawfinishbutton");
+            Assert.Contains("You must choose line, angle or arc", msgs);
+            Assert.Equal(drawn3, Ui.Find<TextBox>(form, "angleinfotextBox").Text);
+            msgs = "";
             Check(form, "lineradioButton");
             Set(form, "endxtextBox", "2.5"); Set(form, "endytextBox", "0.5");
             Press(form, "drawfinishbutton");
@@ -108,6 +114,11 @@ namespace CNCCodeShooter3_751.Tests
             Press(form, "drawfinishbutton");
             Assert.StartsWith("1 line startX=-1.0", rows.Text);
             Assert.Equal("", msgs);
+            // Finish Insert with a value that is no number adds no row.
+            string kept = rows.Text;
+            Set(form, "endxtextBox", "x"); Press(form, "drawfinishbutton");
+            Assert.Equal(kept, rows.Text);
+            Assert.Contains("incorrest format", msgs);
             Ui.Modal(form.Close);
         }
 
@@ -154,6 +165,12 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("Number of cuts must be odd", Ui.Modal(() => Click(form, "rampsendbutton"))[0]);
             Set(form, "rampcutstextBox", "5");
             Click(form, "rampsendbutton");
+            // Three holes drilled on an arc from 0 to 90 degrees; the next block takes the number after G80.
+            Check(form, "G81radioButton2"); Check(form, "unequalspacingradioButton");
+            foreach (var kv in new[] { "NHoles=3", "SAngle=0", "BCDiameter=2", "rapidtoZ=0.1", "drilltoZ=-0.3", "bcx=0", "bcy=0", "LAngle=90" })
+                Set(form, kv.Split('=')[0] + "textBox", kv.Split('=')[1]);
+            Set(form, "feedratetextBox2", "4");
+            Click(form, "button8");
             Ui.Find<RadioButton>(form, "endnostopradioButton").Checked = true;
             Click(form, "button51");
             Ui.Find<RadioButton>(form, "radioButton18").Checked = true;
@@ -162,7 +179,8 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Empty(shown);
             Assert.Equal("$\nO1234\n%\n:O1234\n(TEST)\nN10 G01 Z-0.1 F5.0\n(PASS NUMBER 1)\nN11 G01 Z-0.2 F4.0\nN12 G01 X1.\n"
                 + "N14 G01 X0.0 Y0.0 Z0.0 F6.0\nN15 G01 X0.0 Y1.0 Z0.0\nN16 G01 X1.0 Y1.0 Z-0.25\nN17 G01 X1.0 Y0.0\nN18 G01 X2.0 Y0.0 Z-0.5\nN19 G01 X2.0 Y1.0 Z-0.5\n"
-                + "N20 G01 X3.0 Y1.0 Z-0.75\nN21 G01 X3.0 Y0.0\nN22 G01 X4.0 Y0.0 Z-1.0\nN23 G01 X4.0 Y1.0 Z-1.0\nN24 M30\n.%\n", code.Replace("\r", ""));
+                + "N20 G01 X3.0 Y1.0 Z-0.75\nN21 G01 X3.0 Y0.0\nN22 G01 X4.0 Y0.0 Z-1.0\nN23 G01 X4.0 Y1.0 Z-1.0\n"
+                + "N24 X1.0  Y0.0\nN25 G81 G98 F4.0 Z-0.3 R0.1 Q0\nN26 X0.7071  Y0.7071\nN27 X0.0  Y1.0\nN28 G80\nN29 M30\n.%\n", code.Replace("\r", ""));
             Ui.Modal(form.Close);
         }
 
@@ -342,6 +360,11 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Find<RadioButton>(form, "radioButton16").Checked = true;
             Click(form, "button147");
             Assert.Equal("G01 X-1.5 Y2.\r\nG00 X3.0 Z1.\r\n", Ui.Find<TextBox>(form, "textBox45").Text);
+            // A last line without a line break is shifted too.
+            code.Text = "G01 X1.5 Y2.\nG00 X-3. Z1.";
+            Click(form, "button147");
+            Assert.Equal("G01 X-1.5 Y2.\r\nG00 X3.0 Z1.\r\n", Ui.Find<TextBox>(form, "textBox45").Text);
+            code.Text = "G01 X1.5 Y2.\nG00 X-3. Z1.\n";
             Click(form, "button53");
             Assert.StartsWith("N10 G01 X1.5 Y2.", code.Text);
             code.Text += "%";
@@ -491,6 +514,19 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Modal(() => Menu(form, "openTapeFileToolStripMenuItem"), Ui.FileName(tape));
             Assert.Equal("G00 X2.", code.Text);
             Assert.Equal(tape, Ui.Find<Label>(form, "tapefilelabel").Text);
+            // A save on close that fails keeps the window open.
+            code.Text = "G00 X9."; File.Delete(tape); Directory.CreateDirectory(tape);
+            Assert.Contains("Failed to Save file", string.Join("|", Ui.Modal(form.Close, Ui.Press("Yes"))));
+            Assert.True(form.Visible);
+            Directory.Delete(tape);
+            Ui.Modal(form.Close);
+            // File > Exit or closing with a changed program: Yes and a cancelled save dialog keep the window.
+            form = Ui.Start("mill");
+            Ui.Find<RichTextBox>(form, "textBox9").Text = "G00 X3.";
+            Ui.Modal(() => Menu(form, "exitToolStripMenuItem"), Ui.Press("Yes"));
+            Assert.True(form.Visible);
+            Ui.Modal(form.Close, Ui.Press("Yes"));
+            Assert.True(form.Visible);
             Ui.Modal(form.Close);
         }
 
@@ -605,6 +641,19 @@ namespace CNCCodeShooter3_751.Tests
             Press(form, "anglemakebutton");
             Assert.Equal(new object[] { "1 ** L" }, patterns.Items.Cast<object>());
             Assert.EndsWith("\nG01 X0.0 Y0.25 F8.0\nG01 X1.75 F8.0\nG01 X1.75 Y2.0 F8.0\n", Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", ""));
+            // A line at 135 degrees turning sharp right (to 333.4): outside the corner, the tool stops where the two offsets meet.
+            Set(form, "patterntextBox", "V"); Press(form, "startpatternbutton");
+            Set(form, "startxtextBox", "0"); Set(form, "startytextBox", "0"); Set(form, "endxtextBox", "-1"); Set(form, "endytextBox", "1");
+            Press(form, "drawbutton");
+            Set(form, "endxtextBox", "0"); Set(form, "endytextBox", "0.5"); Press(form, "drawbutton"); Press(form, "endpatternbutton");
+            patterns.SelectedIndex = 1; Check(form, "minusButton10"); Press(form, "button14"); Press(form, "anglemakebutton");
+            Assert.Contains("\nG01 X-2.2661 Y1.9126 F8.0\n", Ui.Find<RichTextBox>(form, "textBox9").Text.Replace("\r", ""));
+            // A tool of diameter 0: the pattern is refused before any row is added.
+            Set(form, "TooldesciptiontextBox", "0"); Press(form, "button13");
+            string rows = Ui.Find<TextBox>(form, "angleinfotextBox").Text;
+            msgs = ""; Press(form, "button14");
+            Assert.Contains("You must input the tool diameter", msgs);
+            Assert.Equal(rows, Ui.Find<TextBox>(form, "angleinfotextBox").Text);
             Ui.Modal(form.Close);
         }
 
@@ -671,6 +720,7 @@ namespace CNCCodeShooter3_751.Tests
         public void PrintsTheProgram()
         {
             Form form = Ui.Start("mill");
+            RichTextBox code9 = Ui.Find<RichTextBox>(form, "textBox9");
             // 65 lines and the final line break Make Code writes fill one A4 page (969 / 15 per page, rounded up).
             Ui.Find<RichTextBox>(form, "textBox9").Text = string.Concat(Enumerable.Repeat("G04\n", 65));
             int pages = 0;
@@ -682,6 +732,12 @@ namespace CNCCodeShooter3_751.Tests
             pages = 0;
             var shown = Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"), Ui.Until(() => pages > 0));
             Assert.Equal(new[] { "N1 G00 X1.", "N2 G01 Y2." }, ((string[])Field(form, "plines")).Take(2));
+            Assert.Equal(2, pages);
+            // Lines are spaced by the font's height: at twice the size, 65 lines take two pages.
+            code9.Font = new System.Drawing.Font(code9.Font.FontFamily, code9.Font.Size * 2);
+            code9.Text = string.Concat(Enumerable.Repeat("G04\n", 65));
+            pages = 0;
+            Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"), Ui.Until(() => pages > 0));
             Assert.Equal(2, pages);
             shown.AddRange(Ui.Modal(() => Menu(form, "pageSetupToolStripMenuItem")));
             shown.AddRange(Ui.Modal(() => Menu(form, "printTapeToolStripMenuItem"), Ui.Press("OK")));
