@@ -207,11 +207,11 @@ namespace CNCCodeShooter3_751
                                 }
                             }
                             equalsPos++;
-                            // A value is taken only if at least two characters lie between "=" and
-                            // the end of the scan. A single-digit diameter is ignored.
-                            if ((diameterEnd - 2) > equalsPos)
+                            // The scan stops on ')' or another character it does not step over, so
+                            // the value is everything from after "=" up to that character.
+                            if (diameterEnd > equalsPos)
                             {
-                                this.segmenttd = this.xy.Substring(equalsPos, (diameterEnd - 1) - equalsPos);
+                                this.segmenttd = this.xy.Substring(equalsPos, diameterEnd - equalsPos);
                                 this.tooldiametertextBox.Text = this.segmenttd;
                                 this.toolDiameter = float.Parse(this.tooldiametertextBox.Text);
                             }

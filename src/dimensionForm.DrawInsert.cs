@@ -973,9 +973,8 @@ namespace CNCCodeShooter3_751
                 while (linesPrinted < plines.Length)
                 {
                     e.Graphics.DrawString(plines[linesPrinted++], textBox9.Font, brush, x, y);
-                    // Each line moves the y position down by _maxNumberOfBlinks pixels, not by the
-                    // font height.
-                    y += _maxNumberOfBlinks;
+                    // Each line moves the y position down by the font height.
+                    y += textBox9.Font.GetHeight(e.Graphics);
 
                     // Once a page is full and lines remain, printing stops here and linesPrinted
                     // is kept so the next page carries on from that point.

@@ -161,7 +161,8 @@ namespace CNCCodeShooter3_751
                             double endx = centery + (r * Math.Sin(a2 / 57.29577951308232) * 2);
                             double endy = centerx + (r * Math.Cos(a2 / 57.29577951308232));
                             string stringcode = "";
-                            double arcangle = Math.Abs(a2 - a1);
+                            // Drawing arcs run counterclockwise, so a span across 0 (350 to 10) sweeps 20.
+                            double arcangle = ((a2 - a1) % 360 + 360) % 360;
                             double arcangle2 = Math.Abs(arc.EndAngle - arc.StartAngle);
                             //================================arc stuff=====================
                             codedircode = 03;

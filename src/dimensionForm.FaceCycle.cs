@@ -626,11 +626,12 @@ namespace CNCCodeShooter3_751
                 int xindex = 0;
                 int zindex = 0;
                 char[] delimiterSub2 = new char[] { '\n' };
-                lines = textBox9.Text.Split(delimiterSub2);
+                // A last line without a line break gets one, so it is shifted as the others are.
+                lines = (textBox9.Text.EndsWith("\n") || textBox9.Text == "" ? textBox9.Text : textBox9.Text + "\n").Split(delimiterSub2);
 
                 int tempn = 0;
                 string tempbox = lines[0];
-                // The last split element is skipped, which is the empty piece after a trailing
+                // The last split element is skipped, which is the empty piece after the final
                 // newline.
                 for (int boxnumb = 0; boxnumb < (lines.Length - 1); boxnumb++)
                 {

@@ -66,9 +66,8 @@ namespace CNCCodeShooter3_751
                 {
                     // Print each line of the file.
                     e.Graphics.DrawString(plines[linesPrinted++], textBox9.Font, brush, x, y);
-                    // The line step is this field's value and not the font height, so line spacing
-                    // on paper follows it.
-                    y += _maxNumberOfBlinks;
+                    // The line step is the font height, so line spacing on paper follows the font.
+                    y += (int)textBox9.Font.GetHeight(e.Graphics);
                     if (y >= e.MarginBounds.Bottom)
                     {
                         // Returning with HasMorePages set makes the print engine call this handler

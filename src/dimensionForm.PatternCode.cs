@@ -411,15 +411,14 @@ namespace CNCCodeShooter3_751
                                 {
                                     xtooldummy = Math.Sin(nextlineangle * 0.017453292519943295) * radiusoftangent;
                                     ztooldummy = Math.Cos(nextlineangle * 0.017453292519943295) * zradiusoftangent;
-                                    // When start and end X are equal, the slope divides by zero
-                                    // and gives an infinity or NaN, which then flows into the
-                                    // roots below.
-                                    if (EndY - StartY != 0)
+                                    // When start and end X are equal, the slope is infinite and
+                                    // slopeB holds the Z, as in the mill.
+                                    if (EndX - StartX != 0)
                                     {
                                         lineM = (EndY - StartY) / (EndX - StartX);
                                         slopeB = xnextstart - lineM * znextstart;
                                     }
-                                    if (EndY - StartY == 0)
+                                    if (EndX - StartX == 0)
                                     {
                                         lineM = (EndY - StartY) / (EndX - StartX);
                                         slopeB = znextstart;

@@ -625,13 +625,17 @@ namespace CNCCodeShooter3_751
 
                         }
 
-                        programchanged = false;
+                        // A cancelled save dialog leaves the name empty, and the window then stays
+                        // open with its text.
+                        e.Cancel = strfilename == "";
+                        programchanged = e.Cancel;
 
                     }
 
                     catch (Exception ex)
                     {
                         MessageBox.Show("Failed to Save file:" + ex.Message);
+                        e.Cancel = true;
                     }
                 }
                 else
@@ -735,6 +739,7 @@ namespace CNCCodeShooter3_751
 
         private void xrapid_Click(object sender, EventArgs e)
         {
+            double[,] cutarraybefore = cutarray;
             try
             {
                 // Grows the table by one row on each append: a new array is allocated and the old
@@ -754,8 +759,7 @@ namespace CNCCodeShooter3_751
                 cutarray[linenumber - 1, 0] = 000;
                 cutarray[linenumber - 1, 1] = 1;
                 // A parse failure throws after cutarray was replaced but before cutarray2 and
-                // linenumber change, so the next append rebuilds from cutarray2 and the partial
-                // row is dropped.
+                // linenumber change; the catch puts the table back.
                 cutarray[linenumber - 1, 2] = double.Parse(XraptextBox.Text);
                 cutarray[linenumber - 1, 3] = 0;
                 cutarray[linenumber - 1, 4] = 0;
@@ -782,6 +786,7 @@ namespace CNCCodeShooter3_751
             catch
             {
                 MessageBox.Show("Value is in incorrest format");
+                cutarray = cutarraybefore;
             }
 
         }

@@ -485,6 +485,14 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal(turned[1] + "\r\n", turned[2] + "\r\n");
             // The face line ends where its offset meets the arc's offset, on the face's side.
             Assert.StartsWith("\r\nG01 X2.0009 F0.01\r\nG02 ", turned[2]);
+            // An imported arc from 300 to 30 degrees turns by 90, as Start Edit shows.
+            var across = new netDxf.DxfDocument();
+            across.AddEntity(new netDxf.Entities.Arc(new netDxf.Vector3(0, 1, 0), 0.5, 300, 30));
+            across.Save(Path.Combine(dir, "across.dxf"));
+            Menu("openDxfToolStripMenuItem", Ui.FileName(Path.Combine(dir, "across.dxf")));
+            Box<ComboBox>("draweditcomboBox").SelectedIndex = Rows().Length - 1;
+            Click("drawstartbutton");
+            Assert.Equal("90", Text("textBox16"));
         }
 
         [Fact]
@@ -607,6 +615,9 @@ namespace CNCCodeShooter3_751.Tests
             Box<RadioButton>("endm05radioButton").Checked = true; m.AddRange(Click("button51"));
             Set("RadiusOfCircleBox", "");
             Assert.Contains("incorrest format", string.Join("|", Click("button7")));
+            // A rapid X that is no number adds no row.
+            Set("XraptextBox", "x");
+            Assert.Contains("incorrest format", string.Join("|", Click("xrapid")));
             Assert.Empty(m);
             string code = MakeCode();
             Assert.Contains(":O3\r\n(())\r\n((T2  FINISH))\r\n(TOOL RADIUS=0.015)\r\nN1 G50 S2500\r\nT0202\r\nM3 G96 S900\r\nM08\r\nM03 G97 S800\r\n", code);
@@ -727,6 +738,10 @@ namespace CNCCodeShooter3_751.Tests
             Set("textBox9", string.Concat(Enumerable.Repeat("G04\r\n", 65))); printed.Clear();
             Menu("printPreviewToolStripMenuItem", Ui.Until(() => printed.Count > 0));
             Assert.Single(printed);
+            // Lines are spaced by the font's height: at twice the size, they take two pages.
+            Box<RichTextBox>("textBox9").Font = new System.Drawing.Font(Box<RichTextBox>("textBox9").Font.FontFamily, 19.5f); printed.Clear();
+            Menu("printPreviewToolStripMenuItem", Ui.Until(() => printed.Count > 1));
+            Assert.Equal(2, printed.Count);
         }
 
         [Fact]
@@ -802,6 +817,13 @@ namespace CNCCodeShooter3_751.Tests
             Box<RadioButton>("addradioButton").Checked = true;
             Assert.Empty(Click("button78"));
             Assert.Equal("G00 X1.5 Z3.0\r\n(MAX DEPTH)\r\nG01 X1.5 Z-2.0\r\n", Text("textBox45"));
+            // A last line without a line break is shifted too.
+            Set("textBox9", "G00 X1.0 Z3.0\r\nG01 X1.0 Z-2.0");
+            Assert.Empty(Click("button78"));
+            Assert.Equal("G00 X1.5 Z3.0\r\nG01 X1.5 Z-2.0\r\n", Text("textBox45"));
+            // Closing with Yes and a cancelled save dialog keeps the window and its program.
+            Ui.Modal(form.Close, Ui.Press("Yes"));
+            Assert.True(form.Visible);
             // Spindle speed from surface speed, in metric (m/min, mm) and in inches (SFM, inch).
             Assert.Contains("Metric Mode", string.Join("|", Menu("metricToolStripMenuItem")));
             Assert.EndsWith("Metric", form.Text);
