@@ -410,6 +410,7 @@ namespace CNCCodeShooter3_751
                
 
 
+                try
                 {
 
 
@@ -485,6 +486,11 @@ namespace CNCCodeShooter3_751
                     // From here on, Save Settings takes the values from the file instead of the
                     // combo boxes. Nothing in this form sets it back to false.
                     isprocessor = true;
+                }
+                // Text with fewer than six fields is reported here.
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Failed to open file:" + ex.Message);
                 }
 
 

@@ -54,15 +54,15 @@ namespace CNCCodeShooter3_751
 
 
 
-                    lines = textBox6.Text.Replace("\r\n", "\n").Replace("\n", "\r\n").Split(delim1);
+                    // A last line without a Return gets one, so it is read as the others are.
+                    lines = (textBox6.Text.EndsWith("\n") || textBox6.Text == "" ? textBox6.Text : textBox6.Text + "\n").Replace("\r\n", "\n").Replace("\n", "\r\n").Split(delim1);
 
 
 
 
 
-                    // The last element of the split is never read. When the script ends with a
-                    // newline, that element is the empty text after it. When the script does not
-                    // end with a newline, its final line is skipped.
+                    // The last element of the split is never read: it is the empty text after the
+                    // final newline.
                     for (int linenum = 0; linenum < lines.Length - 1; linenum++)
                     {
 

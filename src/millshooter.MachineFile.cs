@@ -141,15 +141,17 @@ namespace CNCCodeShooter3_751
 							
 						}
 						
-						// Cleared once the save block finishes, even if the save dialog was
-						// cancelled.
-						programchanged = false;
+						// A cancelled save dialog leaves the name empty, and the window then stays
+						// open with its text.
+						e.Cancel = strfilename == "";
+						programchanged = e.Cancel;
 						
 					}
 					
 					catch (Exception except)
 					{
 						MessageBox.Show("Failed to Save file:" + except.Message);
+						e.Cancel = true;
 					}
 					
 				}
@@ -767,8 +769,6 @@ namespace CNCCodeShooter3_751
 					sw.Write(filename);
 					sw.Close();
 					
-					programchanged = false;
-					
 					comboBox1.Items.Clear();
 					
 					
@@ -1066,9 +1066,6 @@ namespace CNCCodeShooter3_751
 					File.WriteAllText(changeExtension, sr.ReadToEnd());
 					
 					sr.Close();
-					
-					
-					programchanged = false;
 					
 				}
 				

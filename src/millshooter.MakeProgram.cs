@@ -67,11 +67,11 @@ namespace CNCCodeShooter3_751
                             line = "";
                             // Return typed into the box gives "\n" alone under Mono; every line is made to end in
                             // "\r\n", as the button lines do, since the keyword parsers drop one last character.
-                            lines = this.textBox6.Text.Replace("\r\n", "\n").Replace("\n", "\r\n").Split(converter);
+                            // A last line without a Return gets one, so it is read as the others are.
+                            lines = (this.textBox6.Text.EndsWith("\n") || this.textBox6.Text == "" ? this.textBox6.Text : this.textBox6.Text + "\n").Replace("\r\n", "\n").Replace("\n", "\r\n").Split(converter);
 
-                            // The loop stops one short of the last piece, because text after the
-                            // final newline is never read. A command therefore takes effect only
-                            // if a newline follows it.
+                            // The loop stops one short of the last piece, the empty text after the
+                            // final newline.
                             for (int lineIndex = 0; lineIndex <= lines.Length - 2; lineIndex++)
                             {
                                 axismove = "";

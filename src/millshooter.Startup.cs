@@ -325,9 +325,8 @@ namespace CNCCodeShooter3_751
             {
                 e.Graphics.DrawString(linesp[linesPrinted++], richTextBox1.Font, brush, leftM, topM);
 
-                // Each line advances a fixed 15 units, in hundredths of an inch by default,
-                // whatever the font size. With margins from 100 to 1000, a page holds 60 lines.
-                topM += 15;
+                // Each line advances by the font's height, in hundredths of an inch by default.
+                topM += (int)richTextBox1.Font.GetHeight(e.Graphics);
                 // If we have printed past the bottom margin,
                 // set the HasMorePages property to true.
                 if (topM >= e.MarginBounds.Bottom)

@@ -146,6 +146,8 @@ namespace CNCCodeShooter3_751
 
 		private void editsetbutton_Click(global::System.Object sender, global::System.EventArgs e)
 		{
+			try
+			{
 			// The stored type is rounded to a whole number, so only exact values of 1, 2 and 3
 			// select a branch.
 			double cutType = global::System.Convert.ToInt32(this.cutarray[this.editnumber, 0]);
@@ -418,6 +420,12 @@ namespace CNCCodeShooter3_751
 				}
 			}
 			this.angleinfotextBox.Text = this.linesandangles;
+			}
+			catch (global::System.Exception ex)
+			{
+				// A value that is no number leaves the row as it was.
+				global::System.Windows.Forms.MessageBox.Show("You must enter a value    " + ex.Message);
+			}
 		}
 
 		private void bolthole()

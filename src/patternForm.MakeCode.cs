@@ -834,11 +834,9 @@ namespace CNCCodeShooter3_751
                                         finishx = xfeed3 + paiX1; xcode = " X" + (xfeed3 + paiX1).ToString("0.0###");
                                         debugcodex = " 38" + xcode;
                                     }
-                                    // This case adds paiY1 to an X coordinate, unlike the
-                                    // neighbouring cases.
                                     if ((xfeed30 > xfeed6) && (xfeed30 >= xfeed6 + 180))
                                     {
-                                        finishx = xfeed3 + paiY1; xcode = " X" + (xfeed3 + paiY1).ToString("0.0###");
+                                        finishx = xfeed3 - paiX1; xcode = " X" + (xfeed3 - paiX1).ToString("0.0###");
                                         debugcodex = " 39" + xcode;
                                     }
                                 }

@@ -145,6 +145,10 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "NtextBox", "10"); Set(form, "textBox6", "rapid***^X1.0 ~\nendcode\n");
             Assert.Empty(Ui.Modal(() => g = Make(form)));
             Assert.Equal("N10 G00 X1.0\r\nN15 M30\r\n", g);
+            // A last line without a Return is made too.
+            Set(form, "NtextBox", "10"); Set(form, "textBox6", "rapid***^X1.0\nendcode");
+            Assert.Empty(Ui.Modal(() => g = Make(form)));
+            Assert.Equal("N10 G00 X1.0\r\nN15 M30\r\n", g);
             form.Close();
         }
 

@@ -180,6 +180,11 @@ namespace CNCCodeShooter3_751.Tests
                 Assert.Equal("N10 G00 X1.0\nN15 G01 X2.0 Y3.0 F4.0\nN20 M30\n", code);
                 // Return typed into the script box puts "\n" alone under Mono; such lines make the same blocks.
                 Assert.Equal("N10 G00 X1.0 Y2.0\nN15 G01 X3.0 Y2.0 F12.0\nN20 M30\n", Make(form, "rapid X1.0***^Y2.0\nfeed X3.0 Y2.0 F12.0\nendcode\n"));
+                // A last line without a Return is made too.
+                Assert.Equal("N10 G00 X1.0\nN15 M30\n", Make(form, "rapid***^X1.0\nendcode"));
+                // Closing with Yes and a cancelled save dialog keeps the window and its program.
+                Ui.Modal(form.Close, Ui.Press("Yes"));
+                Assert.True(form.Visible);
             });
         }
 
@@ -233,6 +238,14 @@ namespace CNCCodeShooter3_751.Tests
                 Assert.Equal(saved, File.ReadAllText(Path.Combine(dir, "part.text")));
                 Assert.Equal(saved, File.ReadAllText(tape));
                 program.Text = "N1";
+                // Copying a file or saving the machine settings leaves the program's edit to be saved.
+                Ui.Modal(() => Menu(form, "changeExtensionToTextToolStripMenuItem"), Ui.FileName(tape));
+                Ui.Modal(() => Press(form, "button7"), Ui.FileName(Path.Combine(dir, "mill1.psr")));
+                // A save on close that fails keeps the window open.
+                File.Delete(tape); Directory.CreateDirectory(tape);
+                Assert.Contains("Failed to Save file", string.Join("|", Ui.Modal(() => form.Close(), Ui.Press("Yes"))));
+                Assert.True(form.Visible);
+                Directory.Delete(tape);
                 Ui.Modal(() => form.Close(), Ui.Press("Yes"));
                 Assert.Equal("N1", File.ReadAllText(tape));
             });
@@ -248,6 +261,12 @@ namespace CNCCodeShooter3_751.Tests
                 int pages = 0;
                 Field<System.Drawing.Printing.PrintDocument>(form, "printDocument1").PrintPage += (s, e) => pages++;
                 Assert.Single(Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"), Ui.Until(() => pages > 0)));
+                // Lines are spaced by the font's height: at twice the size, 60 lines take two pages.
+                program.Text = string.Concat(Enumerable.Repeat("G04\n", 60)); pages = 0;
+                program.Font = new System.Drawing.Font(program.Font.FontFamily, program.Font.Size * 2);
+                Ui.Modal(() => Menu(form, "printPreviewToolStripMenuItem"), Ui.Until(() => pages > 1));
+                Assert.Equal(2, pages);
+                program.Text = "N1 G00 X1.0\nN2 G01 Y2.0";
                 Assert.Single(Ui.Modal(() => Menu(form, "printSetupToolStripMenuItem")));
                 Assert.Single(Ui.Modal(() => Menu(form, "printToolStripMenuItem")));
                 Set(form, "NtextBox", "100");

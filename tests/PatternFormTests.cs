@@ -115,6 +115,10 @@ namespace CNCCodeShooter3_751.Tests
                 Ui.Click(form, "editsetbutton");
                 // The heading of (0,0) to (4,4) is 45 degrees.
                 Assert.Contains("2 line startX=0.0 startY=0.0 endX4.0 endY4.0  <1=45.0", Listing(form));
+                // A value that is no number is reported and leaves the row.
+                Ui.Find<TextBox>(form, "endytextBox").Text = "x";
+                Assert.Contains("You must enter a value", Assert.Single(Ui.Modal(() => Ui.Click(form, "editsetbutton"))));
+                Assert.Contains("2 line startX=0.0 startY=0.0 endX4.0 endY4.0  <1=45.0", Listing(form));
                 Ui.Click(form, "button1");
                 Assert.Equal(Color.Blue.ToArgb(), Pixel(form, 640 + 2 * 32, 512 - 2 * 32));
                 Assert.Empty(Ui.Modal(() => Menu(form, "saveToolStripMenuItem")));
@@ -203,10 +207,11 @@ namespace CNCCodeShooter3_751.Tests
         public void MakesAPatternAfterTheFirstAndReopeningListsEachOnce()
         {
             double[] one = { 1, 1, 1, 1, 1 };
-            string file = Write(Temp("two.cps"),
+            double[][] pattern1 = {
                 new double[] { 1123, 0, 0, 0, 0, 0, 0, 1 }.Concat(one).ToArray(),
                 new double[] { 1, 0, 0, 1, 0, 0, 10, 2 }.Concat(one).ToArray(),
-                new double[] { 9123, 0, 0, 0, 0, 0, 0, 3 }.Concat(one).ToArray(),
+                new double[] { 9123, 0, 0, 0, 0, 0, 0, 3 }.Concat(one).ToArray() };
+            string file = Write(Temp("two.cps"), pattern1[0], pattern1[1], pattern1[2],
                 new double[] { 1123, 0, 0, 0, 0, 0, 0, 4, 1, 1, 1, 1, 2 },
                 new double[] { 1, 10, 10, 14, 10, 0, 20, 5 }.Concat(one).ToArray(),
                 new double[] { 1, 14, 10, 14, 14, 90, 20, 6 }.Concat(one).ToArray(),
@@ -215,6 +220,14 @@ namespace CNCCodeShooter3_751.Tests
             using (Form form = Open(file))
             {
                 Assert.Equal("G01 X10.0 Y10.25 F20\nG01 X13.75 F20\nG01 X13.75 Y14.0 F20\n", Make(form, 1, true));
+                // A line at 135 degrees turning sharp right (to 333.4): outside the corner, the tool stops where the two offsets meet.
+                Assert.Single(Ui.Modal(() => Menu(form, "openToolStripMenuItem"), Ui.FileName(Write(Temp("v.cps"), pattern1[0], pattern1[1], pattern1[2],
+                    new double[] { 1123, 0, 0, 0, 0, 0, 0, 4, 1, 1, 1, 1, 2 },
+                    new double[] { 1, 0, 0, -1, 1, 135, 20, 5 }.Concat(one).ToArray(),
+                    new double[] { 1, -1, 1, 0, 0.5, 333.4349, 20, 6 }.Concat(one).ToArray(),
+                    new double[] { 9123, 0, 0, 0, 0, 0, 0, 7, 1, 1, 1, 1, 2 }, new double[13]))));
+                Ui.Find<TextBox>(form, "angletooldiametertextBox").Text = "0.5";
+                Assert.Contains("\nG01 X-2.2661 Y1.9126 F20\n", Make(form, 1, false));
                 Assert.Single(Ui.Modal(() => Menu(form, "openToolStripMenuItem"), Ui.FileName(file)));
                 var patterns = Ui.Find<ComboBox>(form, "selectpatterncomboBox").Items.Cast<object>().ToList();
                 Assert.Equal(new object[] { 1, 2 }, patterns);

@@ -37,6 +37,10 @@ namespace CNCCodeShooter3_751.Tests
                     files.SelectedIndex = 0;
                     Assert.Empty(Ui.Modal(() => Ui.Click(page, "button1")));
                     Assert.Equal("9600 /EVEN /7 /1 /None", Ui.Find<TextBox>(page, "textBox1").Text);
+                    // A file with fewer than six fields is reported, and the page goes on.
+                    File.WriteAllText(Path.Combine(dir, "short.psr"), "x|9600|EVEN");
+                    files.SelectedIndex = files.Items.Add("short.psr");
+                    Assert.Contains("Failed to open file", Assert.Single(Ui.Modal(() => Ui.Click(page, "button1"))));
                 }
             }
             finally { Directory.SetCurrentDirectory(old); }
