@@ -365,7 +365,7 @@ if(Nint==0||(leftPint<0&&Gint>-1)||(leftPint>-1&&Gint<leftPint&&Gint>-1)||(leftP
 					}
 				}
 				
-				if (numbchars == 0 && ( numZeroChars2 != 1 && equalpos != 2)) {
+				if (numbchars == 0 && endMacro == -1 && ( numZeroChars2 != 1 && equalpos != 2)) {
 
 					timer01.Enabled=false;
 					System.Windows.Forms.MessageBox.Show("No decimal point in Y at : " + stemp);
@@ -659,7 +659,7 @@ if(Nint==0||(leftPint<0&&Gint>-1)||(leftPint>-1&&Gint<leftPint&&Gint>-1)||(leftP
 					}
 				}
 		
-				if (numbchars == 0 && ( numZeroChars2 != 1 && endStr != 2)) {
+				if (numbchars == 0 && endMacro == -1 && ( numZeroChars2 != 1 && endStr != 2)) {
 
 					timer01.Enabled=false;
 					System.Windows.Forms.MessageBox.Show("No decimal point in Z at: " + stemp);

@@ -135,7 +135,7 @@ namespace CNCCodeShooter3_751
 
                     }
                     //comment 
-                    if (gtemp.IndexOf("(") == 0 || gtemp.IndexOf("N") > 0 || gtemp.IndexOf("O") > -1 || gtemp.IndexOf(":") > -1 || gtemp == "" || gtemp.IndexOf("M") > -1 || gtemp.IndexOf("G") > -1 || gtemp.IndexOf("F") > -1 || gtemp.IndexOf("E") > -1 || gtemp.IndexOf("I") > -1 || gtemp.IndexOf("J") > -1 || gtemp.IndexOf("W") > -1 || gtemp.IndexOf("X") > -1 || gtemp.IndexOf("Y") > -1 || gtemp.IndexOf("Z") > -1)
+                    if (gtemp.IndexOf("(") == 0 || gtemp.IndexOf("N") > 0 || gtemp.IndexOf("O") > -1 || gtemp.IndexOf(":") > -1 || gtemp == "" || gtemp.IndexOf("M") > -1 || gtemp.IndexOf("G") > -1 || gtemp.IndexOf("F") > -1 || gtemp.IndexOf("E") > -1 || gtemp.IndexOf("I") > -1 || gtemp.IndexOf("J") > -1 || gtemp.IndexOf("W") > -1 || gtemp.IndexOf("X") > -1 || gtemp.IndexOf("Y") > -1 || gtemp.IndexOf("Z") > -1 || gtemp.IndexOf("T") > -1 || gtemp.IndexOf("S") > -1 || gtemp.IndexOf("%") > -1)
                     {
 
                         if (gtemp.IndexOf("N") != 0)

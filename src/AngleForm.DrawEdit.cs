@@ -686,7 +686,7 @@ namespace CNCCodeShooter3_751
                         newline1y = line1starty;
 
                         // Columns 7, 13 and 14 of the new row come from insert7, insert13 and
-                        // insert14, which this method does not set.
+                        // insert14, which this branch does not set.
                         insert0 =1;
                         insert1= line1startx;
                         insert2 = line1starty;
@@ -761,16 +761,15 @@ namespace CNCCodeShooter3_751
                         double raduis2 = double.Parse(textBox16.Text);
 
                         double cx4 = Math.Sqrt(((centerX1 - line1startx) * (centerX1 - line1startx)) + ((centerY1 - line1starty) * (centerY1 - line1starty)));
-                        double cos4 = (centerX1 - line1startx) / (centerY1 - line1starty);
-
-                        cos4 = (-1 * (Math.Atan(cos4))) * 57.29577951308232;
+                        // The start angle and the columns below are as drawbutton and Start Edit store them.
+                        double cos4 = (Math.Atan2(line1starty - centerY1, line1startx - centerX1) * 180.0 / Math.PI + 360) % 360;
 
                         if (line1startx == centerX1)
                         {
                             if (line1starty > centerY1)
-                            { cos4 = 270; }
-                            if (line1starty < centerY1)
                             { cos4 = 90; }
+                            if (line1starty < centerY1)
+                            { cos4 = 270; }
                         }
                         if (line1starty == centerY1)
                         {
@@ -792,7 +791,7 @@ namespace CNCCodeShooter3_751
 
 
                         double alpha2 = raduis2;
-                        double sum4 = (-1 * cos4) - alpha2;
+                        double sum4 = cos4 - alpha2;
 
 
                         line1endx = (float)(Math.Cos((sum4) * Math.PI / 180) * cx4 + centerX1);
@@ -827,8 +826,9 @@ namespace CNCCodeShooter3_751
                         insert8 =  centerX1;
                         insert9 = centerY1;
                         insert10 = cx4;
-                        insert11 = sum4;
+                        insert11 = -alpha2;
                         insert12 = cos4;
+                        insert13 = sum4;
 
                     }
                 }

@@ -403,7 +403,8 @@ namespace CNCCodeShooter3_751
                 string tempstring = "";
                 if (findreplace == true)
                 {
-                    if (findit > -1)
+                    // A match is replaced once; the next Find sets its length again.
+                    if (findit > -1 && lengthoffindtext > 0)
                     {
                         // The text is rebuilt as the part before the hit, then the replacement,
                         // then the part after it. For "G01 X1" with the hit at 0, find "G01" and
@@ -420,6 +421,7 @@ namespace CNCCodeShooter3_751
                         // The next Find goes on after the replacement, whose length may differ.
                         lastposition += replacestring.Length - lengthoffindtext;
                         startsearch += replacestring.Length - lengthoffindtext;
+                        lengthoffindtext = 0;
                     }
                 }
                 if (findreplaceall == true)

@@ -565,10 +565,10 @@ increment = int.Parse(incrementtextBox.Text);
 							// The next row's direction sizes and aims the corner offset. Reading I
 							// + 1 needs a row after this one.
 							double nextAngle = cutarray[I + 1, 5];
-							// Two rows before endlinenumber, nextAngle comes from row 0 when
-							// isclosed and from this line itself otherwise.
+							// Two rows before endlinenumber, nextAngle comes from the pattern's
+							// first line when isclosed and from this line itself otherwise.
 							if(I==endlinenumber-2&&!isclosed) nextAngle = cutarray[I, 5];
-if(I==endlinenumber-2&&isclosed) nextAngle = cutarray[0, 5];
+if(I==endlinenumber-2&&isclosed) nextAngle = cutarray[startlinenumber, 5];
 							
 							isclosedtextBox.Text += " <2=" + nextAngle.ToString("0.0#");
 
@@ -694,11 +694,11 @@ if (minus&&I==startlinenumber) {
 }
 //===========================
 
-							if (cutarray [I, 0] == 1&&(cutarray [I + 1, 0] == 9123||(isclosed&&cutarray [I + 1, 0] == 9123))) {
+							if (cutarray [I, 0] == 1 && cutarray [I + 1, 0] == 9123&&!isclosed) {
 
-								// The test above reduces to cutarray[I + 1, 0] == 9123, whatever
-								// isclosed is. endX itself is changed here, so later groups in
-								// this row read the shifted value.
+								// The open end of the last line, as in the other end groups.
+								// endX itself is changed here, so later groups in this row read
+								// the shifted value.
 								if (angleG01 >= 0 && angleG01 < 90 && leftsideoftool) {
 									finishx = endX - xtoolstart;
 									endX = endX - xtoolstart;
@@ -727,8 +727,8 @@ if (minus&&I==startlinenumber) {
 							}
 							// Corner case: the X end moves by plus or minus interX, depending on
 							// the quadrant of angleG01 and where nextAngle lies relative to it. On
-							// a closed path the last line also matches the end-code group above,
-							// and this group runs after it.
+							// a closed path the last line takes this group, not the end-code group
+							// above.
 							if (cutarray [I, 0] == 1&&(cutarray [I + 1, 0]!= 9123||(isclosed&&cutarray [I + 1, 0] == 9123))) {
 								if (angleG01 >= 0 && angleG01 < 90 && leftsideoftool) {
 									if (nextAngle > angleG01 && nextAngle < angleG01 + 180) {

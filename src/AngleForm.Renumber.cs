@@ -751,7 +751,7 @@ namespace CNCCodeShooter3_751
                        line.IndexOf(":") > -1 || line == "" || line.IndexOf("M") > -1 || line.IndexOf("G") > -1 ||
                        line.IndexOf("F") > -1 || line.IndexOf("E") > -1 || line.IndexOf("I") > -1 ||
                        line.IndexOf("J") > -1 || line.IndexOf("W") > -1 || line.IndexOf("X") > -1 ||
-                       line.IndexOf("Y") > -1 || line.IndexOf("Z") > -1)
+                       line.IndexOf("Y") > -1 || line.IndexOf("Z") > -1 || line.IndexOf("T") > -1 || line.IndexOf("S") > -1)
                     {
                         if (line.IndexOf("N") != 0)
                         {

@@ -340,13 +340,14 @@ namespace CNCCodeShooter3_751
             string data1 = "";
 
             // Fields 1 and 2 of the pipe-separated text are joined with no separator. Fewer than
-            // three fields throws, and this handler has no catch.
+            // three fields are reported.
             if (textBox1.Text != "") // make sure textbox is not empty 
             {
 
                 data1 = textBox1.Text;
 
 
+                try
                 {
 
 
@@ -362,6 +363,10 @@ namespace CNCCodeShooter3_751
 
                     data1 = secondpart + thirdpart;
                     textBox1.Text = data1;
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Failed to open file:" + ex.Message);
                 }
 
 
@@ -436,8 +441,16 @@ namespace CNCCodeShooter3_751
                     stopsbitstring = SplittedAtPipe[4];
                     databitsstring = SplittedAtPipe[3];
                     flowcontrol = SplittedAtPipe[5];
-                    // Only 9600, 4800 and 2400 are recognised. Any other value leaves baud
-                    // unchanged, which is 0 before the first successful load.
+                    // Only 19200, 9600, 4800, 2400 and 1200 are recognised. Any other value leaves
+                    // baud unchanged, which is 0 before the first successful load.
+                    if (secondpart == "19200")
+                    {
+                        baud = 19200;
+                    }
+                    if (secondpart == "1200")
+                    {
+                        baud = 1200;
+                    }
                     if (secondpart == "9600")
                     {
                         baud = 9600;

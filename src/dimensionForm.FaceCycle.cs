@@ -199,7 +199,7 @@ namespace CNCCodeShooter3_751
                     // Lines that do not begin with N are copied through unchanged if they are
                     // comments, blank, or contain one of the listed address letters. A line
                     // matching none of these is dropped from the output.
-                    if ((Line.IndexOf("(")) == 0 || (Line.IndexOf("N")) > 0 || (Line.IndexOf("O")) > -1 || (Line.IndexOf(":")) > -1 || (Line) == "" || (Line.IndexOf("M") > -1) || (Line.IndexOf("G")) > -1 || (Line.IndexOf("F")) > -1 || (Line.IndexOf("E")) > -1 || (Line.IndexOf("I")) > -1 || (Line.IndexOf("J")) > -1 || (Line.IndexOf("W")) > -1 || (Line.IndexOf("X")) > -1 || (Line.IndexOf("Y")) > -1 || (Line.IndexOf("Z")) > -1)
+                    if ((Line.IndexOf("(")) == 0 || (Line.IndexOf("N")) > 0 || (Line.IndexOf("O")) > -1 || (Line.IndexOf(":")) > -1 || (Line) == "" || (Line.IndexOf("M") > -1) || (Line.IndexOf("G")) > -1 || (Line.IndexOf("F")) > -1 || (Line.IndexOf("E")) > -1 || (Line.IndexOf("I")) > -1 || (Line.IndexOf("J")) > -1 || (Line.IndexOf("W")) > -1 || (Line.IndexOf("X")) > -1 || (Line.IndexOf("Y")) > -1 || (Line.IndexOf("Z")) > -1 || (Line.IndexOf("T")) > -1 || (Line.IndexOf("S")) > -1 || (Line.IndexOf("%")) > -1)
                     {
                         // This guard stops lines already renumbered above from being appended a
                         // second time.

@@ -27,11 +27,11 @@ namespace CNCCodeShooter3_751
 
 
                 // Single replace uses findit and lastposition from the previous find, so it only
-                // acts after a find has located a match.
+                // acts after a find has located a match, and once for each match.
                 if (findreplace) 
                 {
                     
-                    if (findit > -1) {
+                    if (findit > -1 && lengthoffindtext > 0) {
                         target.Remove(lastposition+findit, lengthoffindtext);
                         // The new text is the part before the match, then the replacement, then
                         // everything after the match. For example, "G1 X1" with "X" found at 3 and
@@ -44,6 +44,8 @@ namespace CNCCodeShooter3_751
                         // The next Find goes on after the replacement, whose length may differ.
                         lastposition += replacestring.Length - lengthoffindtext;
                         startsearch += replacestring.Length - lengthoffindtext;
+                        // The match is used up; the next Find sets the length again.
+                        lengthoffindtext = 0;
                     
                     }
                     
@@ -917,6 +919,8 @@ namespace CNCCodeShooter3_751
         /// </summary>
         void button94_Click(object sender, EventArgs e)
         {
+            try
+            {
             double length1 = double.Parse(textBox29.Text);
             double length2 = double.Parse(textBox28.Text);
             double difference = length1 - length2;
@@ -924,8 +928,13 @@ namespace CNCCodeShooter3_751
             // There are 12 inches per foot, so taper per foot / 12 gives taper per inch.
             double taperperinch = taperperfoot / 12;
             // The result is halved because taper per foot is a change in diameter and the result
-            // is per side. double.Parse throws on empty or non-numeric boxes.
+            // is per side.
             textBox13.Text = (difference * taperperinch / 2).ToString("0.0###");
+            }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show("You must enter a value    " + ex.Message);
+            }
         }
 
         /// <summary>

@@ -919,7 +919,7 @@ namespace CNCCodeShooter3_751
                         }
                         // Lines without a leading N are kept only when they match one of these
                         // tests. Lines matching none of them are left out of the result.
-                        if ((result.IndexOf("(") == 0) || (result.IndexOf("N") > 0) || (result.IndexOf("O") > -1) || (result.IndexOf(":") > -1) || result == "" || (result.IndexOf("M") > -1) || (result.IndexOf("G") > -1) || (result.IndexOf("F") > -1) || (result.IndexOf("E") > -1) || (result.IndexOf("I") > -1) || (result.IndexOf("J") > -1) || (result.IndexOf("W") > -1) || (result.IndexOf("X") > -1) || (result.IndexOf("Y") > -1) || (result.IndexOf("Z") > -1))
+                        if ((result.IndexOf("(") == 0) || (result.IndexOf("N") > 0) || (result.IndexOf("O") > -1) || (result.IndexOf(":") > -1) || result == "" || (result.IndexOf("M") > -1) || (result.IndexOf("G") > -1) || (result.IndexOf("F") > -1) || (result.IndexOf("E") > -1) || (result.IndexOf("I") > -1) || (result.IndexOf("J") > -1) || (result.IndexOf("W") > -1) || (result.IndexOf("X") > -1) || (result.IndexOf("Y") > -1) || (result.IndexOf("Z") > -1) || (result.IndexOf("T") > -1) || (result.IndexOf("S") > -1) || (result.IndexOf("%") > -1))
                         {
                             if (result.IndexOf("N") != 0)
                             {

@@ -635,7 +635,8 @@ namespace CNCCodeShooter3_751
                                     }
                                 }
 
-                                if ((radioButton18.Checked == false) && (incannedcycle == false) && (outside == true))
+                                // Unnumbered, inside and outside arcs take the same lead-in and arc.
+                                if ((radioButton18.Checked == false) && (incannedcycle == false))
                                 {
                                     textBox9.Text += "G01" + thegcodeaxisxdiff + thegcodeaxis + " F" + thisfeed + "\r\nG0" + g0_g01_g2_g3 + xtoolstarttext + ztoolstarttext + " R" + fourthangle.ToString("0.0###") + " F" + thisfeed.ToString("0.0###") + "\r\n";
                                 }

@@ -1414,7 +1414,7 @@ namespace CNCCodeShooter3_751
                             }
                             if (rsmall == 6 && zsmall == 7)
                             {
-                                zrapid = double.Parse(xy.Substring(7, xy.Length - 8));
+                                zrapid = double.Parse(xy.Substring(8, xy.Length - 9));
                                 textBox7.Text = textBox7.Text + " ZR" + zrapid.ToString();
                             }
                             if (fcap == 6 && dsmall == 7)

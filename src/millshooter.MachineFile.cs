@@ -221,8 +221,9 @@ namespace CNCCodeShooter3_751
 		{
 
 			// The next N number comes from NtextBox. The step comes from incrementtextBox and is 1
-			// when that box is empty.
-			int renum = int.Parse(NtextBox.Text);
+			// when that box is empty. A start that is no number changes nothing.
+			int renum;
+			try { renum = int.Parse(NtextBox.Text); } catch { MessageBox.Show("Value is in incorrest format"); return; }
 			bool hasdollar = false;
 			int increment = 1;
 			
@@ -321,7 +322,7 @@ namespace CNCCodeShooter3_751
 				// result.
 				if(( sTemp.IndexOf("(") == 0) ||( sTemp.IndexOf("N") > 0) ||(sTemp.IndexOf("O") > -1) ||(sTemp.IndexOf ( ":") > -1)|| (sTemp == "") ||
 				   ( sTemp.IndexOf("M") > -1) ||(sTemp.IndexOf("G") > -1) ||(sTemp.IndexOf ("F") > -1) ||
-				   (sTemp.IndexOf("E") > -1) ||(sTemp.IndexOf ("I") > -1)||(sTemp.IndexOf ("J") > -1)||(sTemp.IndexOf ("W") > -1)||(sTemp.IndexOf ("X") > -1)||(sTemp.IndexOf ("Y") > -1)||(sTemp.IndexOf ("Z") > -1))
+				   (sTemp.IndexOf("E") > -1) ||(sTemp.IndexOf ("I") > -1)||(sTemp.IndexOf ("J") > -1)||(sTemp.IndexOf ("W") > -1)||(sTemp.IndexOf ("X") > -1)||(sTemp.IndexOf ("Y") > -1)||(sTemp.IndexOf ("Z") > -1)||(sTemp.IndexOf ("T") > -1)||(sTemp.IndexOf ("S") > -1)||(sTemp.IndexOf ("%") > -1))
 				{
 					// This keeps a line that starts with N from being added a second time, since
 					// the branch above already rebuilt it.
@@ -391,7 +392,8 @@ namespace CNCCodeShooter3_751
 		void renumberSelectedToolStripMenuItem1_Click(object sender, EventArgs e)
 		{
 			
-			int renum = int.Parse(NtextBox.Text);
+			int renum;
+			try { renum = int.Parse(NtextBox.Text); } catch { MessageBox.Show("Value is in incorrest format"); return; }
 			bool hasdollar = false;
 			int increment = 1;
 			
@@ -477,7 +479,7 @@ namespace CNCCodeShooter3_751
 				
 				if(( sTemp.IndexOf("(") == 0) ||( sTemp.IndexOf("N") > 0) ||(sTemp.IndexOf("O") > -1) ||(sTemp.IndexOf ( ":") > -1)|| (sTemp == "") ||
 				   ( sTemp.IndexOf("M") > -1) ||(sTemp.IndexOf("G") > -1) ||(sTemp.IndexOf ("F") > -1) ||
-				   (sTemp.IndexOf("E") > -1) ||(sTemp.IndexOf ("I") > -1)||(sTemp.IndexOf ("J") > -1)||(sTemp.IndexOf ("W") > -1)||(sTemp.IndexOf ("X") > -1)||(sTemp.IndexOf ("Y") > -1)||(sTemp.IndexOf ("Z") > -1))
+				   (sTemp.IndexOf("E") > -1) ||(sTemp.IndexOf ("I") > -1)||(sTemp.IndexOf ("J") > -1)||(sTemp.IndexOf ("W") > -1)||(sTemp.IndexOf ("X") > -1)||(sTemp.IndexOf ("Y") > -1)||(sTemp.IndexOf ("Z") > -1)||(sTemp.IndexOf ("T") > -1)||(sTemp.IndexOf ("S") > -1)||(sTemp.IndexOf ("%") > -1))
 				{
 					if( sTemp.IndexOf("N") != 0)
 					{

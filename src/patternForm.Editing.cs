@@ -96,6 +96,8 @@ namespace CNCCodeShooter3_751
 
 		private void angleeditbutton_Click(global::System.Object sender, global::System.EventArgs e)
 		{
+			try
+			{
 			this.editnumber = this.angleeditcomboBox.SelectedIndex;
 			this.line1startx = (float)this.cutarray[this.editnumber, 1];
 			this.line1starty = (float)this.cutarray[this.editnumber, 2];
@@ -141,6 +143,12 @@ namespace CNCCodeShooter3_751
 				this.label5.Text = "Center Y";
 				this.label17.Text = "Radius";
 				this.label18.Text = "Degrees of Rotation";
+			}
+			}
+			catch (global::System.Exception ex)
+			{
+				// With no row chosen, SelectedIndex is -1 and no row is read.
+				global::System.Windows.Forms.MessageBox.Show("You must enter a value    " + ex.Message);
 			}
 		}
 
@@ -237,10 +245,9 @@ namespace CNCCodeShooter3_751
 				double arcRadius = global::System.Math.Sqrt((centerX - (double)this.line1startx) * (centerX - (double)this.line1startx) + (centerY - (double)this.line1starty) * (centerY - (double)this.line1starty));
 				this.angletooldiameter = global::System.Single.Parse(this.angletooldiametertextBox.Text);
 				this.anglefeedrate = global::System.Double.Parse(this.anglefeedtextBox.Text);
-				double startAngle = (centerX - (double)this.line1startx) / (centerY - (double)this.line1starty);
-				startAngle = -1.0 * global::System.Math.Atan(startAngle) * 57.29577951308232;
-				// The arctangent above cannot tell the axis cases apart, so a start point directly
-				// above, below or beside the centre is given a fixed angle.
+				// The start angle is the start point's angle about the centre, negated.
+				double startAngle = -1.0 * global::System.Math.Atan2((double)this.line1starty - centerY, (double)this.line1startx - centerX) * 57.29577951308232;
+				// A start point directly above, below or beside the centre is given a fixed angle.
 				if ((double)this.line1startx == centerX)
 				{
 					if ((double)this.line1starty > centerY)

@@ -219,27 +219,25 @@ namespace CNCCodeShooter3_751
                     + " endX2=" + endx2.ToString("0.0###")  + " endY1=" + endy1.ToString("0.0###") + " endy2=" + endy2.ToString("0.0###") + " next is line\r\n";
                             }
                        
-                            // These are signed differences, not distances. The smaller of (X2 -
-                            // x1) and (X2 - x2) is always the larger root, whatever the start
-                            // point. The type 3 branch uses Math.Abs for the same choice. The X
-                            // and Y roots are picked separately, so the chosen x and y may come
-                            // from different intersection points.
-                            if ((xfeedX2 - x1) <= (xfeedX2 - x2))
+                            // The root nearer the offset start is taken, as in the type 3 branch.
+                            // The X and Y roots are picked separately, so the chosen x and y may
+                            // come from different intersection points.
+                            if (Math.Abs(xfeedX2 - x1) <= Math.Abs(xfeedX2 - x2))
                             {
                                 xcodeD = " X" + x1.ToString("0.0###");
                                 xfeedX1 = xfeed5 - x1;
                             }
-                            if ((xfeedX2 - x1) > (xfeedX2 - x2))
+                            if (Math.Abs(xfeedX2 - x1) > Math.Abs(xfeedX2 - x2))
                             {
                                 xcodeD = " X" + x2.ToString("0.0###");
                                 xfeedX1 = xfeed5 - x2;
                             }
-                            if ((yfeedY2 - y1) <= (yfeedY2 - y2))
+                            if (Math.Abs(yfeedY2 - y1) <= Math.Abs(yfeedY2 - y2))
                             {
                                 ycodeD = " Y" + y1.ToString("0.0###");
                                 yfeedY1 = yfeed0 - y1;
                             }
-                            if ((yfeedY2 - y1) > (yfeedY2 - y2))
+                            if (Math.Abs(yfeedY2 - y1) > Math.Abs(yfeedY2 - y2))
                             {
                                 ycodeD = " Y" + y2.ToString("0.0###");
                                 yfeedY1 = yfeed0 - y2;

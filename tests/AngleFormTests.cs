@@ -114,6 +114,13 @@ namespace CNCCodeShooter3_751.Tests
             Press(form, "drawfinishbutton");
             Assert.StartsWith("1 line startX=-1.0", rows.Text);
             Assert.Equal("", msgs);
+            // An arc put in is stored as the drawn one: it ends at 120 degrees.
+            line.SelectedIndex = 0;
+            Press(form, "drawinsertbutton");
+            Check(form, "arcradioButton"); Ui.Find<ComboBox>(form, "arccomboBox").SelectedIndex = 1;
+            Set(form, "startxtextBox", "0.8660254"); Set(form, "startytextBox", "0.5"); Set(form, "endxtextBox", "0"); Set(form, "endytextBox", "0");
+            Press(form, "drawfinishbutton");
+            Assert.StartsWith("1 Counter startX=0.866 startY=0.5 endX-0.5 endY0.866  <radius=1.0  <arc=30.0  end<120.0", rows.Text);
             // Finish Insert with a value that is no number adds no row.
             string kept = rows.Text;
             Set(form, "endxtextBox", "x"); Press(form, "drawfinishbutton");
@@ -367,7 +374,7 @@ namespace CNCCodeShooter3_751.Tests
             code.Text = "G01 X1.5 Y2.\nG00 X-3. Z1.\n";
             Click(form, "button53");
             Assert.StartsWith("N10 G01 X1.5 Y2.", code.Text);
-            code.Text += "%";
+            code.Text += "T2\n%";
             // A start that is no number leaves the program as it was.
             Set(form, "NtextBox", "abc"); string kept = code.Text;
             Ui.Modal(() => Click(form, "button49"));
@@ -379,8 +386,14 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("Failed to Add numbers", string.Join("|", Ui.Modal(() => Click(form, "button53"))));
             Set(form, "NtextBox", "100"); Set(form, "incrementtextBox", "5");
             Click(form, "button49");
-            Assert.EndsWith("\n%\r\n", code.Text);
+            Assert.EndsWith("\nT2\r\n%\r\n", code.Text);
             Assert.Contains("N105 G00 X-3. Z1.", code.Text);
+            // Renumber Selected keeps a tool line and a % line too.
+            string numbered = code.Text;
+            code.Text = "N1 G00 X1.\nT2\n%\nN4 M30"; code.Select(0, code.Text.IndexOf("N4"));
+            Menu(form, "renumberSelectedToolStripMenuItem");
+            Assert.StartsWith("N115 G00 X1.\r\nT2\r\n%\r\n", code.Text);
+            code.Text = numbered;
             Click(form, "button52");
             Assert.StartsWith(" G01 X1.5 Y2.", code.Text);
             Click(form, "spacesbutton");
@@ -398,12 +411,12 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "findtextBox", "G00"); Set(form, "replacetextBox", "G0");
             Assert.Contains("1 instances found", Ui.Modal(() => Click(form, "replacebutton"))[0]);
             Assert.Contains("G0X-3.Z2.", code.Text);
-            // Each menu choice and each new text starts a new search, and a replacement of another length keeps the next Find in place.
+            // Each menu choice and each new text starts a new search, and a replacement of another length keeps the next Find in place; a second Replace waits for a Find.
             code.Text = FindProgram;
             Menu(form, "findToolStripMenuItem"); Set(form, "findtextBox", "F.01"); Press(form, "Findbutton");
             Menu(form, "findAndReplaceToolStripMenuItem1");
             Set(form, "findtextBox", "F.01"); Set(form, "replacetextBox", "F.008");
-            Press(form, "Findbutton"); Press(form, "replacebutton");
+            Press(form, "Findbutton"); Press(form, "replacebutton"); Press(form, "replacebutton");
             Set(form, "findtextBox", "Z-1.0"); Set(form, "replacetextBox", "Z-9");
             Press(form, "Findbutton"); Press(form, "replacebutton"); Press(form, "Findbutton"); Press(form, "replacebutton");
             Assert.Equal(FindProgram.Replace("Z-1.0 F.01", "Z-9 F.008").Replace("G01 Z-1.0", "G01 Z-9"), code.Text);
@@ -695,6 +708,13 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Equal("4", Ui.Find<TextBox>(form, "textBox11").Text);
             Assert.Equal("5Zint5", Ui.Find<Label>(form, "label17").Text);
             Assert.Equal("", msgs);
+            // Y and Z words may take a macro's value as X words do, with no decimal point.
+            Press(form, "button48");
+            Ui.Find<RichTextBox>(form, "textBox9").Text = "#5=0.5\nG01 X1. Y#5 Z#5\n";
+            Press(form, "angleshowcutbutton");
+            msgs += string.Join("|", Ui.Modal(() => { for (int i = 0; i < 300 && timer.Enabled; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(10); } }));
+            Assert.Equal("", msgs);
+            Assert.Equal("0.5", Ui.Find<TextBox>(form, "textBox7").Text);
             Ui.Modal(form.Close);
         }
 

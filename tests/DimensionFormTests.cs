@@ -767,6 +767,15 @@ namespace CNCCodeShooter3_751.Tests
             Assert.Contains("Failed to Renumber", string.Join("|", Menu("renumberSelectedToolStripMenuItem")));
             Assert.Equal(program, Text("textBox9"));
             Set("NtextBox", "10");
+            // A tool line and a % line are kept by Renumber and by Renumber Selected.
+            Set("textBox9", "N1 G00 X1.0\nT0101\n%\nN4 M30");
+            Click("button49");
+            Assert.Equal("N10 G00 X1.0\r\nT0101\r\n%\r\nN20 M30\r\n", Text("textBox9"));
+            Set("textBox9", "N1 G00 X1.0\nT0101\n%\nN4 M30");
+            Box<RichTextBox>("textBox9").Select(0, Text("textBox9").IndexOf("N4"));
+            Menu("renumberSelectedToolStripMenuItem");
+            Assert.StartsWith("N30 G00 X1.0\r\nT0101\r\n%\r\n", Text("textBox9"));
+            Set("NtextBox", "10");
             Set("textBox9", program);
             // A Find before Replace All or Replace leaves no position behind for them.
             Menu("findToolStripMenuItem");
@@ -781,13 +790,13 @@ namespace CNCCodeShooter3_751.Tests
             Click("Findbutton");
             Click("replacebutton");
             Assert.Equal("G00 X1.0 Z3.0\r\nG01 X1.0 Z-2.0\r\n", Text("textBox9"));
-            // Each menu choice and each new text starts a new search, and a replacement of another length keeps the next Find in place.
+            // Each menu choice and each new text starts a new search, and a replacement of another length keeps the next Find in place; a second Replace waits for a Find.
             string find = AngleFormTests.FindProgram;
             Set("textBox9", find);
             Menu("findToolStripMenuItem"); Set("findtextBox", "F.01"); Click("Findbutton");
             Menu("findAndReplaceToolStripMenuItem1");
             Set("findtextBox", "F.01"); Set("replacetextBox", "F.008");
-            Click("Findbutton"); Click("replacebutton");
+            Click("Findbutton"); Click("replacebutton"); Click("replacebutton");
             Set("findtextBox", "Z-1.0"); Set("replacetextBox", "Z-9");
             Click("Findbutton"); Click("replacebutton"); Click("Findbutton"); Click("replacebutton");
             Assert.Equal(find.Replace("Z-1.0 F.01", "Z-9 F.008").Replace("G01 Z-1.0", "G01 Z-9"), Text("textBox9"));
@@ -844,6 +853,8 @@ namespace CNCCodeShooter3_751.Tests
             Set("textBox29", "3"); Set("textBox28", "1"); Set("tapertextBox", "0.75");
             Click("button94");
             Assert.Equal("0.0625", Text("textBox13"));
+            Set("tapertextBox", "");
+            Assert.Contains("You must enter a value", Assert.Single(Click("button94")));
             Set("customertextBox", "ACME"); Set("tool1textBox", "1"); Set("tdes1textBox", "OD TURN"); Set("mdes1textBox", "ROUGH");
             Click("setupsendbutton");
             Assert.Contains("Customer - ACME\r\n", Text("textBox9"));

@@ -221,11 +221,12 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "startspindletextBox", "800");
             Click(form, "button14");
             Assert.Contains("\r\nMorGcode M04 S800\r\n", Ui.Find<TextBox>(form, "textBox6").Text);
-            // A bolt circle of four holes: feed on the cycle, every hole written, the counter moved past them.
+            // A bolt circle of four holes: feed and rapid height on the cycle, every hole written, the counter moved past them.
             Set(form, "textBox6", "boltpn\r\nboltpngc G81\r\nboltpnhos4\r\nboltpnxc0\r\nboltpnyc0\r\nboltpnsa0\r\nboltpncd2\r\n"
-                + "boltpnFd0.01\r\nboltpndL-0.5\r\nboltpnxi\r\n\r\nMorGcode M09\r\n");
-            string g = Make(form);
-            Assert.StartsWith("N10 X1.0  Y0.0\r\nN11 G81 G98 F0.01 Z-0.5 R0.0 Q0\r\nN12 X0.0  Y1.0\r\nN13 X-1.0  Y0.0\r\nN14 X", g);
+                + "boltpnrz0.1\r\nboltpnFd0.01\r\nboltpndL-0.5\r\nboltpnxi\r\n\r\nMorGcode M09\r\n");
+            string g = null;
+            Assert.Empty(Ui.Modal(() => g = Make(form)));
+            Assert.StartsWith("N10 X1.0  Y0.0\r\nN11 G81 G98 F0.01 Z-0.5 R0.1 Q0\r\nN12 X0.0  Y1.0\r\nN13 X-1.0  Y0.0\r\nN14 X", g);
             Assert.EndsWith("\r\nN15 M09\r\n", g);
             form.Close();
         }

@@ -269,6 +269,11 @@ namespace CNCCodeShooter3_751.Tests
                 program.Text = "N1 G00 X1.0\nN2 G01 Y2.0";
                 Assert.Single(Ui.Modal(() => Menu(form, "printSetupToolStripMenuItem")));
                 Assert.Single(Ui.Modal(() => Menu(form, "printToolStripMenuItem")));
+                // A start that is no number is reported and changes nothing.
+                Set(form, "NtextBox", "");
+                program.Select(0, 11);
+                Assert.Contains("incorrest format", Assert.Single(Ui.Modal(() => Menu(form, "renumberSelectedToolStripMenuItem"))));
+                Assert.Equal("N1 G00 X1.0\nN2 G01 Y2.0", program.Text.Replace("\r\n", "\n"));
                 Set(form, "NtextBox", "100");
                 program.Select(0, 11);
                 Menu(form, "renumberSelectedToolStripMenuItem");
@@ -281,12 +286,12 @@ namespace CNCCodeShooter3_751.Tests
                 Assert.EndsWith("Y2.0", program.Text);
                 Menu(form, "redoToolStripMenuItem");
                 Assert.EndsWith("Y2.0 M30", program.Text);
-                // The context menu's copy: lines N10 to N13 from N100 by 5; only they change, each keeping its line end.
-                program.Text = "N9 G90\r\nN10 G00 X1.0\r\nN11 G01 Y2.0 F5.0\r\nN12 X3.0\r\nN13 Y4.0\r\nN14 M30\r\n";
+                // The context menu's copy: lines N10 to N13 from N100 by 5; only they change, each keeping its line end, and a tool line stays.
+                program.Text = "N9 G90\r\nN10 G00 X1.0\r\nT2\r\nN11 G01 Y2.0 F5.0\r\nN12 X3.0\r\nN13 Y4.0\r\nN14 M30\r\n";
                 program.Select(8, program.Text.IndexOf("N14") - 8);
                 Set(form, "NtextBox", "100"); Set(form, "incrementtextBox", "5");
                 Menu(form, "renumberSelectedToolStripMenuItem1");
-                Assert.Equal("N9 G90\r\nN100 G00 X1.0\r\nN105 G01 Y2.0 F5.0\r\nN110 X3.0\r\nN115 Y4.0\r\nN14 M30\r\n", program.Text);
+                Assert.Equal("N9 G90\r\nN100 G00 X1.0\r\nT2\r\nN105 G01 Y2.0 F5.0\r\nN110 X3.0\r\nN115 Y4.0\r\nN14 M30\r\n", program.Text);
                 Assert.Single(Ui.Modal(() => Press(form, "button45"), Ui.Press("OK")));
                 Assert.Single(Ui.Modal(() => Press(form, "button48"), Ui.Press("OK")));
                 Assert.Equal(System.Drawing.Color.Black, Field<TabPage>(form, "tabPage1").BackColor);

@@ -98,6 +98,23 @@ namespace CNCCodeShooter3_751.Tests
             {
                 Assert.Equal("G01 X0.0 Y0.25 F10\nG01 X3.75 F10\nG01 Y3.75 F10\nG01 X0.25 F10\nG01 X0.25 Y0.0 F10\n", Make(form, 0, true));
                 Assert.Equal("G01 X0.0 Y-0.25 F10\nG01 X4.25 F10\nG01 Y4.25 F10\nG01 X-0.25 F10\nG01 X-0.25 Y0.0 F10\n", Make(form, 0, false));
+                // A clockwise arc after a line starts where the line's offset meets the arc's, on the near side.
+                double[] one = { 1, 1, 1, 1, 1 };
+                Assert.Single(Ui.Modal(() => Menu(form, "openToolStripMenuItem"), Ui.FileName(Write(Temp("arc.cps"),
+                    new double[] { 1123, 0, 0, 0, 0, 0, 0, 1 }.Concat(one).ToArray(), new double[] { 1, 0, 0, 1, 0, 0, 10, 2 }.Concat(one).ToArray(),
+                    new double[] { 9123, 0, 0, 0, 0, 0, 0, 3 }.Concat(one).ToArray(),
+                    new double[] { 1123, 0, 0, 0, 0, 0, 0, 4, 1, 1, 1, 1, 2 },
+                    new double[] { 1, 0, 0, 4, 0, 0, 10, 5 }.Concat(one).ToArray(),
+                    new double[] { 2, 4, 0, 6, 2, 225, 10, 6, 6, 0, 2, -270, 180 },
+                    new double[] { 9123, 0, 0, 0, 0, 0, 0, 7, 1, 1, 1, 1, 2 }, new double[13]))));
+                Ui.Find<TextBox>(form, "angletooldiametertextBox").Text = "0.5";
+                Assert.Equal("G01 X0.0 Y0.25 F10\nG01 X3.7639 Y0.25 F10\nG02 X6.0 Y2.25 I2.2361 J-0.25 F10\n", Make(form, 1, true));
+                // Edited about (0,-3), the start (4,0) lies at 36.87 degrees: 90 clockwise ends at (3,-7).
+                Ui.Find<ComboBox>(form, "angleeditcomboBox").SelectedIndex = 5;
+                Ui.Click(form, "angleeditbutton");
+                Ui.Find<TextBox>(form, "endxtextBox").Text = "0"; Ui.Find<TextBox>(form, "endytextBox").Text = "-3";
+                Ui.Click(form, "editsetbutton");
+                Assert.Contains("6 Clock startX=4.0 startY=0.0 endX3.0 endY-7.0", Listing(form));
             }
         }
 
@@ -108,6 +125,8 @@ namespace CNCCodeShooter3_751.Tests
             File.Copy(Square, file);
             using (Form form = Open(file))
             {
+                // Start Edit with no row chosen is reported.
+                Assert.Contains("You must enter a value", Assert.Single(Ui.Modal(() => Ui.Click(form, "angleeditbutton"))));
                 Ui.Find<ComboBox>(form, "angleeditcomboBox").SelectedIndex = 1;
                 Ui.Click(form, "angleeditbutton");
                 Assert.Equal("4", Ui.Find<TextBox>(form, "endxtextBox").Text);

@@ -37,6 +37,11 @@ namespace CNCCodeShooter3_751.Tests
                     files.SelectedIndex = 0;
                     Assert.Empty(Ui.Modal(() => Ui.Click(page, "button1")));
                     Assert.Equal("9600 /EVEN /7 /1 /None", Ui.Find<TextBox>(page, "textBox1").Text);
+                    // 19200, offered in the baud list, is read too.
+                    File.WriteAllText(Path.Combine(dir, "fast.psr"), "x|19200|EVEN|7|1|None");
+                    files.SelectedIndex = files.Items.Add("fast.psr");
+                    Assert.Empty(Ui.Modal(() => Ui.Click(page, "button1")));
+                    Assert.Equal("19200 /EVEN /7 /1 /None", Ui.Find<TextBox>(page, "textBox1").Text);
                     // A file with fewer than six fields is reported, and the page goes on.
                     File.WriteAllText(Path.Combine(dir, "short.psr"), "x|9600|EVEN");
                     files.SelectedIndex = files.Items.Add("short.psr");
