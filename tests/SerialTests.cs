@@ -114,7 +114,7 @@ namespace CNCCodeShooter3_751.Tests
             Ui.Click(page, "sendButton");
             Assert.Equal("", box.Text);
             string got = "";
-            while (got.Length < 17) got += machine.ReadExisting();
+            for (var until = DateTime.Now.AddSeconds(10); got.Length < 17 && DateTime.Now < until; ) got += machine.ReadExisting();
             Assert.Equal("N10G0X1\r\nN20M30\r\n", got);
             page.Close();
         }
