@@ -1234,12 +1234,12 @@ namespace CNCCodeShooter3_751
                                 line2radinterX = Tx3;
                                 line2radinterZ = Tz3;
                                 textBox31.Text += " line2radinterX1=" + line2radinterX.ToString("0.0###") + " line2radinterZ1=" + line2radinterZ.ToString("0.0##") + "\r\n";
-                                if (Math.Abs(LastCutzend - Tz3 - Math.Abs(LastCutxend - Tx3)) < Math.Abs(LastCutzend - Tz2 - Math.Abs(LastCutxend - Tx2)))
+                                if (Math.Abs(LastCutzend - Tz3) + Math.Abs(LastCutxend - Tx3) < Math.Abs(LastCutzend - Tz2) + Math.Abs(LastCutxend - Tx2))
                                 {
                                     line2radinterX = Tx3;
                                     line2radinterZ = Tz3;
                                 }
-                                if (Math.Abs(LastCutzend - Tz3 - Math.Abs(LastCutxend - Tx3)) > Math.Abs(LastCutzend - Tz2 - Math.Abs(LastCutxend - Tx2)))
+                                if (Math.Abs(LastCutzend - Tz3) + Math.Abs(LastCutxend - Tx3) > Math.Abs(LastCutzend - Tz2) + Math.Abs(LastCutxend - Tx2))
                                 {
                                     line2radinterX = Tx2;
                                     line2radinterZ = Tz2;

@@ -1229,9 +1229,8 @@ namespace CNCCodeShooter3_751
                                 N = "N" + NtextBox.Text;
                                 NtextBox.Text = (increment + num).ToString();
 
-                                // When this line has no Z, segmentz still holds whatever it was
-                                // last set to.
-                                txt = N + " G00 " + offset + " " + hoffset + " " + segmentz + "\r\n";
+                                // The Z word is written only when this line holds one.
+                                txt = N + " G00 " + offset + " " + hoffset + " " + (zcap > -1 ? segmentz : "") + "\r\n";
                                 richTextBox1.AppendText(txt);
                                 richTextBox1.ScrollToCaret();
 
@@ -1758,16 +1757,14 @@ namespace CNCCodeShooter3_751
                                         iValue = xcenter2 - xStart;
                                         jValue = ycenter2 - yStart;
 
-                                        // After this line, rotate holds the end angle and not the
-                                        // sweep. A later circle that gives no new rotation line
-                                        // uses that end angle as its sweep. The angle is folded
-                                        // back only once past 360.
-                                        rotate = startangle2 + rotate;
+                                        // The end angle is kept apart, so rotate stays the sweep
+                                        // for a later circle. It is folded back only once past 360.
+                                        double endangle = startangle2 + rotate;
 
-                                        if (rotate > 360)
+                                        if (endangle > 360)
                                         {
 
-                                            rotate = rotate - 360;
+                                            endangle = endangle - 360;
 
                                         }
 
@@ -1775,7 +1772,7 @@ namespace CNCCodeShooter3_751
 
 
 
-                                        double rotationAngle = degtorad * rotate;
+                                        double rotationAngle = degtorad * endangle;
 
 
                                         double xpoint = Math.Cos(rotationAngle) * (toolpathradius);
@@ -1820,12 +1817,12 @@ namespace CNCCodeShooter3_751
                                         // Clockwise subtracts the sweep from the start angle and
                                         // folds once below 0. Start 30 with sweep 90 gives -60,
                                         // which becomes 300.
-                                        rotate = startangle2 - rotate;
+                                        double endangle = startangle2 - rotate;
 
-                                        if (rotate < 0)
+                                        if (endangle < 0)
                                         {
 
-                                            rotate = 360 + rotate;
+                                            endangle = 360 + endangle;
 
                                         }
 
@@ -1833,7 +1830,7 @@ namespace CNCCodeShooter3_751
 
 
 
-                                        double rotationAngle = degtorad * rotate;
+                                        double rotationAngle = degtorad * endangle;
 
 
 

@@ -1337,8 +1337,8 @@ namespace CNCCodeShooter3_751
 
                                         // H is scanned only while the offsets flag is set, so
                                         // heightOffset is filled only on an offset line. The Z
-                                        // word is the rapid Z of the offset line.
-                                        String nextline = N + " G00 " + offset + " " + heightOffset + " Z" + segmentZ + "\r\n";
+                                        // word is the rapid Z of the offset line, when it has one.
+                                        String nextline = N + " G00 " + offset + " " + heightOffset + (upperZ > -1 ? " Z" + segmentZ : "") + "\r\n";
 
                                         richTextBox1.AppendText(nextline);
                                         richTextBox1.ScrollToCaret();

@@ -289,6 +289,19 @@ namespace CNCCodeShooter3_751.Tests
             Set("textBox9", "");
             TurnPattern("radioButton4");
             Assert.EndsWith("(TURN OD)\r\nG01 X1.5 Z0.0 F0.01\r\nG01 Z-1.0 F0.01\r\nG02 X2.0 Z-1.25 R0.25 F0.01\r\n G01 X2.0 Z-1.25 F0.01\r\nG01 X2.5 Z-1.0 F0.01\r\n", MakeCode());
+            // A bored taper into an arc (tool radius .03) ends at the arc's near crossing, not the far one.
+            Set("TooldesciptiontextBox", "0.03");
+            Assert.Empty(Click("button13"));
+            Set("patterntextBox", "ID");
+            Click("startpatternbutton");
+            Draw("lineradioButton", "2", "0", "1", "-1");
+            Set("textBox15", "0.5");
+            Draw("arcradioButton", "1", "-1", "0", "-1.5");
+            Box<RadioButton>("minusradioButton").Checked = true;
+            Click("endpatternbutton");
+            Box<ComboBox>("selectpatterncomboBox").SelectedIndex = 7;
+            TurnPattern("radioButton4");
+            Assert.Contains("(BORE ID)\r\nG01 X2.0046 Z0.0 F0.01\r\nG01 X1.0226 Z-1.0003 F0.01\r\n", MakeCode());
         }
 
         [Fact]

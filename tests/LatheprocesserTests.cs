@@ -149,6 +149,12 @@ namespace CNCCodeShooter3_751.Tests
             Set(form, "NtextBox", "10"); Set(form, "textBox6", "rapid***^X1.0\nendcode");
             Assert.Empty(Ui.Modal(() => g = Make(form)));
             Assert.Equal("N10 G00 X1.0\r\nN15 M30\r\n", g);
+            // An offset line without Z writes no Z, and a second circle with no new sweep line keeps the sweep (30 + 90 ends at 120 degrees).
+            Set(form, "NtextBox", "10"); Set(form, "textBox6", "rapid***^Z2.0\r\noffset H1\r\ncirclecwccw\r\ncircleinout\r\ncirclexc0\r\ncircleyc0\r\n"
+                + "circletd0.5\r\ncirclesa30\r\ncirclemd90\r\ncircleft0.01\r\ncirclepr1\r\ncircleex\r\ncirclexc1\r\ncircleex\r\n");
+            Assert.Empty(Ui.Modal(() => g = Make(form)));
+            Assert.StartsWith("N10 G00 Z2.0\r\nN15 G00 G43 H1 \r\n", g);
+            Assert.EndsWith("N30 G01 X2.0825 Z0.625 F0.01\r\nN35 G03 X0.375 Z1.0825  I-1.0825  K-0.625 F0.01\r\n", g);
             form.Close();
         }
 

@@ -116,6 +116,8 @@ namespace CNCCodeShooter3_751.Tests
                 string code = Make(form, Script(form));
                 Assert.StartsWith(":1234\n1234\nPART\n(T3  )\n", code);
                 Assert.Contains("N12 T3 M00\nN13 G00 G43 H3 Z1.0\nN14 G00 G41 D55\n", code);
+                // An offset line without Z writes no Z.
+                Assert.Equal("N10 G00 G43 H3 Z1.0\nN11 G00 G43 H4\n", Make(form, "offsetH3rapid Z1.0\r\noffsetH4\r\n"));
             });
         }
 
